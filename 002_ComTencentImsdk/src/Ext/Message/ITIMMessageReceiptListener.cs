@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+
+namespace Com.Tencent.Imsdk.Ext.Message {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.tencent.imsdk.ext.message']/interface[@name='TIMMessageReceiptListener']"
+	[Register ("com/tencent/imsdk/ext/message/TIMMessageReceiptListener", "", "Com.Tencent.Imsdk.Ext.Message.ITIMMessageReceiptListenerInvoker")]
+	public interface ITIMMessageReceiptListener : global::Com.Tencent.Imsdk.Common.IMBaseListener, IJavaObject, global::Java.Interop.IJavaPeerable {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.ext.message']/interface[@name='TIMMessageReceiptListener']/method[@name='onRecvReceipt' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.tencent.imsdk.ext.message.TIMMessageReceipt&gt;']]"
+		[Register ("onRecvReceipt", "(Ljava/util/List;)V", "GetOnRecvReceipt_Ljava_util_List_Handler:Com.Tencent.Imsdk.Ext.Message.ITIMMessageReceiptListenerInvoker, MELLERIO")]
+		void OnRecvReceipt (System.Collections.Generic.IList<TIMMessageReceipt> p0);
+
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.tencent.imsdk.ext.message']/interface[@name='TIMMessageRevokedListener']"
+	[Register ("com/tencent/imsdk/ext/message/TIMMessageRevokedListener", "", "Com.Tencent.Imsdk.Ext.Message.ITIMMessageRevokedListenerInvoker")]
+	public interface ITIMMessageRevokedListener : global::Com.Tencent.Imsdk.Common.IMBaseListener, IJavaObject, global::Java.Interop.IJavaPeerable {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.ext.message']/interface[@name='TIMMessageRevokedListener']/method[@name='onMessageRevoked' and count(parameter)=1 and parameter[1][@type='com.tencent.imsdk.ext.message.TIMMessageLocator']]"
+		[Register ("onMessageRevoked", "(Lcom/tencent/imsdk/ext/message/TIMMessageLocator;)V", "GetOnMessageRevoked_Lcom_tencent_imsdk_ext_message_TIMMessageLocator_Handler:Com.Tencent.Imsdk.Ext.Message.ITIMMessageRevokedListenerInvoker, MELLERIO")]
+		void OnMessageRevoked (TIMMessageLocator p0);
+
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.tencent.imsdk.ext.message']/interface[@name='TIMSendMsgToMultiUserCallback']"
+	[Register ("com/tencent/imsdk/ext/message/TIMSendMsgToMultiUserCallback", "", "Com.Tencent.Imsdk.Ext.Message.ITIMSendMsgToMultiUserCallbackInvoker")]
+	public interface ITIMSendMsgToMultiUserCallback : IJavaObject, global::Java.Interop.IJavaPeerable {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.ext.message']/interface[@name='TIMSendMsgToMultiUserCallback']/method[@name='onError' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.tencent.imsdk.ext.message.TIMBatchOprDetailInfo']]"
+		[Register ("onError", "(ILjava/lang/String;Lcom/tencent/imsdk/ext/message/TIMBatchOprDetailInfo;)V", "GetOnError_ILjava_lang_String_Lcom_tencent_imsdk_ext_message_TIMBatchOprDetailInfo_Handler:Com.Tencent.Imsdk.Ext.Message.ITIMSendMsgToMultiUserCallbackInvoker, MELLERIO")]
+		void OnError (int p0, string? p1, TIMBatchOprDetailInfo? p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.ext.message']/interface[@name='TIMSendMsgToMultiUserCallback']/method[@name='onSuccess' and count(parameter)=0]"
+		[Register ("onSuccess", "()V", "GetOnSuccessHandler:Com.Tencent.Imsdk.Ext.Message.ITIMSendMsgToMultiUserCallbackInvoker, MELLERIO")]
+		void OnSuccess ();
+
+	}
+}

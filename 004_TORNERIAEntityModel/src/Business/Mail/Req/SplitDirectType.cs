@@ -1,0 +1,11 @@
+namespace TORNERIA.EntityModel.Business.Mail.Req
+{
+    /// <summary>
+    /// Whether to split before or after the marker.
+    /// </summary>
+    public enum SplitDirectType
+    {
+        Before = 0,
+        After = 1
+    }
+}

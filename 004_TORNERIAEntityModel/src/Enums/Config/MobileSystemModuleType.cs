@@ -1,0 +1,28 @@
+namespace TORNERIA.EntityModel.Enums.Config
+{
+    public enum MobileSystemModuleType
+    {
+        /// <summary>
+        /// NONE is 0 for no mobile module.
+        /// </summary>
+        NONE = 0,
+        
+        Customer = 1,
+
+        CustomerContact =2,
+
+        Attendance = 3,
+
+        Integral = 4,
+
+        Project = 5,
+
+        Knowledge = 6,
+        /// <summary>
+        /// 提醒模块
+        /// </summary>
+        Alarm=7
+
+
+    }
+}

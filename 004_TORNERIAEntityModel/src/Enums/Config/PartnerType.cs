@@ -1,0 +1,12 @@
+namespace TORNERIA.EntityModel.Enums.Config
+{
+    public enum PartnerType : int
+    {
+        /// <summary>
+        /// C and S are used as stored codes; C is 0.
+        /// </summary>
+        C = 0,
+
+        S = 1
+    }
+}

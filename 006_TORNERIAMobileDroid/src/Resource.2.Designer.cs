@@ -1,0 +1,18 @@
+#pragma warning disable 1591
+
+namespace TORNERIA.Mobile.Droid {
+    
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.0.93")]
+    public partial class Resource {
+        public partial class Style {
+            static Style () {
+                global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private Style() {
+            }
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,423 @@
+using Android.App;
+using Android.Content;
+using Com.Tencent.Imsdk.V2;
+using Com.Tencent.Imsdk;
+using Com.Vivo.Push;
+using Com.Xiaomi.Mipush.Sdk;
+using TORNERIA.Mobile.Core.Services.Message;
+using System;
+using TORNERIA.Mobile.Core.Models.Message;
+using TORNERIA.Mobile.Core.Models.Enums;
+using Android.OS;
+using System.Collections.Generic;
+using TORNERIA.DataUtils.Helper;
+using System.Linq;
+using Java.Lang;
+using Xamarin.Forms;
+using Byte = System.Byte;
+using TORNERIA.Mobile.Droid.Vivo;
+
+namespace TORNERIA.Mobile.Droid.Service
+{
+    public class IMSDKService_Android : IMSDKService
+    {
+        private const int SdkAppId = 0;
+
+        /// <summary>
+        /// These fields hold the registered receivers and listeners so that LoginOut can remove
+        /// them; each Login replaces them.
+        /// </summary>
+        PushMessageReceiverImpl receiver;
+        MiPushMessageReceiver mipushReceiver;
+        V2MELLERIOListenerNew melleRioListener;
+        V2TIMSimpleMsgListenerNew simpleListener;
+        /// <summary>
+        /// The sdkAPP argument is not used; the SdkAppId constant is always passed to the SDK.
+        /// </summary>
+        public void InitSDK(int sdkAPP)
+        {
+            Activity mActivity = CurActivityManager.GetInstance().GetCurrentActivity();
+            //设置初始化配置
+            V2MELLERIOConfig config = new V2MELLERIOConfig();
+            //log未打开/log关键信息/log全量打开
+            config.LogLevel = 4;
+            //初始化 SDK
+            V2TIMManager.Instance.InitSDK(mActivity, SdkAppId, config);
+        }
+
+        /// <summary>
+        /// Registers listeners and initializes the SDK before logging in. Success starts
+        /// offline-push setup and does not call the callback; errors, kick-offs, expired sigs and
+        /// messages all go to the callback.
+        /// </summary>
+        public void Login(string userSign, string imSig, string accountType, Action<object> callBack)
+        {
+            // This runs before Login so that events raised during login reach the listeners.
+            TimConfig(t =>
+            {
+                if (callBack != null)
+                {
+                    callBack(t);
+                }
+            });
+            V2TIMManager.Instance.Login(userSign, imSig, new IV2TIMCallbackNew(t =>
+            {
+                if (t != null)
+                {
+                    var model = (TIMMessageModel)t;
+                    if (model.Type == MELLERIOEnum.Success)
+                    {
+                        SetTIMOfflinePush();
+                        return;
+                    }
+                    if (callBack != null)
+                    {
+                        callBack(t);
+                    }
+                }
+            }));
+        }
+
+        public void UpdateMessageCount(int messageCount)
+        {
+            CurActivityManager.GetInstance().MessageCount = messageCount;
+        }
+
+        /// <summary>
+        /// Each call adds new listeners without removing the old ones, so logging in again without
+        /// LoginOut can deliver each event twice.
+        /// </summary>
+        private void TimConfig(Action<TIMMessageModel> action)
+        {
+            InitSDK(SdkAppId);
+            melleRioListener = new V2MELLERIOListenerNew(t =>
+            {
+                if (action != null)
+                {
+                    action(t);
+                }
+            });
+            V2TIMManager.Instance.AddIMSDKListener(melleRioListener);
+            simpleListener = new V2TIMSimpleMsgListenerNew(t =>
+            {
+                if (action != null)
+                {
+                    action(t);
+                }
+            });
+            V2TIMManager.Instance.AddSimpleMsgListener(simpleListener);
+        }
+
+
+        /// <summary>
+        /// 预留TIM离线推送各大厂商推送ID，当前用户手机型号
+        /// </summary>
+        private void SetTIMOfflinePush()
+        {
+            var curTivity = CurActivityManager.GetInstance().GetCurrentActivity();
+            var mModel = Build.Manufacturer.ToLower();
+
+            // 小米服务
+            if (mModel.Contains("xiaomi") && ShouldMiInit())
+            {
+                mipushReceiver = new MiPushMessageReceiver();
+                curTivity.RegisterReceiver(mipushReceiver, new Android.Content.IntentFilter("com.xiaomi.mipush.RECEIVE_MESSAGE"));
+                MiPushClient.RegisterPush(curTivity, "YOUR_MIPUSH_APP_ID", "YOUR_MIPUSH_APP_KEY");
+                return;
+            }
+
+            string huaweiToken;
+            // 华为服务
+            if (mModel.Contains("huawei"))
+            {
+                ISharedPreferences pShared = curTivity.GetSharedPreferences("HUAWEI", FileCreationMode.Private);
+                var token = pShared.GetString("TOKEN", "");
+                if (!string.IsNullOrEmpty(token))
+                {
+                    huaweiToken = token;
+                    // The long numbers are the business IDs that the IM offline-push config pairs
+                    // with each vendor's token.
+                    UploadHuaWeiToken(14516L, huaweiToken);
+                }
+            }
+            else if (mModel.Contains("oppo"))
+            {
+                ISharedPreferences pShared = curTivity.GetSharedPreferences("OPPO", FileCreationMode.Private);
+                var token = pShared.GetString("TOKEN", "");
+                if (!string.IsNullOrEmpty(token))
+                {
+                    huaweiToken = token;
+                    UploadHuaWeiToken(14517L, huaweiToken);
+                }
+            }
+            else if (mModel.Contains("vivo"))
+            {
+                receiver = new PushMessageReceiverImpl();
+                curTivity.RegisterReceiver(receiver, new Android.Content.IntentFilter("com.vivo.pushclient.action.RECEIVE"));
+                // The Vivo reg ID is read and uploaded only after TurnOnPush reports state 1.
+                PushClient.GetInstance(curTivity.ApplicationContext).TurnOnPush(new VIVOPushActionListener(t =>
+                {
+                    if (t == 1)
+                    {
+                        var regId = PushClient.GetInstance(curTivity.ApplicationContext).RegId;
+                        if (!string.IsNullOrEmpty(regId))
+                        {
+                            UploadHuaWeiToken(14518L, regId);
+                        }
+                    }
+                }));
+            }
+        }
+
+        /// <summary>
+        /// 根据手机厂商去TIM后台上传厂商token
+        /// </summary>
+        /// <param name="bussid"></param>
+        /// <param name="pToken"></param>
+        private void UploadHuaWeiToken(long bussid, string pToken)
+        {
+            V2TIMOfflinePushConfig config = null;
+            config = new V2TIMOfflinePushConfig(bussid, pToken);
+            V2TIMManager.OfflinePushManager.SetOfflinePushConfig(config, new IV2TIMCallbackNew(t =>
+            {
+                if (t != null)
+                {
+                    var model = (TIMMessageModel)t;
+                    if (model.Type == MELLERIOEnum.Success)
+                    {
+                        System.Console.WriteLine("设置推送成功");
+                        return;
+                    }
+                    System.Console.WriteLine("设置推送失败");
+                }
+            }));
+        }
+
+        /// <summary>
+        /// True only when a running process has both this PID and the package name, which is how
+        /// the main process is named.
+        /// </summary>
+        private bool ShouldMiInit()
+        {
+            var activity = CurActivityManager.GetInstance().GetCurrentActivity();
+            ActivityManager am = (ActivityManager)activity.GetSystemService(Android.Content.Context.ActivityService);
+            string packageName = activity.PackageName;
+            int myPid = Android.OS.Process.MyPid();
+            bool mainProcess = false;
+            // 锁定当前进程
+            foreach (ActivityManager.RunningAppProcessInfo processInfo in am.RunningAppProcesses)
+            {
+                if (processInfo.Pid == myPid && packageName == processInfo.ProcessName)
+                {
+                    mainProcess = true;
+                    break;
+                }
+            }
+            return mainProcess;
+        }
+
+        /// <summary>
+        /// 退出登录,移除注册的接口
+        /// </summary>
+        public void LoginOut()
+        {
+            var curTivity = CurActivityManager.GetInstance().GetCurrentActivity();
+            // Receivers are unregistered on the current activity, so it must be the same one that
+            // registered them, or Android throws.
+            if (receiver != null)
+            {
+                curTivity.UnregisterReceiver(receiver);
+            }
+            if (mipushReceiver != null)
+            {
+                curTivity.UnregisterReceiver(mipushReceiver);
+            }
+
+            try
+            {
+                V2TIMManager.Instance.Logout(new IV2TIMCallbackNew(t =>
+                {
+
+                }));
+                if (melleRioListener != null)
+                {
+                    V2TIMManager.Instance.RemoveIMSDKListener(melleRioListener);
+                }
+
+                if (simpleListener != null)
+                {
+                    V2TIMManager.Instance.RemoveSimpleMsgListener(simpleListener);
+                }
+                V2TIMManager.Instance.UnInitSDK();
+            }
+            catch (System.Exception)
+            {
+
+            }
+        }
+    }
+
+    public class V2MELLERIOListenerNew : V2MELLERIOListener
+    {
+        Action<TIMMessageModel> action;
+        public V2MELLERIOListenerNew()
+        {
+        }
+        public V2MELLERIOListenerNew(Action<TIMMessageModel> transAction)
+        {
+            action = transAction;
+        }
+
+        /// <summary>
+        /// Connection state changes are ignored; only being kicked offline and an expired sig are
+        /// passed on.
+        /// </summary>
+        public override void OnConnectFailed(int code, string err)
+        {
+
+        }
+
+        public override void OnConnectSuccess()
+        {
+        }
+
+        public override void OnConnecting()
+        {
+
+        }
+
+        public override void OnKickedOffline()
+        {
+            var model = new TIMMessageModel()
+            {
+                Type = Core.Models.Enums.MELLERIOEnum.KickedOffLine
+            };
+
+            if (action != null)
+            {
+                action(model);
+            }
+        }
+
+        public override void OnUserSigExpired()
+        {
+            var model = new TIMMessageModel()
+            {
+                Type = Core.Models.Enums.MELLERIOEnum.SignExpired
+            };
+            if (action != null)
+            {
+                action(model);
+            }
+        }
+    }
+
+    public class V2TIMSimpleMsgListenerNew : V2TIMSimpleMsgListener
+    {
+
+        Action<TIMMessageModel> action;
+        public V2TIMSimpleMsgListenerNew()
+        {
+        }
+        public V2TIMSimpleMsgListenerNew(Action<TIMMessageModel> t)
+        {
+            action = t;
+        }
+        /// <summary>
+        /// The custom data is decoded as UTF-8 JSON into one MessagePushModel. Null data still
+        /// sends an event, with an empty list.
+        /// </summary>
+        public override void OnRecvC2CCustomMessage(string msgID, V2TIMUserInfo sender, byte[] customData)
+        {
+            var pushlist = new List<MessagePushModel>();
+            if (customData != null)
+            {
+                Java.Lang.String reloadTest = new Java.Lang.String(customData, "UTF-8");
+                var msg = reloadTest?.ToString() ?? "";
+                if (msg != null)
+                {
+                    var model = JsonHelper.Deserialize<MessagePushModel>(msg);
+                    pushlist.Add(model);
+                }
+            }
+
+            var timMessageModel = new TIMMessageModel()
+            {
+                Type = MELLERIOEnum.OnRecvC2CCustomMessage,
+                MessageInfo = pushlist
+            };
+            if (action != null)
+            {
+                action(timMessageModel);
+            }
+        }
+
+
+        /// <summary>
+        /// Text messages send the custom-message event type with an empty list, so the receiver
+        /// sees only that something arrived.
+        /// </summary>
+        public override void OnRecvC2CTextMessage(string msgID, V2TIMUserInfo info, string text)
+        {
+            var pushlist = new List<MessagePushModel>();
+
+            var timMessageModel = new TIMMessageModel()
+            {
+                Type = MELLERIOEnum.OnRecvC2CCustomMessage,
+                MessageInfo = pushlist
+            };
+
+            if (action != null)
+            {
+                action(timMessageModel);
+            }
+        }
+
+        public override void OnRecvGroupTextMessage(string msgID, string groupID, V2TIMGroupMemberInfo info, string text)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Wraps an IM SDK callback. OnError passes on the code and text, and OnSuccess passes a
+    /// Success model.
+    /// </summary>
+    public class IV2TIMCallbackNew : Java.Lang.Object, IV2TIMCallback
+    {
+        Action<TIMMessageModel> action;
+        public IV2TIMCallbackNew()
+        {
+        }
+        public IV2TIMCallbackNew(Action<TIMMessageModel> transAction)
+        {
+            action = transAction;
+        }
+
+        public void OnError(int p0, string p1)
+        {
+            var model = new TIMMessageModel()
+            {
+                Type = MELLERIOEnum.Error,
+                Code = p0,
+                Content = p1
+            };
+            if (action != null)
+            {
+                action(model);
+            }
+
+        }
+
+        public void OnSuccess()
+        {
+            if (action != null)
+            {
+                var model = new TIMMessageModel()
+                {
+                    Type = MELLERIOEnum.Success
+                };
+                action(model);
+            }
+        }
+    }
+}

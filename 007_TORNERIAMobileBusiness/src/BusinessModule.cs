@@ -1,0 +1,25 @@
+using Prism.Ioc;
+using Prism.Modularity;
+using TORNERIA.Mobile.Business.ViewModels;
+using TORNERIA.Mobile.Business.Views;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+
+namespace TORNERIA.Mobile.Business
+{
+    public class BusinessModule: IModule
+    {
+        public void OnInitialized(IContainerProvider containerProvider)
+        {
+        }
+
+        public void RegisterTypes(IContainerRegistry containerRegistry)
+        {
+            // Only ViewA is registered for navigation here, paired with ViewAViewModel; the tab
+            // pages are created by type name instead.
+            containerRegistry.RegisterForNavigation<ViewA, ViewAViewModel>();
+        }
+
+      
+    }
+}

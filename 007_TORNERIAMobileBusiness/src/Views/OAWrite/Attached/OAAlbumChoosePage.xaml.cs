@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace TORNERIA.Mobile.Business.Views.OAWrite.Attached
+{
+    public partial class OAAlbumChoosePage : ContentPage
+    {
+        public OAAlbumChoosePage()
+        {
+            // Builds the controls declared in XAML; named elements are null until this runs.
+            InitializeComponent();
+        }
+    }
+}   

@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace TORNERIA.Mobile.Business.Views.OAWrite.Attached
+{
+    public partial class OAFileChoosePage : ContentPage
+    {
+        public OAFileChoosePage()
+        {
+            // Loads the XAML layout first, so named elements exist once this returns.
+            InitializeComponent();
+        }
+    }
+}

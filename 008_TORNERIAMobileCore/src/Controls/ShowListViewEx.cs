@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+
+namespace TORNERIA.Mobile.Core.Controls
+{
+    /// <summary>
+    /// Plain ListView subclass without added behavior.
+    /// </summary>
+    public class ShowListViewEx : ListView
+    {
+        public ShowListViewEx()
+        {
+        }
+    }
+}

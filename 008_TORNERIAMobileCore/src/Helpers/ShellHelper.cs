@@ -1,0 +1,30 @@
+using System;
+using System.Threading.Tasks;
+using Xamarin.Essentials;
+
+namespace TORNERIA.Mobile.Core.Helpers
+{
+    public class ShellHelper
+    {
+        public static async Task<bool> CallPhoneAsync(string tel)
+        {
+            if (string.IsNullOrWhiteSpace(tel))
+            {
+                return false;
+            }
+            // Returns false without launching when tel is blank. Any other text goes straight into
+            // a tel: URI.
+            return await Launcher.TryOpenAsync(new Uri("tel:" + tel));
+        }
+
+        public static async Task<bool> OpenUrl(string url)
+        {
+            if (string.IsNullOrWhiteSpace(url))
+            {
+                return false;
+            }
+            // A url that is not absolute makes the Uri constructor throw.
+            return await Launcher.TryOpenAsync(new Uri(url));
+        }
+    }
+}

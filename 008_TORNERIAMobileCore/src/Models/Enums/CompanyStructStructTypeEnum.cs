@@ -1,0 +1,12 @@
+namespace TORNERIA.Mobile.Core.Models.Enums
+{
+    public enum CompanyStructStructTypeEnum
+    {
+        /// <summary>
+        /// Starts at 1, so default(enum) (0) is not a named member.
+        /// </summary>
+        Dept_StructType = 1,
+        Role_StructType,
+        Contacts_StructType,
+    }
+}

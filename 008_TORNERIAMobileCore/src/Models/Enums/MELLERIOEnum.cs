@@ -1,0 +1,17 @@
+namespace TORNERIA.Mobile.Core.Models.Enums
+{
+    public enum MELLERIOEnum
+    {
+        None,
+        Login_Success,
+        Login_Failed,
+        Force_Offline,
+        UserSig_Expired,
+        Recive_Message,
+        /// <summary>
+        /// Explicitly 1, the same value as Login_Success, so a switch on the value cannot tell them
+        /// apart.
+        /// </summary>
+        CallBack_Success = 1,
+    }
+}

@@ -1,0 +1,17 @@
+namespace TORNERIA.Mobile.Core.Models.Enums
+{
+    public enum OAMasterDataTypeEnum
+    {
+        /// <summary>
+        /// None is 0 and marks no master-data kind.
+        /// </summary>
+        None,
+        Customer,
+        Contact,
+        Project,
+        Role,
+        Dept,
+        User,
+        Company,
+    }
+}

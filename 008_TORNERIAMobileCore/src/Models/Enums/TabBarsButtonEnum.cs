@@ -1,0 +1,16 @@
+namespace TORNERIA.Mobile.Core.Models.Enums
+{
+    public enum TabBarsButtonEnum
+    {
+        /// <summary>
+        /// Implicit from 0. Selector tabs and task-status tabs share this one numbering.
+        /// </summary>
+        SelStruct_Normal_Enum, //选择通讯录联系人
+        SelStruct_Colleague_Enum,
+        SelStruct_Dept_Enum, //已通讯录部门选择人
+        SelStruct_Role_Enum, //已通讯录角色（群组）
+        Excuting,//执行中
+        Had_Closed,//已关闭
+        Had_Cancelled,//已取消
+    }
+}

@@ -1,0 +1,18 @@
+using Acr.UserDialogs;
+using Shiny;
+using Shiny.SpeechRecognition;
+using TORNERIA.Mobile.Core.Resource;
+using TORNERIA.Mobile.Core.Services;
+using TORNERIA.Mobile.Core.Services.OA;
+using TORNERIA.Mobile.Core.Extended;
+using Xamarin.Essentials;
+
+namespace TORNERIA.Mobile.Core.Models.OA
+{
+    public class OASpeechRecognitionModel
+    {
+        public void StartSpeechRecognition(ISpeechRecognizer speech)
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using TORNERIA.EntityModel.BaseData;
+using TORNERIA.EntityModel.BaseData.Info;
+using TORNERIA.EntityModel.Enums.General;
+using Xamarin.Forms;
+
+namespace TORNERIA.Mobile.Core.Selector.AddressList
+{
+    /// <summary>
+    /// Has no members and does not derive from DataTemplateSelector.
+    /// </summary>
+    public class CompanyStructSelector
+    {
+    }
+}
