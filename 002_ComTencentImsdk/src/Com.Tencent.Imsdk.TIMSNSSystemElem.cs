@@ -102,7 +102,7 @@ namespace Com.Tencent.Imsdk {
 		static IntPtr n_GetChangeInfoList (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Imsdk.TIMSNSSystemElem __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSNSSystemElem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JavaList<global::Com.Tencent.Imsdk.TIMSNSChangeInfo>.ToLocalJniHandle (__this.ChangeInfoList);
+			return JavaList<global::Com.Tencent.Imsdk.Friendship.TIMSNSChangeInfo>.ToLocalJniHandle (__this.ChangeInfoList);
 		}
 #pragma warning restore 0169
 
@@ -240,13 +240,13 @@ namespace Com.Tencent.Imsdk {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSNSSystemElem']/method[@name='getChangeInfoList' and count(parameter)=0]"
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMSNSChangeInfo> ChangeInfoList {
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Friendship.TIMSNSChangeInfo> ChangeInfoList {
 			[Register ("getChangeInfoList", "()Ljava/util/List;", "GetGetChangeInfoListHandler")]
 			get {
 				const string __id = "getChangeInfoList.()Ljava/util/List;";
 				// Each element is wrapped as a TIMSNSChangeInfo peer when it is accessed through
 				// the list.
-				return global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.TIMSNSChangeInfo>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.Friendship.TIMSNSChangeInfo>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

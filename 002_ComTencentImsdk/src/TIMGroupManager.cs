@@ -2322,11 +2322,10 @@ namespace Com.Tencent.Imsdk {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMGroupManager.ModifyGroupInfoParam']/method[@name='getGroupId' and count(parameter)=0]"
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMGroupManager.ModifyGroupInfoParam']/method[@name='setGroupId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("getGroupId", "()Ljava/lang/String;", "GetGetGroupIdHandler")]
-			[Register ("setGroupId", "(Ljava/lang/String;)V", "GetSetGroupId_Ljava_lang_String_Handler")]
 			public virtual unsafe string? GroupId {
 				// GroupId carries two Register attributes, one for the getter and one for the
 				// setter. Each must name its own handler method.
+				[Register ("getGroupId", "()Ljava/lang/String;", "GetGetGroupIdHandler")]
 				get {
 
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getGroupId.()Ljava/lang/String;", this, null);
@@ -2335,6 +2334,7 @@ namespace Com.Tencent.Imsdk {
 				// Java's setGroupId returns void, so it is bound as this property's setter.
 				// CreateGroupParam's setGroupId returns the param object, so there it stays a
 				// method that can be chained.
+				[Register ("setGroupId", "(Ljava/lang/String;)V", "GetSetGroupId_Ljava_lang_String_Handler")]
 				set {
 
 				// value is the property's implicit setter argument. Its Java copy is released in
@@ -3119,9 +3119,8 @@ namespace Com.Tencent.Imsdk {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMGroupManager.ModifyMemberInfoParam']/method[@name='getGroupId' and count(parameter)=0]"
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMGroupManager.ModifyMemberInfoParam']/method[@name='setGroupId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("getGroupId", "()Ljava/lang/String;", "GetGetGroupIdHandler")]
-			[Register ("setGroupId", "(Ljava/lang/String;)V", "GetSetGroupId_Ljava_lang_String_Handler")]
 			public virtual unsafe string? GroupId {
+				[Register ("getGroupId", "()Ljava/lang/String;", "GetGetGroupIdHandler")]
 				get {
 
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getGroupId.()Ljava/lang/String;", this, null);
@@ -3129,6 +3128,7 @@ namespace Com.Tencent.Imsdk {
 				}
 				// The setter converts value to a Java string and releases it after setGroupId
 				// returns.
+				[Register ("setGroupId", "(Ljava/lang/String;)V", "GetSetGroupId_Ljava_lang_String_Handler")]
 				set {
 
 				IntPtr native_value = JNIEnv.NewString (value);

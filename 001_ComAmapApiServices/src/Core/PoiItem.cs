@@ -180,7 +180,7 @@ namespace Com.Amap.Api.Services.Core
 		/// Shared body of every string getter; the id is the name and JNI signature joined by a
 		/// dot, and a mismatch with the Java method fails only at call time.
 		/// </summary>
-		string InvokeStringGetter(string id)
+		unsafe string InvokeStringGetter(string id)
 		{
 			var result = _members.InstanceMethods.InvokeVirtualObjectMethod(id, this, null);
 			// TransferLocalRef hands the returned local reference to the conversion, which frees
@@ -212,7 +212,7 @@ namespace Com.Amap.Api.Services.Core
 		/// Shared body of getters returning a wrapped Java object; T must match the Java return
 		/// type named in the id, or the cast fails.
 		/// </summary>
-		T InvokeObjectGetter<T>(string id) where T : class, IJavaObject
+		unsafe T InvokeObjectGetter<T>(string id) where T : class, IJavaObject
 		{
 			var result = _members.InstanceMethods.InvokeVirtualObjectMethod(id, this, null);
 			return Java.Lang.Object.GetObject<T>(result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -1275,7 +1275,7 @@ namespace Com.Amap.Api.Services.Core
 		}
 
 		[Register("describeContents", "()I", "GetDescribeContentsHandler")]
-		public virtual int DescribeContents()
+		public virtual unsafe int DescribeContents()
 		{
 			return _members.InstanceMethods.InvokeVirtualInt32Method("describeContents.()I", this, null);
 		}

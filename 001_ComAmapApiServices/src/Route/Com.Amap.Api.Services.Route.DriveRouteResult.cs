@@ -45,7 +45,7 @@ namespace Com.Amap.Api.Services.Route
 		{
 		}
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public DriveRouteResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DriveRouteResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the object is being built from an existing Java reference,
 			// so no new Java object may be created.

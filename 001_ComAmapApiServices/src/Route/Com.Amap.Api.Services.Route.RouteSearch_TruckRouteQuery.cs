@@ -14,6 +14,26 @@ namespace Com.Amap.Api.Services.Route
     {
         public partial class TruckRouteQuery : Object, global::Android.OS.IParcelable, ICloneable
         {
+            static Delegate cb_getMode;
+            static Delegate cb_setMode_I;
+            static Delegate cb_getPassedByPoints;
+            static Delegate cb_getPassedPointStr;
+            static Delegate cb_getTruckAxis;
+            static Delegate cb_setTruckAxis_F;
+            static Delegate cb_getTruckHeight;
+            static Delegate cb_setTruckHeight_F;
+            static Delegate cb_getTruckLoad;
+            static Delegate cb_setTruckLoad_F;
+            static Delegate cb_getTruckSize;
+            static Delegate cb_setTruckSize_I;
+            static Delegate cb_getTruckWeight;
+            static Delegate cb_setTruckWeight_F;
+            static Delegate cb_getTruckWidth;
+            static Delegate cb_setTruckWidth_F;
+            static Delegate cb_clone;
+            static Delegate cb_describeContents;
+            static Delegate cb_writeToParcel_Landroid_os_Parcel_I;
+
             /// <summary>
             /// Mode is an int on the Java side. Nothing here checks or maps it, so any value set
             /// goes to the Java setter as is.

@@ -25,6 +25,8 @@ namespace Com.Amap.Api.Services.Route
             static Delegate cb_describeContents;
             static Delegate cb_writeToParcel_Landroid_os_Parcel_I;
 
+            static readonly JniPeerMembers _members = new XAPeerMembers("com/amap/api/services/route/RouteSearch$WalkRouteQuery", typeof(WalkRouteQuery));
+
             protected WalkRouteQuery(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
             {
             }
@@ -214,6 +216,63 @@ namespace Com.Amap.Api.Services.Route
             static int n_GetMode(IntPtr jnienv, IntPtr native__this)
             {
                 return GetObject<RouteSearch.WalkRouteQuery>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).Mode;
+            }
+
+            [Obsolete("deprecated")]
+            public virtual unsafe int Mode
+            {
+                [Register("getMode", "()I", "GetGetModeHandler")]
+                get
+                {
+                    return _members.InstanceMethods.InvokeVirtualInt32Method("getMode.()I", this, null);
+                }
+            }
+
+            static Delegate GetDescribeContentsHandler()
+            {
+                if (cb_describeContents == null)
+                    cb_describeContents = JNINativeWrapper.CreateDelegate((_JniMarshal_PP_I)n_DescribeContents);
+                return cb_describeContents;
+            }
+
+            static int n_DescribeContents(IntPtr jnienv, IntPtr native__this)
+            {
+                return GetObject<RouteSearch.WalkRouteQuery>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).DescribeContents();
+            }
+
+            [Register("describeContents", "()I", "GetDescribeContentsHandler")]
+            public virtual unsafe int DescribeContents()
+            {
+                return _members.InstanceMethods.InvokeVirtualInt32Method("describeContents.()I", this, null);
+            }
+
+            static Delegate GetWriteToParcel_Landroid_os_Parcel_IHandler()
+            {
+                if (cb_writeToParcel_Landroid_os_Parcel_I == null)
+                    cb_writeToParcel_Landroid_os_Parcel_I = JNINativeWrapper.CreateDelegate((_JniMarshal_PPLI_V)n_WriteToParcel_Landroid_os_Parcel_I);
+                return cb_writeToParcel_Landroid_os_Parcel_I;
+            }
+
+            static void n_WriteToParcel_Landroid_os_Parcel_I(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int native_p1)
+            {
+                var p0 = GetObject<global::Android.OS.Parcel>(native_p0, JniHandleOwnership.DoNotTransfer);
+                GetObject<RouteSearch.WalkRouteQuery>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).WriteToParcel(p0, (global::Android.OS.ParcelableWriteFlags)native_p1);
+            }
+
+            [Register("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
+            public virtual unsafe void WriteToParcel(global::Android.OS.Parcel p0, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags p1)
+            {
+                try
+                {
+                    JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                    __args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
+                    __args[1] = new JniArgumentValue((int)p1);
+                    _members.InstanceMethods.InvokeVirtualVoidMethod("writeToParcel.(Landroid/os/Parcel;I)V", this, __args);
+                }
+                finally
+                {
+                    global::System.GC.KeepAlive(p0);
+                }
             }
 
             /// <summary>

@@ -342,6 +342,11 @@ namespace Com.Amap.Api.Services.Route {
 			return new global::Com.Amap.Api.Services.Route.RouteSearch.IOnTruckRouteSearchListenerImplementor (this);
 		}
 
+		global::Com.Amap.Api.Services.Route.RouteSearch.IOnRouteSearchListenerImplementor __CreateIOnRouteSearchListenerImplementor ()
+		{
+			return new global::Com.Amap.Api.Services.Route.RouteSearch.IOnRouteSearchListenerImplementor (this);
+		}
+
 		/// <summary>
 		/// Calling SetRouteSearchListener directly while these events have handlers replaces the
 		/// shared implementor on the Java side, so those handlers stop being raised even though

@@ -16,6 +16,14 @@ namespace Com.Amap.Api.Services.Route {
 
 				static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/route/RouteSearch$DrivePlanQuery", typeof (DrivePlanQuery));
 
+				static Delegate cb_getFromAndTo;
+				static Delegate cb_getInterval;
+				static Delegate cb_getMode;
+				static Delegate cb_setMode_I;
+				static Delegate cb_clone;
+				static Delegate cb_describeContents;
+				static Delegate cb_writeToParcel_Landroid_os_Parcel_I;
+
 #pragma warning disable 0169
 				/// <summary>
 				/// Native callback for getFirstTime; it runs only when a Java-side override
@@ -230,6 +238,8 @@ namespace Com.Amap.Api.Services.Route {
 			// Metadata.xml XPath class reference: path="/api/package[@name='com.amap.api.services.route']/class[@name='RouteSearch.DriveRouteQuery']"
 			[global::Android.Runtime.Register ("com/amap/api/services/route/RouteSearch$DriveRouteQuery", DoNotGenerateAcw=true)]
 			public partial class DriveRouteQuery : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Java.Lang.ICloneable {
+
+				static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/route/RouteSearch$DriveRouteQuery", typeof (DriveRouteQuery));
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.amap.api.services.route']/class[@name='RouteSearch.DriveRouteQuery']/field[@name='CREATOR']"
 				[Register ("CREATOR")]
@@ -720,6 +730,67 @@ JNIEnv.DeleteLocalRef (native_p3);
 				static Delegate cb_clone;
 				static Delegate cb_describeContents;
 				static Delegate cb_writeToParcel_Landroid_os_Parcel_I;
+
+				public virtual unsafe int Mode {
+					// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.route']/class[@name='RouteSearch.DriveRouteQuery']/method[@name='getMode' and count(parameter)=0]"
+					[Register ("getMode", "()I", "GetGetModeHandler")]
+					get {
+						return _members.InstanceMethods.InvokeVirtualInt32Method ("getMode.()I", this, null);
+					}
+				}
+
+#pragma warning disable 0169
+				static Delegate GetDescribeContentsHandler ()
+				{
+					if (cb_describeContents == null)
+						cb_describeContents = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_DescribeContents);
+					return cb_describeContents;
+				}
+
+				static int n_DescribeContents (IntPtr jnienv, IntPtr native__this)
+				{
+					global::Com.Amap.Api.Services.Route.RouteSearch.DriveRouteQuery __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Services.Route.RouteSearch.DriveRouteQuery> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+					return __this.DescribeContents ();
+				}
+#pragma warning restore 0169
+
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.route']/class[@name='RouteSearch.DriveRouteQuery']/method[@name='describeContents' and count(parameter)=0]"
+				[Register ("describeContents", "()I", "GetDescribeContentsHandler")]
+				public virtual unsafe int DescribeContents ()
+				{
+					return _members.InstanceMethods.InvokeVirtualInt32Method ("describeContents.()I", this, null);
+				}
+
+#pragma warning disable 0169
+				static Delegate GetWriteToParcel_Landroid_os_Parcel_IHandler ()
+				{
+					if (cb_writeToParcel_Landroid_os_Parcel_I == null)
+						cb_writeToParcel_Landroid_os_Parcel_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int>) n_WriteToParcel_Landroid_os_Parcel_I);
+					return cb_writeToParcel_Landroid_os_Parcel_I;
+				}
+
+				static void n_WriteToParcel_Landroid_os_Parcel_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int native_p1)
+				{
+					global::Com.Amap.Api.Services.Route.RouteSearch.DriveRouteQuery __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Services.Route.RouteSearch.DriveRouteQuery> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+					global::Android.OS.Parcel p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p0, JniHandleOwnership.DoNotTransfer);
+					global::Android.OS.ParcelableWriteFlags p1 = (global::Android.OS.ParcelableWriteFlags) native_p1;
+					__this.WriteToParcel (p0, p1);
+				}
+#pragma warning restore 0169
+
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.route']/class[@name='RouteSearch.DriveRouteQuery']/method[@name='writeToParcel' and count(parameter)=2 and parameter[1][@type='android.os.Parcel'] and parameter[2][@type='int']]"
+				[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
+				public virtual unsafe void WriteToParcel (global::Android.OS.Parcel p0, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags p1)
+				{
+					try {
+						JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+						__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+						__args [1] = new JniArgumentValue ((int) p1);
+						_members.InstanceMethods.InvokeVirtualVoidMethod ("writeToParcel.(Landroid/os/Parcel;I)V", this, __args);
+					} finally {
+						global::System.GC.KeepAlive (p0);
+					}
+				}
 			} /* partial class DriveRouteQuery */
 
 		} /* partial class RouteSearch */

@@ -477,6 +477,8 @@ namespace Com.Amap.Api.Services.Route {
 		global::System.WeakReference weak_implementor_SetOnTruckRouteSearchListener;
 		global::System.WeakReference weak_implementor_SetRouteSearchListener;
 
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/route/RouteSearch", typeof (RouteSearch));
+
         /// <summary>
         /// This is the JNI class handle for RouteSearch, taken from the shared member table so it
         /// is resolved once for all instances.

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Tencent.Imsdk.Conversation {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.tencent.imsdk.conversation']/interface[@name='ConversationListener']"
@@ -111,7 +112,7 @@ namespace Com.Tencent.Imsdk.Conversation {
 			global::Com.Tencent.Imsdk.Conversation.IConversationListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.IConversationListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The list wraps the Java list rather than copying it up front, so reads go back to
 			// the Java collection.
-			global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> p0 = global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.Conversation.TIMConversation>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> p0 = global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.TIMConversation>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnAddConversation (p0);
 		}
 #pragma warning restore 0169
@@ -121,14 +122,14 @@ namespace Com.Tencent.Imsdk.Conversation {
 		/// valid together with class_ref.
 		/// </summary>
 		IntPtr id_onAddConversation_Ljava_util_List_;
-		public unsafe void OnAddConversation (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> p0)
+		public unsafe void OnAddConversation (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> p0)
 		{
 			if (id_onAddConversation_Ljava_util_List_ == IntPtr.Zero)
 				id_onAddConversation_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onAddConversation", "(Ljava/util/List;)V");
 			// ToLocalJniHandle produces a local reference that this method owns. It must be
 			// deleted after the call, because a long run of callbacks on one native thread would
 			// otherwise fill the local reference table.
-			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.Conversation.TIMConversation>.ToLocalJniHandle (p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.TIMConversation>.ToLocalJniHandle (p0);
 			// The JValue array lives on the stack, which is why the method is unsafe; it is only
 			// valid until the method returns.
 			JValue* __args = stackalloc JValue [1];
@@ -149,17 +150,17 @@ namespace Com.Tencent.Imsdk.Conversation {
 		static void n_OnDeleteConversation_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Tencent.Imsdk.Conversation.IConversationListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.IConversationListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> p0 = global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.Conversation.TIMConversation>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> p0 = global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.TIMConversation>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnDeleteConversation (p0);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onDeleteConversation_Ljava_util_List_;
-		public unsafe void OnDeleteConversation (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> p0)
+		public unsafe void OnDeleteConversation (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> p0)
 		{
 			if (id_onDeleteConversation_Ljava_util_List_ == IntPtr.Zero)
 				id_onDeleteConversation_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onDeleteConversation", "(Ljava/util/List;)V");
-			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.Conversation.TIMConversation>.ToLocalJniHandle (p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.TIMConversation>.ToLocalJniHandle (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
 			JNIEnv.CallVoidMethod  (Handle, id_onDeleteConversation_Ljava_util_List_, __args);
@@ -257,17 +258,17 @@ namespace Com.Tencent.Imsdk.Conversation {
 		static void n_OnUpdateConversation_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Tencent.Imsdk.Conversation.IConversationListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.IConversationListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> p0 = global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.Conversation.TIMConversation>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> p0 = global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.TIMConversation>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnUpdateConversation (p0);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onUpdateConversation_Ljava_util_List_;
-		public unsafe void OnUpdateConversation (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> p0)
+		public unsafe void OnUpdateConversation (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> p0)
 		{
 			if (id_onUpdateConversation_Ljava_util_List_ == IntPtr.Zero)
 				id_onUpdateConversation_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onUpdateConversation", "(Ljava/util/List;)V");
-			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.Conversation.TIMConversation>.ToLocalJniHandle (p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.TIMConversation>.ToLocalJniHandle (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
 			JNIEnv.CallVoidMethod  (Handle, id_onUpdateConversation_Ljava_util_List_, __args);
@@ -282,13 +283,13 @@ namespace Com.Tencent.Imsdk.Conversation {
 	/// </summary>
 	public class AddConversationEventArgs : global::System.EventArgs {
 
-		public AddConversationEventArgs (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> p0)
+		public AddConversationEventArgs (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> p0)
 		{
 			this.p0 = p0;
 		}
 
-		global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> p0;
-		public global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> P0 {
+		global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> p0;
+		public global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> P0 {
 			get { return p0; }
 		}
 	}
@@ -299,13 +300,13 @@ namespace Com.Tencent.Imsdk.Conversation {
 	/// </summary>
 	public class DeleteConversationEventArgs : global::System.EventArgs {
 
-		public DeleteConversationEventArgs (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> p0)
+		public DeleteConversationEventArgs (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> p0)
 		{
 			this.p0 = p0;
 		}
 
-		global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> p0;
-		public global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> P0 {
+		global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> p0;
+		public global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> P0 {
 			get { return p0; }
 		}
 	}
@@ -315,13 +316,13 @@ namespace Com.Tencent.Imsdk.Conversation {
 	/// </summary>
 	public class UpdateConversationEventArgs : global::System.EventArgs {
 
-		public UpdateConversationEventArgs (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> p0)
+		public UpdateConversationEventArgs (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> p0)
 		{
 			this.p0 = p0;
 		}
 
-		global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> p0;
-		public global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> P0 {
+		global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> p0;
+		public global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> P0 {
 			get { return p0; }
 		}
 	}

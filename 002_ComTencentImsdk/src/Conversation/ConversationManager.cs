@@ -61,11 +61,11 @@ namespace Com.Tencent.Imsdk.Conversation {
 			global::Com.Tencent.Imsdk.Conversation.ConversationManager __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ConversationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// When Java calls an override, the managed list is turned back into a new local Java
 			// reference. The JNI frame of the caller then owns that reference.
-			return global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.Conversation.TIMConversation>.ToLocalJniHandle (__this.ConversationList);
+			return global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.TIMConversation>.ToLocalJniHandle (__this.ConversationList);
 		}
 #pragma warning restore 0169
 
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> ConversationList {
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> ConversationList {
 			[Register ("getConversationList", "()Ljava/util/List;", "GetGetConversationListHandler")]
 			get {
 				const string __id = "getConversationList.()Ljava/util/List;";
@@ -74,7 +74,7 @@ namespace Com.Tencent.Imsdk.Conversation {
 				// The returned Java list is wrapped rather than copied into a managed list. The
 				// wrapper takes over the local reference, so the handle must not be deleted again
 				// here.
-				return global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.Conversation.TIMConversation>.FromJniHandle (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.TIMConversation>.FromJniHandle (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace Com.Tencent.Imsdk.Conversation {
 		static IntPtr n_GetMessageListeners (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Imsdk.Conversation.ConversationManager __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ConversationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.Conversation.ITIMMessageListener>.ToLocalJniHandle (__this.MessageListeners);
+			return global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.ITIMMessageListener>.ToLocalJniHandle (__this.MessageListeners);
 		}
 #pragma warning restore 0169
 
@@ -111,13 +111,13 @@ namespace Com.Tencent.Imsdk.Conversation {
 		/// This returns a live view of the Java list. Changes made through it reach Java directly
 		/// rather than going through AddMessageListener.
 		/// </summary>
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.ITIMMessageListener> MessageListeners {
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.ITIMMessageListener> MessageListeners {
 			[Register ("getMessageListeners", "()Ljava/util/List;", "GetGetMessageListenersHandler")]
 			get {
 				const string __id = "getMessageListeners.()Ljava/util/List;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.Conversation.ITIMMessageListener>.FromJniHandle (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.ITIMMessageListener>.FromJniHandle (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -179,18 +179,18 @@ namespace Com.Tencent.Imsdk.Conversation {
 		static void n_SetOfflinePushListener_Lcom_tencent_imsdk_TIMOfflinePushListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
 		{
 			global::Com.Tencent.Imsdk.Conversation.ConversationManager __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ConversationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Com.Tencent.Imsdk.Conversation.ITIMOfflinePushListener listener = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ITIMOfflinePushListener> (native_listener, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.ITIMOfflinePushListener listener = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.ITIMOfflinePushListener> (native_listener, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.OfflinePushListener = listener;
 		}
 #pragma warning restore 0169
 
-		public virtual unsafe global::Com.Tencent.Imsdk.Conversation.ITIMOfflinePushListener OfflinePushListener {
+		public virtual unsafe global::Com.Tencent.Imsdk.ITIMOfflinePushListener OfflinePushListener {
 			[Register ("getOfflinePushListener", "()Lcom/tencent/imsdk/TIMOfflinePushListener;", "GetGetOfflinePushListenerHandler")]
 			get {
 				const string __id = "getOfflinePushListener.()Lcom/tencent/imsdk/TIMOfflinePushListener;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ITIMOfflinePushListener> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.ITIMOfflinePushListener> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setOfflinePushListener", "(Lcom/tencent/imsdk/TIMOfflinePushListener;)V", "GetSetOfflinePushListener_Lcom_tencent_imsdk_TIMOfflinePushListener_Handler")]
 			set {
@@ -256,13 +256,13 @@ namespace Com.Tencent.Imsdk.Conversation {
 		/// Only the getter is exposed here. The refresh listener is set through SetRefreshListener
 		/// or the Refresh events.
 		/// </summary>
-		protected virtual unsafe global::Com.Tencent.Imsdk.Conversation.ITIMRefreshListener RefreshListener {
+		protected virtual unsafe global::Com.Tencent.Imsdk.ITIMRefreshListener RefreshListener {
 			[Register ("getRefreshListener", "()Lcom/tencent/imsdk/TIMRefreshListener;", "GetGetRefreshListenerHandler")]
 			get {
 				const string __id = "getRefreshListener.()Lcom/tencent/imsdk/TIMRefreshListener;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ITIMRefreshListener> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.ITIMRefreshListener> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -320,18 +320,18 @@ namespace Com.Tencent.Imsdk.Conversation {
 		static void n_SetUploadProgressListener_Lcom_tencent_imsdk_TIMUploadProgressListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
 		{
 			global::Com.Tencent.Imsdk.Conversation.ConversationManager __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ConversationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Com.Tencent.Imsdk.Conversation.ITIMUploadProgressListener listener = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ITIMUploadProgressListener> (native_listener, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.ITIMUploadProgressListener listener = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.ITIMUploadProgressListener> (native_listener, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.UploadProgressListener = listener;
 		}
 #pragma warning restore 0169
 
-		public virtual unsafe global::Com.Tencent.Imsdk.Conversation.ITIMUploadProgressListener UploadProgressListener {
+		public virtual unsafe global::Com.Tencent.Imsdk.ITIMUploadProgressListener UploadProgressListener {
 			[Register ("getUploadProgressListener", "()Lcom/tencent/imsdk/TIMUploadProgressListener;", "GetGetUploadProgressListenerHandler")]
 			get {
 				const string __id = "getUploadProgressListener.()Lcom/tencent/imsdk/TIMUploadProgressListener;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ITIMUploadProgressListener> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.ITIMUploadProgressListener> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setUploadProgressListener", "(Lcom/tencent/imsdk/TIMUploadProgressListener;)V", "GetSetUploadProgressListener_Lcom_tencent_imsdk_TIMUploadProgressListener_Handler")]
 			set {
@@ -358,13 +358,13 @@ namespace Com.Tencent.Imsdk.Conversation {
 		static void n_AddMessageListener_Lcom_tencent_imsdk_TIMMessageListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
 		{
 			global::Com.Tencent.Imsdk.Conversation.ConversationManager __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ConversationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Com.Tencent.Imsdk.Conversation.ITIMMessageListener listener = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ITIMMessageListener> (native_listener, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.ITIMMessageListener listener = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.ITIMMessageListener> (native_listener, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.AddMessageListener (listener);
 		}
 #pragma warning restore 0169
 
 		[Register ("addMessageListener", "(Lcom/tencent/imsdk/TIMMessageListener;)V", "GetAddMessageListener_Lcom_tencent_imsdk_TIMMessageListener_Handler")]
-		public virtual unsafe void AddMessageListener (global::Com.Tencent.Imsdk.Conversation.ITIMMessageListener listener)
+		public virtual unsafe void AddMessageListener (global::Com.Tencent.Imsdk.ITIMMessageListener listener)
 		{
 			const string __id = "addMessageListener.(Lcom/tencent/imsdk/TIMMessageListener;)V";
 			try {
@@ -388,13 +388,13 @@ namespace Com.Tencent.Imsdk.Conversation {
 		static void n_AddMessageUpdateListener_Lcom_tencent_imsdk_TIMMessageUpdateListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
 		{
 			global::Com.Tencent.Imsdk.Conversation.ConversationManager __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ConversationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Com.Tencent.Imsdk.Conversation.ITIMMessageUpdateListener listener = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ITIMMessageUpdateListener> (native_listener, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.ITIMMessageUpdateListener listener = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.ITIMMessageUpdateListener> (native_listener, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.AddMessageUpdateListener (listener);
 		}
 #pragma warning restore 0169
 
 		[Register ("addMessageUpdateListener", "(Lcom/tencent/imsdk/TIMMessageUpdateListener;)V", "GetAddMessageUpdateListener_Lcom_tencent_imsdk_TIMMessageUpdateListener_Handler")]
-		public virtual unsafe void AddMessageUpdateListener (global::Com.Tencent.Imsdk.Conversation.ITIMMessageUpdateListener listener)
+		public virtual unsafe void AddMessageUpdateListener (global::Com.Tencent.Imsdk.ITIMMessageUpdateListener listener)
 		{
 			const string __id = "addMessageUpdateListener.(Lcom/tencent/imsdk/TIMMessageUpdateListener;)V";
 			try {
@@ -422,14 +422,14 @@ namespace Com.Tencent.Imsdk.Conversation {
 		static void n_DeleteConversation_Lcom_tencent_imsdk_TIMConversationType_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_type, IntPtr native_peer)
 		{
 			global::Com.Tencent.Imsdk.Conversation.ConversationManager __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ConversationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Com.Tencent.Imsdk.Conversation.TIMConversationType type = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.TIMConversationType> (native_type, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMConversationType type = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMConversationType> (native_type, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			string peer = JNIEnv.GetString (native_peer, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.DeleteConversation (type, peer);
 		}
 #pragma warning restore 0169
 
 		[Register ("deleteConversation", "(Lcom/tencent/imsdk/TIMConversationType;Ljava/lang/String;)V", "GetDeleteConversation_Lcom_tencent_imsdk_TIMConversationType_Ljava_lang_String_Handler")]
-		public virtual unsafe void DeleteConversation (global::Com.Tencent.Imsdk.Conversation.TIMConversationType type, string peer)
+		public virtual unsafe void DeleteConversation (global::Com.Tencent.Imsdk.TIMConversationType type, string peer)
 		{
 			// The peer string is copied into a new Java string before the try block. The finally
 			// block deletes that local reference, so repeated calls do not fill the JNI local
@@ -462,14 +462,14 @@ namespace Com.Tencent.Imsdk.Conversation {
 		static void n_DeleteConversationAndLocalMsgs_Lcom_tencent_imsdk_TIMConversationType_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_type, IntPtr native_peer)
 		{
 			global::Com.Tencent.Imsdk.Conversation.ConversationManager __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ConversationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Com.Tencent.Imsdk.Conversation.TIMConversationType type = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.TIMConversationType> (native_type, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMConversationType type = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMConversationType> (native_type, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			string peer = JNIEnv.GetString (native_peer, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.DeleteConversationAndLocalMsgs (type, peer);
 		}
 #pragma warning restore 0169
 
 		[Register ("deleteConversationAndLocalMsgs", "(Lcom/tencent/imsdk/TIMConversationType;Ljava/lang/String;)V", "GetDeleteConversationAndLocalMsgs_Lcom_tencent_imsdk_TIMConversationType_Ljava_lang_String_Handler")]
-		public virtual unsafe void DeleteConversationAndLocalMsgs (global::Com.Tencent.Imsdk.Conversation.TIMConversationType type, string peer)
+		public virtual unsafe void DeleteConversationAndLocalMsgs (global::Com.Tencent.Imsdk.TIMConversationType type, string peer)
 		{
 			IntPtr native_peer = JNIEnv.NewString (peer);
 			const string __id = "deleteConversationAndLocalMsgs.(Lcom/tencent/imsdk/TIMConversationType;Ljava/lang/String;)V";
@@ -496,14 +496,14 @@ namespace Com.Tencent.Imsdk.Conversation {
 		static IntPtr n_GetConversation_Lcom_tencent_imsdk_TIMConversationType_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_type, IntPtr native_peer)
 		{
 			global::Com.Tencent.Imsdk.Conversation.ConversationManager __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ConversationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Com.Tencent.Imsdk.Conversation.TIMConversationType type = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.TIMConversationType> (native_type, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMConversationType type = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMConversationType> (native_type, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			string peer = JNIEnv.GetString (native_peer, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.GetConversation (type, peer));
 		}
 #pragma warning restore 0169
 
 		[Register ("getConversation", "(Lcom/tencent/imsdk/TIMConversationType;Ljava/lang/String;)Lcom/tencent/imsdk/TIMConversation;", "GetGetConversation_Lcom_tencent_imsdk_TIMConversationType_Ljava_lang_String_Handler")]
-		public virtual unsafe global::Com.Tencent.Imsdk.Conversation.TIMConversation GetConversation (global::Com.Tencent.Imsdk.Conversation.TIMConversationType type, string peer)
+		public virtual unsafe global::Com.Tencent.Imsdk.TIMConversation GetConversation (global::Com.Tencent.Imsdk.TIMConversationType type, string peer)
 		{
 			IntPtr native_peer = JNIEnv.NewString (peer);
 			const string __id = "getConversation.(Lcom/tencent/imsdk/TIMConversationType;Ljava/lang/String;)Lcom/tencent/imsdk/TIMConversation;";
@@ -514,7 +514,7 @@ namespace Com.Tencent.Imsdk.Conversation {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// TransferLocalRef hands the returned local reference to the wrapper, which then
 				// owns and releases it. A null result from Java gives a null wrapper.
-				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.TIMConversation> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMConversation> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_peer);
 				global::System.GC.KeepAlive (type);
@@ -533,13 +533,13 @@ namespace Com.Tencent.Imsdk.Conversation {
 		static void n_GetConversationList_JILcom_tencent_imsdk_TIMValueCallBack_ (IntPtr jnienv, IntPtr native__this, long ts, int count, IntPtr native_callBack)
 		{
 			global::Com.Tencent.Imsdk.Conversation.ConversationManager __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ConversationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Com.Tencent.Imsdk.Conversation.ITIMValueCallBack callBack = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ITIMValueCallBack> (native_callBack, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.ITIMValueCallBack callBack = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.ITIMValueCallBack> (native_callBack, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.GetConversationList (ts, count, callBack);
 		}
 #pragma warning restore 0169
 
 		[Register ("getConversationList", "(JILcom/tencent/imsdk/TIMValueCallBack;)V", "GetGetConversationList_JILcom_tencent_imsdk_TIMValueCallBack_Handler")]
-		public virtual unsafe void GetConversationList (long ts, int count, global::Com.Tencent.Imsdk.Conversation.ITIMValueCallBack callBack)
+		public virtual unsafe void GetConversationList (long ts, int count, global::Com.Tencent.Imsdk.ITIMValueCallBack callBack)
 		{
 			const string __id = "getConversationList.(JILcom/tencent/imsdk/TIMValueCallBack;)V";
 			try {
@@ -597,13 +597,13 @@ namespace Com.Tencent.Imsdk.Conversation {
 		static void n_RemoveMessageListener_Lcom_tencent_imsdk_TIMMessageListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
 		{
 			global::Com.Tencent.Imsdk.Conversation.ConversationManager __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ConversationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Com.Tencent.Imsdk.Conversation.ITIMMessageListener listener = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ITIMMessageListener> (native_listener, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.ITIMMessageListener listener = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.ITIMMessageListener> (native_listener, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.RemoveMessageListener (listener);
 		}
 #pragma warning restore 0169
 
 		[Register ("removeMessageListener", "(Lcom/tencent/imsdk/TIMMessageListener;)V", "GetRemoveMessageListener_Lcom_tencent_imsdk_TIMMessageListener_Handler")]
-		public virtual unsafe void RemoveMessageListener (global::Com.Tencent.Imsdk.Conversation.ITIMMessageListener listener)
+		public virtual unsafe void RemoveMessageListener (global::Com.Tencent.Imsdk.ITIMMessageListener listener)
 		{
 			const string __id = "removeMessageListener.(Lcom/tencent/imsdk/TIMMessageListener;)V";
 			try {
@@ -627,13 +627,13 @@ namespace Com.Tencent.Imsdk.Conversation {
 		static void n_RemoveMessageUpdateListener_Lcom_tencent_imsdk_TIMMessageUpdateListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
 		{
 			global::Com.Tencent.Imsdk.Conversation.ConversationManager __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ConversationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Com.Tencent.Imsdk.Conversation.ITIMMessageUpdateListener listener = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ITIMMessageUpdateListener> (native_listener, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.ITIMMessageUpdateListener listener = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.ITIMMessageUpdateListener> (native_listener, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.RemoveMessageUpdateListener (listener);
 		}
 #pragma warning restore 0169
 
 		[Register ("removeMessageUpdateListener", "(Lcom/tencent/imsdk/TIMMessageUpdateListener;)V", "GetRemoveMessageUpdateListener_Lcom_tencent_imsdk_TIMMessageUpdateListener_Handler")]
-		public virtual unsafe void RemoveMessageUpdateListener (global::Com.Tencent.Imsdk.Conversation.ITIMMessageUpdateListener listener)
+		public virtual unsafe void RemoveMessageUpdateListener (global::Com.Tencent.Imsdk.ITIMMessageUpdateListener listener)
 		{
 			const string __id = "removeMessageUpdateListener.(Lcom/tencent/imsdk/TIMMessageUpdateListener;)V";
 			try {
@@ -747,13 +747,13 @@ namespace Com.Tencent.Imsdk.Conversation {
 		static void n_SetRefreshListener_Lcom_tencent_imsdk_TIMRefreshListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
 		{
 			global::Com.Tencent.Imsdk.Conversation.ConversationManager __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ConversationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Com.Tencent.Imsdk.Conversation.ITIMRefreshListener listener = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Conversation.ITIMRefreshListener> (native_listener, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.ITIMRefreshListener listener = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.ITIMRefreshListener> (native_listener, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.SetRefreshListener (listener);
 		}
 #pragma warning restore 0169
 
 		[Register ("setRefreshListener", "(Lcom/tencent/imsdk/TIMRefreshListener;)V", "GetSetRefreshListener_Lcom_tencent_imsdk_TIMRefreshListener_Handler")]
-		public virtual unsafe void SetRefreshListener (global::Com.Tencent.Imsdk.Conversation.ITIMRefreshListener listener)
+		public virtual unsafe void SetRefreshListener (global::Com.Tencent.Imsdk.ITIMRefreshListener listener)
 		{
 			const string __id = "setRefreshListener.(Lcom/tencent/imsdk/TIMRefreshListener;)V";
 			try {
@@ -765,13 +765,13 @@ namespace Com.Tencent.Imsdk.Conversation {
 			}
 		}
 
-#region "Event implementation for Com.Tencent.Imsdk.Conversation.ITIMMessageListener"
-		public event EventHandler<global::Com.Tencent.Imsdk.Conversation.TIMMessageEventArgs> Message {
+#region "Event implementation for Com.Tencent.Imsdk.ITIMMessageListener"
+		public event EventHandler<global::Com.Tencent.Imsdk.TIMMessageEventArgs> Message {
 			add {
 				// The first handler creates one implementor and registers it through
 				// AddMessageListener. Later handlers attach to that same implementor, so Java sees
 				// a single listener however many handlers are added.
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Tencent.Imsdk.Conversation.ITIMMessageListener, global::Com.Tencent.Imsdk.Conversation.ITIMMessageListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Tencent.Imsdk.ITIMMessageListener, global::Com.Tencent.Imsdk.ITIMMessageListenerImplementor>(
 						ref weak_implementor_AddMessageListener,
 						__CreateITIMMessageListenerImplementor,
 						AddMessageListener,
@@ -780,17 +780,17 @@ namespace Com.Tencent.Imsdk.Conversation {
 			remove {
 				// When the last handler is removed and __IsEmpty reports the implementor as empty,
 				// the implementor is unregistered through RemoveMessageListener.
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Tencent.Imsdk.Conversation.ITIMMessageListener, global::Com.Tencent.Imsdk.Conversation.ITIMMessageListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Tencent.Imsdk.ITIMMessageListener, global::Com.Tencent.Imsdk.ITIMMessageListenerImplementor>(
 						ref weak_implementor_AddMessageListener,
-						global::Com.Tencent.Imsdk.Conversation.ITIMMessageListenerImplementor.__IsEmpty,
+						global::Com.Tencent.Imsdk.ITIMMessageListenerImplementor.__IsEmpty,
 						v => RemoveMessageListener (v),
 						__h => __h.Handler -= value);
 			}
 		}
 
-		global::Com.Tencent.Imsdk.Conversation.ITIMMessageListenerImplementor __CreateITIMMessageListenerImplementor ()
+		global::Com.Tencent.Imsdk.ITIMMessageListenerImplementor __CreateITIMMessageListenerImplementor ()
 		{
-			return new global::Com.Tencent.Imsdk.Conversation.ITIMMessageListenerImplementor (this);
+			return new global::Com.Tencent.Imsdk.ITIMMessageListenerImplementor (this);
 		}
 #pragma warning disable 0169
 		/// <summary>
@@ -801,27 +801,27 @@ namespace Com.Tencent.Imsdk.Conversation {
 #pragma warning restore 0169
 #endregion
 
-#region "Event implementation for Com.Tencent.Imsdk.Conversation.ITIMMessageUpdateListener"
-		public event EventHandler<global::Com.Tencent.Imsdk.Conversation.TIMMessageUpdateEventArgs> MessageUpdate {
+#region "Event implementation for Com.Tencent.Imsdk.ITIMMessageUpdateListener"
+		public event EventHandler<global::Com.Tencent.Imsdk.TIMMessageUpdateEventArgs> MessageUpdate {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Tencent.Imsdk.Conversation.ITIMMessageUpdateListener, global::Com.Tencent.Imsdk.Conversation.ITIMMessageUpdateListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Tencent.Imsdk.ITIMMessageUpdateListener, global::Com.Tencent.Imsdk.ITIMMessageUpdateListenerImplementor>(
 						ref weak_implementor_AddMessageUpdateListener,
 						__CreateITIMMessageUpdateListenerImplementor,
 						AddMessageUpdateListener,
 						__h => __h.Handler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Tencent.Imsdk.Conversation.ITIMMessageUpdateListener, global::Com.Tencent.Imsdk.Conversation.ITIMMessageUpdateListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Tencent.Imsdk.ITIMMessageUpdateListener, global::Com.Tencent.Imsdk.ITIMMessageUpdateListenerImplementor>(
 						ref weak_implementor_AddMessageUpdateListener,
-						global::Com.Tencent.Imsdk.Conversation.ITIMMessageUpdateListenerImplementor.__IsEmpty,
+						global::Com.Tencent.Imsdk.ITIMMessageUpdateListenerImplementor.__IsEmpty,
 						v => RemoveMessageUpdateListener (v),
 						__h => __h.Handler -= value);
 			}
 		}
 
-		global::Com.Tencent.Imsdk.Conversation.ITIMMessageUpdateListenerImplementor __CreateITIMMessageUpdateListenerImplementor ()
+		global::Com.Tencent.Imsdk.ITIMMessageUpdateListenerImplementor __CreateITIMMessageUpdateListenerImplementor ()
 		{
-			return new global::Com.Tencent.Imsdk.Conversation.ITIMMessageUpdateListenerImplementor (this);
+			return new global::Com.Tencent.Imsdk.ITIMMessageUpdateListenerImplementor (this);
 		}
 #pragma warning disable 0169
 		WeakReference weak_implementor_AddMessageUpdateListener;
@@ -945,106 +945,106 @@ namespace Com.Tencent.Imsdk.Conversation {
 #pragma warning restore 0169
 #endregion
 
-#region "Event implementation for Com.Tencent.Imsdk.Conversation.ITIMRefreshListener"
+#region "Event implementation for Com.Tencent.Imsdk.ITIMRefreshListener"
 		public event EventHandler Refresh {
 			add {
 				// Refresh and RefreshConversation share one implementor, which is set as the
 				// single refresh listener. Calling SetRefreshListener directly replaces the
 				// listener behind both events.
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Tencent.Imsdk.Conversation.ITIMRefreshListener, global::Com.Tencent.Imsdk.Conversation.ITIMRefreshListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Tencent.Imsdk.ITIMRefreshListener, global::Com.Tencent.Imsdk.ITIMRefreshListenerImplementor>(
 						ref weak_implementor_SetRefreshListener,
 						__CreateITIMRefreshListenerImplementor,
 						SetRefreshListener,
 						__h => __h.OnRefreshHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Tencent.Imsdk.Conversation.ITIMRefreshListener, global::Com.Tencent.Imsdk.Conversation.ITIMRefreshListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Tencent.Imsdk.ITIMRefreshListener, global::Com.Tencent.Imsdk.ITIMRefreshListenerImplementor>(
 						ref weak_implementor_SetRefreshListener,
-						global::Com.Tencent.Imsdk.Conversation.ITIMRefreshListenerImplementor.__IsEmpty,
+						global::Com.Tencent.Imsdk.ITIMRefreshListenerImplementor.__IsEmpty,
 						v => SetRefreshListener (null),
 						__h => __h.OnRefreshHandler -= value);
 			}
 		}
 
-		public event EventHandler<global::Com.Tencent.Imsdk.Conversation.RefreshConversationEventArgs> RefreshConversation {
+		public event EventHandler<global::Com.Tencent.Imsdk.RefreshConversationEventArgs> RefreshConversation {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Tencent.Imsdk.Conversation.ITIMRefreshListener, global::Com.Tencent.Imsdk.Conversation.ITIMRefreshListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Tencent.Imsdk.ITIMRefreshListener, global::Com.Tencent.Imsdk.ITIMRefreshListenerImplementor>(
 						ref weak_implementor_SetRefreshListener,
 						__CreateITIMRefreshListenerImplementor,
 						SetRefreshListener,
 						__h => __h.OnRefreshConversationHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Tencent.Imsdk.Conversation.ITIMRefreshListener, global::Com.Tencent.Imsdk.Conversation.ITIMRefreshListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Tencent.Imsdk.ITIMRefreshListener, global::Com.Tencent.Imsdk.ITIMRefreshListenerImplementor>(
 						ref weak_implementor_SetRefreshListener,
-						global::Com.Tencent.Imsdk.Conversation.ITIMRefreshListenerImplementor.__IsEmpty,
+						global::Com.Tencent.Imsdk.ITIMRefreshListenerImplementor.__IsEmpty,
 						v => SetRefreshListener (null),
 						__h => __h.OnRefreshConversationHandler -= value);
 			}
 		}
 
-		global::Com.Tencent.Imsdk.Conversation.ITIMRefreshListenerImplementor __CreateITIMRefreshListenerImplementor ()
+		global::Com.Tencent.Imsdk.ITIMRefreshListenerImplementor __CreateITIMRefreshListenerImplementor ()
 		{
-			return new global::Com.Tencent.Imsdk.Conversation.ITIMRefreshListenerImplementor (this);
+			return new global::Com.Tencent.Imsdk.ITIMRefreshListenerImplementor (this);
 		}
 #pragma warning disable 0169
 		WeakReference weak_implementor_SetRefreshListener;
 #pragma warning restore 0169
 #endregion
 
-#region "Event implementation for Com.Tencent.Imsdk.Conversation.ITIMOfflinePushListener"
-		public event EventHandler<global::Com.Tencent.Imsdk.Conversation.TIMOfflinePushEventArgs> OfflinePush {
+#region "Event implementation for Com.Tencent.Imsdk.ITIMOfflinePushListener"
+		public event EventHandler<global::Com.Tencent.Imsdk.TIMOfflinePushEventArgs> OfflinePush {
 			add {
 				// The event add path assigns the OfflinePushListener property. Assigning that
 				// property directly replaces the implementor, and handlers added earlier stop
 				// receiving pushes.
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Tencent.Imsdk.Conversation.ITIMOfflinePushListener, global::Com.Tencent.Imsdk.Conversation.ITIMOfflinePushListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Tencent.Imsdk.ITIMOfflinePushListener, global::Com.Tencent.Imsdk.ITIMOfflinePushListenerImplementor>(
 						ref weak_implementor___SetOfflinePushListener,
 						__CreateITIMOfflinePushListenerImplementor,
 						v => OfflinePushListener = v,
 						__h => __h.Handler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Tencent.Imsdk.Conversation.ITIMOfflinePushListener, global::Com.Tencent.Imsdk.Conversation.ITIMOfflinePushListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Tencent.Imsdk.ITIMOfflinePushListener, global::Com.Tencent.Imsdk.ITIMOfflinePushListenerImplementor>(
 						ref weak_implementor___SetOfflinePushListener,
-						global::Com.Tencent.Imsdk.Conversation.ITIMOfflinePushListenerImplementor.__IsEmpty,
+						global::Com.Tencent.Imsdk.ITIMOfflinePushListenerImplementor.__IsEmpty,
 						v => OfflinePushListener = null,
 						__h => __h.Handler -= value);
 			}
 		}
 
-		global::Com.Tencent.Imsdk.Conversation.ITIMOfflinePushListenerImplementor __CreateITIMOfflinePushListenerImplementor ()
+		global::Com.Tencent.Imsdk.ITIMOfflinePushListenerImplementor __CreateITIMOfflinePushListenerImplementor ()
 		{
-			return new global::Com.Tencent.Imsdk.Conversation.ITIMOfflinePushListenerImplementor (this);
+			return new global::Com.Tencent.Imsdk.ITIMOfflinePushListenerImplementor (this);
 		}
 #pragma warning disable 0169
 		WeakReference weak_implementor___SetOfflinePushListener;
 #pragma warning restore 0169
 #endregion
 
-#region "Event implementation for Com.Tencent.Imsdk.Conversation.ITIMUploadProgressListener"
-		public event EventHandler<global::Com.Tencent.Imsdk.Conversation.TIMUploadProgressEventArgs> UploadProgress {
+#region "Event implementation for Com.Tencent.Imsdk.ITIMUploadProgressListener"
+		public event EventHandler<global::Com.Tencent.Imsdk.TIMUploadProgressEventArgs> UploadProgress {
 			add {
 				// Uses the same single-slot pattern as OfflinePush. UploadProgressListener holds
 				// one listener, and the event owns it while handlers are attached.
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Tencent.Imsdk.Conversation.ITIMUploadProgressListener, global::Com.Tencent.Imsdk.Conversation.ITIMUploadProgressListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Tencent.Imsdk.ITIMUploadProgressListener, global::Com.Tencent.Imsdk.ITIMUploadProgressListenerImplementor>(
 						ref weak_implementor___SetUploadProgressListener,
 						__CreateITIMUploadProgressListenerImplementor,
 						v => UploadProgressListener = v,
 						__h => __h.Handler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Tencent.Imsdk.Conversation.ITIMUploadProgressListener, global::Com.Tencent.Imsdk.Conversation.ITIMUploadProgressListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Tencent.Imsdk.ITIMUploadProgressListener, global::Com.Tencent.Imsdk.ITIMUploadProgressListenerImplementor>(
 						ref weak_implementor___SetUploadProgressListener,
-						global::Com.Tencent.Imsdk.Conversation.ITIMUploadProgressListenerImplementor.__IsEmpty,
+						global::Com.Tencent.Imsdk.ITIMUploadProgressListenerImplementor.__IsEmpty,
 						v => UploadProgressListener = null,
 						__h => __h.Handler -= value);
 			}
 		}
 
-		global::Com.Tencent.Imsdk.Conversation.ITIMUploadProgressListenerImplementor __CreateITIMUploadProgressListenerImplementor ()
+		global::Com.Tencent.Imsdk.ITIMUploadProgressListenerImplementor __CreateITIMUploadProgressListenerImplementor ()
 		{
-			return new global::Com.Tencent.Imsdk.Conversation.ITIMUploadProgressListenerImplementor (this);
+			return new global::Com.Tencent.Imsdk.ITIMUploadProgressListenerImplementor (this);
 		}
 #pragma warning disable 0169
 		WeakReference weak_implementor___SetUploadProgressListener;

@@ -29,7 +29,7 @@ namespace Com.Tencent.Imsdk.Conversation {
 			this.sender = sender;
 		}
 
-		public void OnRecvMessage (System.Collections.Generic.IList<global::Msg> p0)
+		public void OnRecvMessage (System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.Msg> p0)
 		{
 			// Copying the delegate to a local first means a handler removed on another thread
 			// between the null check and the call cannot cause a NullReferenceException.
@@ -52,14 +52,14 @@ namespace Com.Tencent.Imsdk.Conversation {
 				__h (sender, new RevokeMessageEventArgs (p0));
 		}
 
-		public void OnUpdateMessage (System.Collections.Generic.IList<global::Msg> p0)
+		public void OnUpdateMessage (System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.Msg> p0)
 		{
 			var __h = OnUpdateMessageHandler;
 			if (__h != null)
 				__h (sender, new UpdateMessageEventArgs (p0));
 		}
 
-		public void OnUploadProgress (global::Msg p0, int p1, long p2, long p3)
+		public void OnUploadProgress (global::Com.Tencent.Imsdk.Conversation.Msg p0, int p1, long p2, long p3)
 		{
 			var __h = OnUploadProgressHandler;
 			if (__h != null)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Tencent.Imsdk.Conversation {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.tencent.imsdk.conversation']/interface[@name='MessageListener']"
@@ -301,7 +302,7 @@ namespace Com.Tencent.Imsdk.Conversation {
 		/// <summary>
 		/// The event data is built even when no handler is attached.
 		/// </summary>
-		public void OnAddConversation (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> p0)
+		public void OnAddConversation (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> p0)
 		{
 			AddConversationEventArgs __args = new AddConversationEventArgs (p0);
 			// The delegate is copied to a local first, so the null check and the call use the same
@@ -314,7 +315,7 @@ namespace Com.Tencent.Imsdk.Conversation {
 
 		public EventHandler<DeleteConversationEventArgs> OnDeleteConversationHandler;
 #pragma warning disable 0169
-		public void OnDeleteConversation (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> p0)
+		public void OnDeleteConversation (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> p0)
 		{
 			DeleteConversationEventArgs __args = new DeleteConversationEventArgs (p0);
 			EventHandler<DeleteConversationEventArgs> handler = OnDeleteConversationHandler;
@@ -361,7 +362,7 @@ namespace Com.Tencent.Imsdk.Conversation {
 
 		public EventHandler<UpdateConversationEventArgs> OnUpdateConversationHandler;
 #pragma warning disable 0169
-		public void OnUpdateConversation (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Conversation.TIMConversation> p0)
+		public void OnUpdateConversation (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> p0)
 		{
 			UpdateConversationEventArgs __args = new UpdateConversationEventArgs (p0);
 			EventHandler<UpdateConversationEventArgs> handler = OnUpdateConversationHandler;

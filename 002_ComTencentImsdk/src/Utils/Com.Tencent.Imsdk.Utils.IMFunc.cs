@@ -7,7 +7,7 @@ namespace Com.Tencent.Imsdk.Utils {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.imsdk.utils']/class[@name='IMFunc']"
 	[global::Android.Runtime.Register ("com/tencent/imsdk/utils/IMFunc", DoNotGenerateAcw=true)]
-	public partial class IMFunc : global::Java.Lang.Object {
+	public unsafe partial class IMFunc : global::Java.Lang.Object {
 		/// <summary>
 		/// Resolves the Java class handle through the shared peer members, so every static call in
 		/// this type binds to the same JNI class.

@@ -85,7 +85,6 @@ namespace Com.Tencent.Imsdk.V2 {
 		/// Java calls this only when a managed subclass overrides FriendCount. native__this is a
 		/// reference borrowed from the JNI frame, so DoNotTransfer leaves its release to the JVM.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static long n_GetFriendCount (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendGroup __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendGroup> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -122,7 +121,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			return cb_getFriendIDList;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetFriendIDList (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendGroup __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendGroup> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -158,7 +156,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			return cb_getName;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetName (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendGroup __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendGroup> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -261,7 +258,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			return cb_getFriendCustomInfo;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetFriendCustomInfo (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendInfo __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -280,7 +276,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			return cb_setFriendCustomInfo_Ljava_util_HashMap_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetFriendCustomInfo_Ljava_util_HashMap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_customHashMap)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendInfo __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -335,7 +330,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			return cb_getFriendGroups;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetFriendGroups (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendInfo __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -368,7 +362,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			return cb_getFriendRemark;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetFriendRemark (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendInfo __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -387,7 +380,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			return cb_setFriendRemark_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetFriendRemark_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_friendRemark)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendInfo __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -436,7 +428,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			return cb_getUserID;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetUserID (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendInfo __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -455,7 +446,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			return cb_setUserID_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetUserID_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_userID)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendInfo __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -503,7 +493,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			return cb_getUserProfile;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetUserProfile (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendInfo __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -599,7 +588,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			return cb_getFriendInfo;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetFriendInfo (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendInfoResult __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendInfoResult> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -633,7 +621,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			return cb_getRelation;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetRelation (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendInfoResult __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendInfoResult> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -670,7 +657,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			return cb_getResultCode;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetResultCode (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendInfoResult __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendInfoResult> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -705,7 +691,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			return cb_getResultInfo;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetResultInfo (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendInfoResult __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendInfoResult> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -799,7 +784,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			return cb_getResultCode;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetResultCode (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendOperationResult __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendOperationResult> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -831,7 +815,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			return cb_getResultInfo;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetResultInfo (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendOperationResult __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendOperationResult> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -864,7 +847,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			return cb_getUserID;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetUserID (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMFriendOperationResult __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMFriendOperationResult> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;

@@ -103,6 +103,20 @@ namespace Com.Tencent.Imsdk.V2
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOConfig']/method[@name='getLogLevel' and count(parameter)=0]"
+		public unsafe int LogLevel {
+			[Register ("getLogLevel", "()I", "")]
+			get {
+				const string __id = "getLogLevel.()I";
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+			}
+			// Same Java setter as SetLogLevel.
+			[Register ("setLogLevel", "(I)V", "")]
+			set {
+				SetLogLevel (value);
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOConfig']/method[@name='setLogLevel' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setLogLevel", "(I)V", "GetSetLogLevel_IHandler")]
 		public virtual unsafe void SetLogLevel (int logLevel)

@@ -45,7 +45,7 @@ namespace Com.Tencent.Imsdk.V2
         }
 
         [Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-        public V2TIMFriendshipManager () : base (System.IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
+        public unsafe V2TIMFriendshipManager () : base (System.IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
         {
             // A nonzero Handle here means a derived managed type's activation constructor has
             // already bound this object to a Java instance, so creating a second Java object would

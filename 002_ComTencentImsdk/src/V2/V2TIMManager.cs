@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Tencent.Imsdk.V2
 {
@@ -640,6 +641,44 @@ namespace Com.Tencent.Imsdk.V2
 			// without taking ownership.
 			global::Com.Tencent.Imsdk.V2.V2TIMManager __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.UnInitSDK ();
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMManager']/method[@name='initSDK' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int'] and parameter[3][@type='com.tencent.imsdk.v2.V2MELLERIOConfig']]"
+		[global::Android.Runtime.Register ("initSDK", "(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2MELLERIOConfig;)Z", "")]
+		public unsafe bool InitSDK (global::Android.Content.Context p0, int p1, global::Com.Tencent.Imsdk.V2.V2MELLERIOConfig p2)
+		{
+			// The SDK listener is not passed here; it is added with AddIMSDKListener.
+			const string __id = "initSDK.(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2MELLERIOConfig;)Z";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JniArgumentValue (p1);
+			__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p2);
+			return __rm;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMManager']/method[@name='addIMSDKListener' and count(parameter)=1 and parameter[1][@type='com.tencent.imsdk.v2.V2MELLERIOListener']]"
+		[global::Android.Runtime.Register ("addIMSDKListener", "(Lcom/tencent/imsdk/v2/V2MELLERIOListener;)V", "")]
+		public unsafe void AddIMSDKListener (global::Com.Tencent.Imsdk.V2.V2MELLERIOListener p0)
+		{
+			const string __id = "addIMSDKListener.(Lcom/tencent/imsdk/v2/V2MELLERIOListener;)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			global::System.GC.KeepAlive (p0);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMManager']/method[@name='removeIMSDKListener' and count(parameter)=1 and parameter[1][@type='com.tencent.imsdk.v2.V2MELLERIOListener']]"
+		[global::Android.Runtime.Register ("removeIMSDKListener", "(Lcom/tencent/imsdk/v2/V2MELLERIOListener;)V", "")]
+		public unsafe void RemoveIMSDKListener (global::Com.Tencent.Imsdk.V2.V2MELLERIOListener p0)
+		{
+			const string __id = "removeIMSDKListener.(Lcom/tencent/imsdk/v2/V2MELLERIOListener;)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			global::System.GC.KeepAlive (p0);
 		}
 
 		/// <summary>

@@ -1,4 +1,3 @@
-using TORNERIA.DataUtils.SqlDataUtils;
 
 namespace TORNERIA.EntityModel.BaseData
 {

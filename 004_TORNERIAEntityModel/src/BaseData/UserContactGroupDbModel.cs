@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using TORNERIA.DataUtils.SqlDataUtils;
 using TORNERIA.EntityModel.Enums.Config;
 using System;
 using System.Collections.Generic;

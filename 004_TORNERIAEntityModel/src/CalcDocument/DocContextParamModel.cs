@@ -1,11 +1,5 @@
-using TORNERIA.EntityModel.Base;
 using TORNERIA.EntityModel.Business.Document;
-using TORNERIA.EntityModel.Business.Document.Copy;
-using TORNERIA.EntityModel.Business.Document.Document;
-using TORNERIA.EntityModel.Business.Document.StockDocument;
-using TORNERIA.EntityModel.Business.DocumentConfig;
 using TORNERIA.EntityModel.Enums.Config;
-using TORNERIA.EntityModel.Web.Linkage;
 using System;
 using System.Collections.Generic;
 

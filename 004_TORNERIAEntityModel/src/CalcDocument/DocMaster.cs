@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data;
 using TORNERIA.DataUtils.Helper;
 using TORNERIA.EntityModel.Enums;
-using TORNERIA.EntityModel.Docs;
 using TORNERIA.EntityModel.Config;
 using TORNERIA.EntityModel.Enums.Config;
 using TORNERIA.EntityModel.Enums.Document;

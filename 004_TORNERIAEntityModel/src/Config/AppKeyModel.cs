@@ -1,6 +1,5 @@
 using TORNERIA.EntityModel.Config.Menu;
 using MessagePack;
-using TORNERIA.EntityModel.TypeConvert.MessagePack;
 using Newtonsoft.Json;
 using TORNERIA.EntityModel.Enums.Common;
 using TORNERIA.EntityModel.TypeConvert.Json;

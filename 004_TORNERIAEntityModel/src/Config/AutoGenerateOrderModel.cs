@@ -1,7 +1,6 @@
 using MessagePack;
 using Newtonsoft.Json;
 using System.Collections.Generic;
-using TORNERIA.EntityModel.TypeConvert.MessagePack;
 
 namespace TORNERIA.EntityModel.Config
 {

@@ -1,6 +1,5 @@
 using MessagePack;
 using TORNERIA.EntityModel.Desktop.Design;
-using TORNERIA.EntityModel.TypeConvert.MessagePack;
 
 namespace TORNERIA.EntityModel.Config
 {

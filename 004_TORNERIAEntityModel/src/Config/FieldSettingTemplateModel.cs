@@ -1,6 +1,5 @@
 using MessagePack;
 using Newtonsoft.Json;
-using TORNERIA.EntityModel.Base;
 using TORNERIA.EntityModel.Enums.Config;
 using System;
 

@@ -6,7 +6,6 @@ using TORNERIA.EntityModel.Enums.Common;
 using TORNERIA.EntityModel.Enums.Config;
 using TORNERIA.EntityModel.Enums.DataMigration;
 using TORNERIA.EntityModel.Enums.IC;
-using TORNERIA.EntityModel.Enums.Sms;
 using TORNERIA.EntityModel.TypeConvert.Json;
 
 namespace TORNERIA.EntityModel.DataMigration

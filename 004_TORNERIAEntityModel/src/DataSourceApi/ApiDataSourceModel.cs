@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using MessagePack;
 using TORNERIA.EntityModel.Config;
 using TORNERIA.EntityModel.Enums.Config;
-using TORNERIA.EntityModel.TypeConvert.MessagePack;
 
 namespace TORNERIA.EntityModel.DataSourceApi
 {

@@ -1,6 +1,5 @@
 using MessagePack;
 using TORNERIA.EntityModel.Enums.IC;
-using TORNERIA.EntityModel.TypeConvert.MessagePack;
 
 namespace TORNERIA.EntityModel.IC
 {

@@ -4,7 +4,6 @@ using MessagePack;
 using Newtonsoft.Json;
 using TORNERIA.EntityModel.Enums.Common;
 using TORNERIA.EntityModel.TypeConvert.Json;
-using TORNERIA.EntityModel.TypeConvert.MessagePack;
 
 namespace TORNERIA.EntityModel.IC
 {

@@ -1,5 +1,4 @@
 using MessagePack;
-using TORNERIA.EntityModel.TypeConvert.MessagePack;
 
 namespace TORNERIA.EntityModel.IC
 {

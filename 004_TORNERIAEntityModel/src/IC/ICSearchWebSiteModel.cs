@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using TORNERIA.EntityModel.BaseData;
 using TORNERIA.EntityModel.Enums.IC;
 using MessagePack;
-using TORNERIA.EntityModel.Enums.FormConfig;
-using TORNERIA.EntityModel.Inquiry;
-using TORNERIA.EntityModel.TypeConvert.MessagePack;
 
 namespace TORNERIA.EntityModel.IC
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using MessagePack;
 using Newtonsoft.Json;
 using TORNERIA.EntityModel.TypeConvert.Json;
-using TORNERIA.EntityModel.TypeConvert.MessagePack;
 
 namespace TORNERIA.EntityModel.IC
 {

@@ -1,6 +1,5 @@
 using System;
 using TORNERIA.EntityModel.Enums.General;
-using TORNERIA.EntityModel.Attribute;
 using MessagePack;
 
 namespace TORNERIA.EntityModel.User

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TORNERIA.EntityModel.Attribute;
 using TORNERIA.EntityModel.Config.Menu;
 using TORNERIA.EntityModel.Enums.Common;
 using TORNERIA.EntityModel.Mobile;

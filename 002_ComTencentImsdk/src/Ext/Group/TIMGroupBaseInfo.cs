@@ -10,7 +10,7 @@ namespace Com.Tencent.Imsdk.Ext.Group
 	/// same name, so the path string must match the Java class exactly.
 	/// </summary>
 	[Register("com/tencent/imsdk/ext/group/TIMGroupBaseInfo", DoNotGenerateAcw = true)]
-	public class TIMGroupBaseInfo : Java.Lang.Object
+	public unsafe class TIMGroupBaseInfo : Java.Lang.Object
 	{
 		/// <summary>
 		/// Every JNI lookup below resolves through this Java class name. A mismatch only shows up

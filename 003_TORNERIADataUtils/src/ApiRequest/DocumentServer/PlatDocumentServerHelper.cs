@@ -14,6 +14,10 @@ namespace TORNERIA.DataUtils.ApiRequest.DocumentServer
     /// <summary> 文档平台助手 </summary>
     public class PlatDocumentServerHelper
     {
+        /// <summary> 文档平台地址: 环境变量 TORNERIA_DOCUMENT_URL, 默认正式站点 </summary>
+        private static string UploadServer => Environment.GetEnvironmentVariable("TORNERIA_DOCUMENT_URL") ?? "https://upload1.docs.example";
+        private static string DownloadServer => Environment.GetEnvironmentVariable("TORNERIA_DOCUMENT_URL") ?? "https://download1.docs.example";
+
         /// <summary> 文件上传接口 - 请使用重载方法<br/>
         /// 注意:重载方法不做服务端提示
         /// </summary>
@@ -68,7 +72,7 @@ namespace TORNERIA.DataUtils.ApiRequest.DocumentServer
                 .Replace("{companyid}", companyID.ToString())
                 .Replace("{md5}", fileMd5);
 
-            var url = "https://upload1.docs.example" + path;
+            var url = UploadServer + path;
 
             var res = await ApiClient.GetAsync<string>(url, MediaFormatterType.Json, cancellationToken: cancellationToken);
             if (!string.IsNullOrWhiteSpace(res))
@@ -102,7 +106,7 @@ namespace TORNERIA.DataUtils.ApiRequest.DocumentServer
             // gets exactly one attempt.
             var uploadCountAllow = 1; //每次最多连续上传失败次数
 
-            url = "https://upload1.docs.example/api/file/post/{sessionKey}/{timeStamp}/{token}".ToLower();
+            url = UploadServer + "/api/file/post/{sessionKey}/{timeStamp}/{token}".ToLower();
             url = url
                 .Replace("{sessionkey}", key).Replace("{timestamp}", "999999")
                 .Replace("{token}", "tokenTest");
@@ -214,7 +218,7 @@ namespace TORNERIA.DataUtils.ApiRequest.DocumentServer
         {
             // An empty string, not null, is returned when no remote name was obtained, for example
             // when the first reply carried no name.
-            return string.IsNullOrWhiteSpace(remoteFullName) ? "" : "https://download1.docs.example/" + remoteFullName;
+            return string.IsNullOrWhiteSpace(remoteFullName) ? "" : DownloadServer + "/" + remoteFullName;
         }
         #endregion
 

@@ -1,4 +1,3 @@
-using TORNERIA.DataUtils.SqlDataUtils;
 using TORNERIA.EntityModel.Enums.Config;
 using System;
 using System.Collections.Generic;
@@ -11,6 +10,28 @@ namespace TORNERIA.EntityModel.BaseData.DB
     [TableInfo("T_OCDP")]
     public class DeptDbModel
     {
+        public DeptDbModel()
+        {
+        }
+
+        /// <summary>
+        /// 复制表字段
+        /// </summary>
+        public DeptDbModel(DeptDbModel model)
+        {
+            DeptCode = model.DeptCode;
+            ParentCode = model.ParentCode;
+            Name = model.Name;
+            Remark = model.Remark;
+            PRUser = model.PRUser;
+            UpdateTime = model.UpdateTime;
+            SortFlag = model.SortFlag;
+            Leader = model.Leader;
+            Hide = model.Hide;
+            OnlyVisible = model.OnlyVisible;
+            BrchId = model.BrchId;
+        }
+
         [ColumnInfo(PrimaryKey = true)]
         public string DeptCode { get; set; }
         public string ParentCode { get; set; }

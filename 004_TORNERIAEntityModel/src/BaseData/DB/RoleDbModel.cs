@@ -1,4 +1,3 @@
-using TORNERIA.DataUtils.SqlDataUtils;
 using System;
 
 namespace TORNERIA.EntityModel.BaseData.DB

@@ -1,4 +1,3 @@
-using TORNERIA.DataUtils.SqlDataUtils;
 using System;
 using System.Collections.Generic;
 

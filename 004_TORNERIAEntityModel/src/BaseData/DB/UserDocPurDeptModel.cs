@@ -1,4 +1,3 @@
-using TORNERIA.DataUtils.SqlDataUtils;
 using TORNERIA.EntityModel.Enums.Config;
 
 namespace TORNERIA.EntityModel.BaseData.DB

@@ -1,4 +1,3 @@
-using TORNERIA.EntityModel.Config.SmsSetting;
 using TORNERIA.EntityModel.Enums.Config;
 using TORNERIA.EntityModel.Param.Query;
 using Newtonsoft.Json;

@@ -1,4 +1,3 @@
-using TORNERIA.EntityModel.Business.File;
 
 namespace TORNERIA.EntityModel.Business.Foctoring
 {

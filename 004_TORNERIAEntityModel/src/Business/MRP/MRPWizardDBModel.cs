@@ -1,5 +1,3 @@
-using TORNERIA.EntityModel.Enums.ICS;
-using TORNERIA.EntityModel.Enums.MRP;
 using System;
 
 namespace TORNERIA.EntityModel.Business.MRP

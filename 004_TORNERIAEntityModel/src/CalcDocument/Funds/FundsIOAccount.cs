@@ -1,7 +1,5 @@
 using TORNERIA.DataUtils.Helper;
 using TORNERIA.EntityModel.CalcDocument;
-using TORNERIA.EntityModel.Document;
-using TORNERIA.EntityModel.SMA.BankDefined;
 using System;
 using System.Data;
 

@@ -1,6 +1,5 @@
 using TORNERIA.DataUtils.Helper;
 using TORNERIA.EntityModel.CalcDocument;
-using TORNERIA.EntityModel.Document;
 using System;
 using System.Data;
 using en = TORNERIA.EntityModel;

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
-using TORNERIA.DataUtils.DataBuffer;
 using TORNERIA.EntityModel.Enums.Common;
 using TORNERIA.EntityModel.Enums.Config;
 using TORNERIA.EntityModel.TypeConvert.Json;
-using TORNERIA.EntityModel.TypeConvert.MessagePack;
 using MessagePack;
 using Newtonsoft.Json;
 using TORNERIA.EntityModel.Enums.General;

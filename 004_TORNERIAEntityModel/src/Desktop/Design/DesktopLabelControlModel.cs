@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using TORNERIA.EntityModel.Desktop.Expression;
-using TORNERIA.EntityModel.Enums.Expression;
 using System.Collections.Generic;
 using TORNERIA.EntityModel.Enums.Config;
 using TORNERIA.EntityModel.Enums.General;

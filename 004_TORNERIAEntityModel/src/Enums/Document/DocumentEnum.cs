@@ -136,6 +136,10 @@ public enum DocSourceCurrencyType
     /// 业务伙伴币种
     /// </summary>
     BPCurrency = 2,
+    /// <summary>
+    /// 单据本位币 (同 Local)
+    /// </summary>
+    Document = Local,
 }
 
 

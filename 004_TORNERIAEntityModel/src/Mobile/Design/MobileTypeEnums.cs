@@ -139,6 +139,14 @@ namespace TORNERIA.EntityModel.Mobile.Design
         /// </summary>
         ApproveTemplate,
         /// <summary>
+        /// 打开表单
+        /// </summary>
+        Form,
+        /// <summary>
+        /// 按关键字段打开单据
+        /// </summary>
+        Doc,
+        /// <summary>
         /// 不根据Type跳转
         /// </summary>
         None = 100

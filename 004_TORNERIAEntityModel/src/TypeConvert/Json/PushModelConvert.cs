@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using TORNERIA.EntityModel.Business.Message.IM;
+using TORNERIA.EntityModel.Business.Message.Queue;
 using TORNERIA.EntityModel.Business.Push;
 using TORNERIA.EntityModel.Enums.Push;
 using System;

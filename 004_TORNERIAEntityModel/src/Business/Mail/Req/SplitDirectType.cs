@@ -6,6 +6,10 @@ namespace TORNERIA.EntityModel.Business.Mail.Req
     public enum SplitDirectType
     {
         Before = 0,
-        After = 1
+        After = 1,
+        /// <summary>
+        /// 正序往后取 (同 After)
+        /// </summary>
+        Down = After
     }
 }

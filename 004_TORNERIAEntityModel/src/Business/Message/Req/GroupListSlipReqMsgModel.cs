@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TORNERIA.DataUtils.Utils.Extensions;
 using TORNERIA.EntityModel.Enums.Message;
 using TORNERIA.EntityModel.Param.ListReq;
 using TORNERIA.EntityModel.Business.OA.Read.Req;

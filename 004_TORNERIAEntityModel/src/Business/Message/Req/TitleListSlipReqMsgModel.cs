@@ -1,4 +1,3 @@
-using TORNERIA.DataUtils.Utils.Extensions;
 using TORNERIA.EntityModel.Enums.Message;
 using TORNERIA.EntityModel.Param.ListReq;
 

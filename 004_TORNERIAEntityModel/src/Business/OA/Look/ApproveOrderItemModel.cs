@@ -1,4 +1,3 @@
-using TORNERIA.EntityModel.Business.Auth;
 using System;
 
 namespace TORNERIA.EntityModel.Business.OA.Look

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using TORNERIA.EntityModel.Base;
 using System;
 using System.Collections.Generic;
 

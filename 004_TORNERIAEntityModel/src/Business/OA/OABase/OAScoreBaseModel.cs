@@ -3,7 +3,6 @@ using TORNERIA.DataUtils;
 using TORNERIA.EntityModel.Business.OA.Comment.DB;
 using TORNERIA.EntityModel.Business.OA.Comment.Handler;
 using TORNERIA.EntityModel.Business.OA.Follow.Resp;
-using TORNERIA.EntityModel.Business.OA.Journal.DB;
 using TORNERIA.EntityModel.Business.TeamWork.Handler;
 using TORNERIA.EntityModel.Enums.General;
 using TORNERIA.EntityModel.Enums.OA;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using TORNERIA.DataUtils.Common;
 
 
 namespace TORNERIA.EntityModel.Config.Report.Functions

@@ -14,7 +14,7 @@ namespace TORNERIA.Mobile.Views.AddressList.SelectCompanyStruct
         /// </summary>
         private void InitializeComponent()
         {
-            Color ResourceColor(string key) => (Color)Application.Current.Resources[key];
+            Color ResourceColor(string key) => (Color)Xamarin.Forms.Application.Current.Resources[key];
 
             var nameScope = NameScope.GetNameScope(this) ?? new NameScope();
             NameScope.SetNameScope(this, nameScope);

@@ -63,7 +63,7 @@ namespace TORNERIA.Mobile.Views.AddressList.SelectCompanyStruct
             {
                 VerticalOptions = LayoutOptions.CenterAndExpand,
                 FontSize = 16,
-                TextColor = (Color)Application.Current.Resources["SAPBlack"]
+                TextColor = (Color)Xamarin.Forms.Application.Current.Resources["SAPBlack"]
             };
             nameLabel.SetBinding(Label.TextProperty, "UserName");
             // YProportional 0.2 puts the name in the upper part and the department below it at
@@ -76,7 +76,7 @@ namespace TORNERIA.Mobile.Views.AddressList.SelectCompanyStruct
             {
                 VerticalOptions = LayoutOptions.CenterAndExpand,
                 FontSize = 12,
-                TextColor = (Color)Application.Current.Resources["SAPGray"],
+                TextColor = (Color)Xamarin.Forms.Application.Current.Resources["SAPGray"],
                 MaxLines = 1,
                 Margin = new Thickness(0, 0, 10, 0)
             };

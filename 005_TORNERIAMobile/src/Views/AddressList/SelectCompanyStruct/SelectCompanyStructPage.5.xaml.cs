@@ -3,15 +3,9 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Views.AddressList.SelectCompanyStruct
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class SelectCompanyStructPage : ContentPage
 	{
-		public SelectCompanyStructPage()
-		{
-			InitializeComponent();
-		}
-
-		object LoadDataTemplate()
+		object LoadStructShowCell()
 		{
 			var item = new AbsoluteLayout
 			{
@@ -105,7 +99,7 @@ namespace TORNERIA.Mobile.Views.AddressList.SelectCompanyStruct
 		{
 			if (Resources != null && Resources.TryGetValue(key, out var value))
 				return (Color)value;
-			return (Color)Application.Current.Resources[key];
+			return (Color)Xamarin.Forms.Application.Current.Resources[key];
 		}
 	}
 }

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Views.AddressList.SelectCompanyStruct
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SelectCompanyStructPage : ContentPage
     {
         /// <summary>
@@ -81,7 +80,7 @@ namespace TORNERIA.Mobile.Views.AddressList.SelectCompanyStruct
             {
                 return value;
             }
-            if (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out value))
+            if (Xamarin.Forms.Application.Current?.Resources != null && Xamarin.Forms.Application.Current.Resources.TryGetValue(key, out value))
             {
                 return value;
             }

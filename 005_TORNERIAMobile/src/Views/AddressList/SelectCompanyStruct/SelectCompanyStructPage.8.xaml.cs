@@ -1,20 +1,13 @@
 using System.Collections.Generic;
 using Prism.Behaviors;
 using TORNERIA.Mobile.Core.Controls;
-using TORNERIA.Mobile.Views.AddressList.SelectCompanyStruct.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Views.AddressList.SelectCompanyStruct
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class SelectCompanyStructPage : ContentPage
 	{
-		public SelectCompanyStructPage()
-		{
-			InitializeComponent();
-		}
-
 		private ControlTemplate CreateGroupListTemplate()
 		{
 			return new ControlTemplate(() =>
@@ -74,7 +67,7 @@ namespace TORNERIA.Mobile.Views.AddressList.SelectCompanyStruct
 			{
 				return value;
 			}
-			if (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out value))
+			if (Xamarin.Forms.Application.Current?.Resources != null && Xamarin.Forms.Application.Current.Resources.TryGetValue(key, out value))
 			{
 				return value;
 			}

@@ -5,14 +5,8 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Views.AddressList.SelectCompanyStruct
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SelectCompanyStructPage : ContentPage
     {
-        public SelectCompanyStructPage()
-        {
-            InitializeComponent();
-        }
-
         private View CreateCompanyStructTemplateContent()
         {
             var rootLayout = new StackLayout();
@@ -69,19 +63,6 @@ namespace TORNERIA.Mobile.Views.AddressList.SelectCompanyStruct
 
             rootLayout.Children.Add(listView);
             return rootLayout;
-        }
-
-        /// <summary>
-        /// Page resources take precedence; otherwise the application dictionary is used, whose
-        /// indexer throws if the key is absent there too.
-        /// </summary>
-        private object FindResource(string key)
-        {
-            if (Resources != null && Resources.TryGetValue(key, out var value))
-            {
-                return value;
-            }
-            return Application.Current.Resources[key];
         }
     }
 }

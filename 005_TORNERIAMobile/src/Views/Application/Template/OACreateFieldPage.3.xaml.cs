@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Views.Application.Template
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OACreateFieldPage : ContentPage
     {
         private View CreateFieldTypeView()

@@ -3,20 +3,13 @@ using Prism.Navigation;
 using TORNERIA.Mobile.Core.Controls;
 using TORNERIA.Mobile.Core.Resource;
 using TORNERIA.Mobile.ViewModels.Application.Template;
-using TORNERIA.Mobile.ViewModels.UserCenter;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Views.Application.Template
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OACreateFieldPage : ContentPage
     {
-        public OACreateFieldPage()
-        {
-            InitializeComponent();
-        }
-
         private View CreateCanChooseCell()
         {
             var cell = new StackLayout
@@ -115,17 +108,6 @@ namespace TORNERIA.Mobile.Views.Application.Template
 
             cell.Children.Add(row);
             return cell;
-        }
-
-        /// <summary>
-        /// Looks in the page's own resources first, then falls back to the application dictionary;
-        /// an unknown key there throws KeyNotFoundException.
-        /// </summary>
-        private object FindStaticResource(string key)
-        {
-            if (Resources != null && Resources.TryGetValue(key, out var value))
-                return value;
-            return Xamarin.Forms.Application.Current.Resources[key];
         }
     }
 }

@@ -8,7 +8,6 @@ using TORNERIA.Mobile.Core.Utils.Log;
 
 namespace TORNERIA.Mobile.Views.Application.WifiSign
 {
-    [XamlFilePath("Views/Application/WifiSign/OAWifiSignPage.xaml")]
     public partial class OAWifiSignPage : ContentPage
     {
         private sealed partial class WifiSignCellTemplate

@@ -4,11 +4,6 @@ namespace TORNERIA.Mobile.Views.Application.WifiSign
 {
     public partial class OAWifiSignPage : ContentPage
     {
-        public OAWifiSignPage()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds one attendance entry in code: a status badge header, a 167-unit check-in image
         /// with status and time laid over it, and a location footer. Bound properties resolve

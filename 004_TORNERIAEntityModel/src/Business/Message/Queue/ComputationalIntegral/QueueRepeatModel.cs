@@ -1,4 +1,3 @@
-using TORNERIA.EntityModel.Business.Log;
 using TORNERIA.EntityModel.Enums.Integral;
 using TORNERIA.EntityModel.Enums.OA;
 using System;

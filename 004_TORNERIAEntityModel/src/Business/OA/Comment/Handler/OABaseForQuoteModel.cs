@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using TORNERIA.EntityModel.Business.OA.OABase;
-using TORNERIA.EntityModel.Business.Session;
 using TORNERIA.EntityModel.Enums.General;
 using TORNERIA.EntityModel.Enums.OA;
 using System;

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using TORNERIA.EntityModel.Business.OA.Comment.Handler;
 using TORNERIA.EntityModel.Business.OA.OABase;
-using TORNERIA.EntityModel.Business.Session;
 using TORNERIA.EntityModel.Enums.General;
 using TORNERIA.EntityModel.Enums.OA;
 using System;

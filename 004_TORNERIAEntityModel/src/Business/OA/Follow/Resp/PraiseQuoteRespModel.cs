@@ -5,7 +5,6 @@ using TORNERIA.EntityModel.Business.OA.Comment.Handler;
 using TORNERIA.EntityModel.Business.OA.OABase;
 using TORNERIA.EntityModel.Enums.General;
 using TORNERIA.EntityModel.Enums.OA;
-using TORNERIA.EntityModel.Business.Session;
 
 namespace TORNERIA.EntityModel.Business.OA.Follow.Resp
 {

@@ -1,0 +1,33 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Amap.Api.Services.Weather {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.amap.api.services.weather']/class[@name='WeatherSearchQuery']"
+	[global::Android.Runtime.Register ("com/amap/api/services/weather/WeatherSearchQuery", DoNotGenerateAcw=true)]
+	public sealed class WeatherSearchQuery : global::Java.Lang.Object {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/weather/WeatherSearchQuery", typeof (WeatherSearchQuery));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal WeatherSearchQuery (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

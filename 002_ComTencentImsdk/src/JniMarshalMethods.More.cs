@@ -1,0 +1,16 @@
+internal delegate nint _JniMarshal_PPLLLIZLL_L (nint jnienv, nint klass, nint p0, nint p1, nint p2, int p3, bool p4, nint p5, nint p6);
+internal delegate nint _JniMarshal_PPLLLIL_L (nint jnienv, nint klass, nint p0, nint p1, nint p2, int p3, nint p4);
+internal delegate void _JniMarshal_PPLJLLJL_V (nint jnienv, nint klass, nint p0, long p1, nint p2, nint p3, long p4, nint p5);
+internal delegate void _JniMarshal_PPLIJL_V (nint jnienv, nint klass, nint p0, int p1, long p2, nint p3);
+internal delegate void _JniMarshal_PPLIJJ_V (nint jnienv, nint klass, nint p0, int p1, long p2, long p3);
+internal delegate nint _JniMarshal_PPLDD_L (nint jnienv, nint klass, nint p0, double p1, double p2);
+internal delegate bool _JniMarshal_PPJ_Z (nint jnienv, nint klass, long p0);
+internal delegate void _JniMarshal_PPJ_V (nint jnienv, nint klass, long p0);
+internal delegate nint _JniMarshal_PPJ_L (nint jnienv, nint klass, long p0);
+internal delegate void _JniMarshal_PPJL_V (nint jnienv, nint klass, long p0, nint p1);
+internal delegate void _JniMarshal_PPJIL_V (nint jnienv, nint klass, long p0, int p1, nint p2);
+internal delegate void _JniMarshal_PPI_V (nint jnienv, nint klass, int p0);
+internal delegate nint _JniMarshal_PPI_L (nint jnienv, nint klass, int p0);
+internal delegate void _JniMarshal_PPIL_V (nint jnienv, nint klass, int p0, nint p1);
+internal delegate nint _JniMarshal_PPIL_L (nint jnienv, nint klass, int p0, nint p1);
+internal delegate void _JniMarshal_PPILL_V (nint jnienv, nint klass, int p0, nint p1, nint p2);
