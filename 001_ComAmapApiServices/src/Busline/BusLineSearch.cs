@@ -32,7 +32,7 @@ namespace Com.Amap.Api.Services.Busline {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.amap.api.services.busline']/interface[@name='BusLineSearch.OnBusLineSearchListener']"
 		[Register ("com/amap/api/services/busline/BusLineSearch$OnBusLineSearchListener", "", "Com.Amap.Api.Services.Busline.BusLineSearch/IOnBusLineSearchInvoker")]
-		public partial interface IOnBusLineSearch : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
+		public interface IOnBusLineSearch : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
 		}
 	}
 }

@@ -32,7 +32,7 @@ namespace Com.Amap.Api.Services.Busline {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.amap.api.services.busline']/interface[@name='BusStationSearch.OnBusStationSearchListener']"
 		[Register ("com/amap/api/services/busline/BusStationSearch$OnBusStationSearchListener", "", "Com.Amap.Api.Services.Busline.BusStationSearch/IOnBusStationSearchInvoker")]
-		public partial interface IOnBusStationSearch : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
+		public interface IOnBusStationSearch : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
 		}
 	}
 }

@@ -32,7 +32,7 @@ namespace Com.Amap.Api.Services.District {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.amap.api.services.district']/interface[@name='DistrictSearch.OnDistrictSearchListener']"
 		[Register ("com/amap/api/services/district/DistrictSearch$OnDistrictSearchListener", "", "Com.Amap.Api.Services.District.DistrictSearch/IOnDistrictHahSearchInvoker")]
-		public partial interface IOnDistrictHahSearch : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
+		public interface IOnDistrictHahSearch : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
 		}
 	}
 }

@@ -80,7 +80,7 @@ namespace Com.Amap.Api.Services.Geocoder {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.amap.api.services.geocoder']/interface[@name='GeocodeSearch.OnGeocodeSearchListener']"
 		[Register ("com/amap/api/services/geocoder/GeocodeSearch$OnGeocodeSearchListener", "", "Com.Amap.Api.Services.Geocoder.GeocodeSearch/IOnGeocodeSearchListenerInvoker")]
-		public partial interface IOnGeocodeSearchListener : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
+		public interface IOnGeocodeSearchListener : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
 
 			[Register ("onGeocodeSearched", "(Lcom/amap/api/services/geocoder/GeocodeResult;I)V", "GetOnGeocodeSearched_Lcom_amap_api_services_geocoder_GeocodeResult_IHandler:Com.Amap.Api.Services.Geocoder.GeocodeSearch/IOnGeocodeSearchListenerInvoker, EvriRen")]
 			void OnGeocodeSearched (global::Com.Amap.Api.Services.Geocoder.GeocodeResult p0, int p1);

@@ -32,7 +32,7 @@ namespace Com.Amap.Api.Services.Help {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.amap.api.services.help']/interface[@name='Inputtips.InputtipsListener']"
 		[Register ("com/amap/api/services/help/Inputtips$InputtipsListener", "", "Com.Amap.Api.Services.Help.Inputtips/IInputtipsInvoker")]
-		public partial interface IInputtips : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
+		public interface IInputtips : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
 		}
 	}
 }

@@ -8,7 +8,7 @@ namespace Com.Amap.Api.Services.Route {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.amap.api.services.route']/interface[@name='RouteSearch.OnRouteSearchListener']"
 		[Register ("com/amap/api/services/route/RouteSearch$OnRouteSearchListener", "", "Com.Amap.Api.Services.Route.RouteSearch/IOnRouteSearchListenerInvoker")]
-		public partial interface IOnRouteSearchListener : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
+		public interface IOnRouteSearchListener : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.route']/interface[@name='RouteSearch.OnRouteSearchListener']/method[@name='onBusRouteSearched' and count(parameter)=2 and parameter[1][@type='com.amap.api.services.route.BusRouteResult'] and parameter[2][@type='int']]"
 			[Register ("onBusRouteSearched", "(Lcom/amap/api/services/route/BusRouteResult;I)V", "GetOnBusRouteSearched_Lcom_amap_api_services_route_BusRouteResult_IHandler:Com.Amap.Api.Services.Route.RouteSearch/IOnRouteSearchListenerInvoker, EvriRen")]
@@ -68,7 +68,7 @@ namespace Com.Amap.Api.Services.Route {
 			}
 		}
 
-		public partial class BusRouteSearchedEventArgs : global::System.EventArgs {
+		public class BusRouteSearchedEventArgs : global::System.EventArgs {
 
 			public BusRouteSearchedEventArgs (global::Com.Amap.Api.Services.Route.BusRouteResult p0, int p1)
 			{
@@ -87,7 +87,7 @@ namespace Com.Amap.Api.Services.Route {
 			}
 		}
 
-		public partial class DriveRouteSearchedEventArgs : global::System.EventArgs {
+		public class DriveRouteSearchedEventArgs : global::System.EventArgs {
 
 			public DriveRouteSearchedEventArgs (global::Com.Amap.Api.Services.Route.DriveRouteResult p0, int p1)
 			{
@@ -106,7 +106,7 @@ namespace Com.Amap.Api.Services.Route {
 			}
 		}
 
-		public partial class RideRouteSearchedEventArgs : global::System.EventArgs {
+		public class RideRouteSearchedEventArgs : global::System.EventArgs {
 
 			public RideRouteSearchedEventArgs (global::Com.Amap.Api.Services.Route.RideRouteResult p0, int p1)
 			{

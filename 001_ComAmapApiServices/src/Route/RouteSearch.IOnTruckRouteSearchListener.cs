@@ -8,7 +8,7 @@ namespace Com.Amap.Api.Services.Route {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.amap.api.services.route']/interface[@name='RouteSearch.OnTruckRouteSearchListener']"
 		[Register ("com/amap/api/services/route/RouteSearch$OnTruckRouteSearchListener", "", "Com.Amap.Api.Services.Route.RouteSearch/IOnTruckRouteSearchListenerInvoker")]
-		public partial interface IOnTruckRouteSearchListener : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
+		public interface IOnTruckRouteSearchListener : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.route']/interface[@name='RouteSearch.OnTruckRouteSearchListener']/method[@name='onTruckRouteSearched' and count(parameter)=2 and parameter[1][@type='com.amap.api.services.route.TruckRouteRestult'] and parameter[2][@type='int']]"
 			[Register ("onTruckRouteSearched", "(Lcom/amap/api/services/route/TruckRouteRestult;I)V", "GetOnTruckRouteSearched_Lcom_amap_api_services_route_TruckRouteRestult_IHandler:Com.Amap.Api.Services.Route.RouteSearch/IOnTruckRouteSearchListenerInvoker, EvriRen")]
@@ -44,7 +44,7 @@ namespace Com.Amap.Api.Services.Route {
 			}
 		}
 
-		public partial class TruckRouteSearchEventArgs : global::System.EventArgs {
+		public class TruckRouteSearchEventArgs : global::System.EventArgs {
 
 			public TruckRouteSearchEventArgs (global::Com.Amap.Api.Services.Route.TruckRouteRestult p0, int p1)
 			{

@@ -2,7 +2,7 @@ using System;
 
 namespace TORNERIA.DataUtils.Utils
 {
-    /// <summary> 时间扩展 </summary>
+    /// <summary> 时间扩展 (Unix 时间戳均为毫秒) </summary>
     public static class DateTimeExtends
     {
         /// <summary> 最小有效时间: Unix 纪元 </summary>
@@ -14,10 +14,16 @@ namespace TORNERIA.DataUtils.Utils
             return new DateTimeOffset(time).ToUnixTimeMilliseconds();
         }
 
-        /// <summary> Unix 毫秒转本地时间 </summary>
-        public static DateTime UnixTimestampToDateTime(this long timestampMS)
+        /// <summary> 时间转 Unix 毫秒 </summary>
+        public static long DateTimeToUnixTimestamp(this DateTimeOffset time)
         {
-            return DateTimeOffset.FromUnixTimeMilliseconds(timestampMS).LocalDateTime;
+            return time.ToUnixTimeMilliseconds();
+        }
+
+        /// <summary> Unix 毫秒转本地时间 </summary>
+        public static DateTimeOffset UnixTimestampToDateTime(this long timestampMS)
+        {
+            return DateTimeOffset.FromUnixTimeMilliseconds(timestampMS).ToLocalTime();
         }
     }
 }

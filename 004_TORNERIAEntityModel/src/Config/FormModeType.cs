@@ -12,5 +12,12 @@ namespace TORNERIA.EntityModel.Config
         VIEW_MODE = 4,
         //草稿
         EDIT_MODE = 6,
+        // 移动端代码使用的名称
+        Add = ADD_MODE,
+        Edit = UPDATE_MODE,
+        View = VIEW_MODE,
+        Query = FIND_MODE,
+        New = 7,
+        Printed = 8,
     }
 }

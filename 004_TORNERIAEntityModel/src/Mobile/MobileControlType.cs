@@ -48,6 +48,23 @@ namespace TORNERIA.EntityModel.Mobile
         /// <summary>
         /// 文件
         /// </summary>
-        File
+        File,
+        // 移动端代码使用的名称
+        Attachment = 11,
+        BillStatus = 12,
+        ComboBox = 13,
+        DBList = 14,
+        Date = 15,
+        Default = 16,
+        Input = 17,
+        LabField = 18,
+        MDCheckList_CheckBox = 19,
+        MDCheckList_RadioBtn = 20,
+        Map = 21,
+        NumRange = 22,
+        QRCode = 23,
+        RadioButton = 24,
+        SwitchButton = 25,
+        TIFFImage = 26,
     }
 }

@@ -5,7 +5,7 @@ using TORNERIA.Mobile.Core.Helpers;
 using TORNERIA.Mobile.Core.Models.Base;
 using TORNERIA.Mobile.Core.Models.OA;
 using TORNERIA.Mobile.Core.Resource;
-using TORNERIA.Mobile.Core.Services.EnvironmentService;
+using static TORNERIA.Mobile.Core.Services.EnvironmentService;
 using static Xamarin.Essentials.Permissions;
 
 namespace TORNERIA.Mobile.Core.Category

@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using Acr.UserDialogs;
 using TORNERIA.DataUtils.Helper;
-using TORNERIA.EntityModel.Enums.AppLog;
 using TORNERIA.EntityModel.Enums.Config;
 using TORNERIA.EntityModel.Enums.OA;
 using TORNERIA.EntityModel.Enums.TeamWork;

@@ -9,7 +9,7 @@ using TORNERIA.Mobile.Core.Models.OA;
 using TORNERIA.Mobile.Core.Models.Storage;
 using TORNERIA.Mobile.Core.Resource;
 using TORNERIA.Mobile.Core.Services.Config;
-using TORNERIA.Mobile.Core.Services.EnvironmentService;
+using static TORNERIA.Mobile.Core.Services.EnvironmentService;
 using TORNERIA.Mobile.Core.Services.OA;
 
 namespace TORNERIA.Mobile.Core.Category

@@ -5,7 +5,6 @@ using TORNERIA.Mobile.Core.Helpers;
 using TORNERIA.Mobile.Core.Models.OA;
 using TORNERIA.Mobile.Core.Models.Base;
 using Xamarin.Forms;
-using TORNERIA.Mobile.Core.ViewModels.OA;
 using System.Linq;
 using System.Collections;
 using TORNERIA.EntityModel.Business.Document;

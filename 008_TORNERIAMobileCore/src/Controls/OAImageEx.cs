@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
-using TORNERIA.Mobile.Core.Pages.Document;
 using TORNERIA.Mobile.Core.ViewModels;
 using Prism.Logging;
-using TORNERIA.Mobile.Core.Prism;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Vapolia.Lib.Ui;
-using TORNERIA.Mobile.Core.Pages.Document.OAWrite;
 using TORNERIA.EntityModel.Business.Document;
 using TORNERIA.Mobile.Core.Models.Enums;
 using TORNERIA.EntityModel.Enums.Common;

@@ -1,5 +1,4 @@
 using Xamarin.Forms;
-using static TORNERIA.Mobile.Core.Pages.Document.OAWrite.OAAttendanceLogWritePage;
 
 namespace TORNERIA.Mobile.Core.Controls
 {

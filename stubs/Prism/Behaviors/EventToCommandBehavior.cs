@@ -14,9 +14,6 @@ namespace Prism.Behaviors
         public static readonly BindableProperty CommandProperty =
             BindableProperty.Create(nameof(Command), typeof(ICommand), typeof(EventToCommandBehavior));
 
-        public static readonly BindableProperty CommandParameterProperty =
-            BindableProperty.Create(nameof(CommandParameter), typeof(object), typeof(EventToCommandBehavior));
-
         public static readonly BindableProperty EventArgsParameterPathProperty =
             BindableProperty.Create(nameof(EventArgsParameterPath), typeof(string), typeof(EventToCommandBehavior));
 
@@ -35,14 +32,7 @@ namespace Prism.Behaviors
             set => SetValue(CommandProperty, value);
         }
 
-        /// <summary>Passed to the command when set; otherwise the event args (or the property EventArgsParameterPath names on them).</summary>
-        public object CommandParameter
-        {
-            get => GetValue(CommandParameterProperty);
-            set => SetValue(CommandParameterProperty, value);
-        }
-
-        /// <summary>Property path read on the event args for the command's parameter, e.g. "Item".</summary>
+        /// <summary>Property path read on the event args for the command's parameter, e.g. "Item"; unset: the event args.</summary>
         public string EventArgsParameterPath
         {
             get => (string)GetValue(EventArgsParameterPathProperty);
@@ -54,7 +44,7 @@ namespace Prism.Behaviors
             base.OnAttachedTo(bindable);
             _eventInfo = bindable.GetType().GetRuntimeEvent(EventName)
                 ?? throw new ArgumentException($"{bindable.GetType().Name} has no event '{EventName}'.");
-            _handler = GetType().GetTypeInfo().GetDeclaredMethod(nameof(OnEventRaised)).CreateDelegate(_eventInfo.EventHandlerType, this);
+            _handler = typeof(EventToCommandBehavior).GetTypeInfo().GetDeclaredMethod(nameof(OnEventRaised)).CreateDelegate(_eventInfo.EventHandlerType, this);
             _eventInfo.AddEventHandler(bindable, _handler);
         }
 
@@ -73,18 +63,13 @@ namespace Prism.Behaviors
             {
                 return;
             }
-            var parameter = CommandParameter;
-            if (parameter == null && eventArgs != null && !string.IsNullOrEmpty(EventArgsParameterPath))
+            object parameter = eventArgs;
+            if (!string.IsNullOrEmpty(EventArgsParameterPath))
             {
-                parameter = eventArgs;
                 foreach (var name in EventArgsParameterPath.Split('.'))
                 {
                     parameter = parameter?.GetType().GetRuntimeProperty(name)?.GetValue(parameter);
                 }
-            }
-            else if (parameter == null && !IsSet(CommandParameterProperty))
-            {
-                parameter = eventArgs;
             }
             if (command.CanExecute(parameter))
             {

@@ -33,8 +33,6 @@ namespace Prism.Common
 
         public object this[string key] => _entries.FirstOrDefault(e => e.Key == key).Value;
 
-        public int Count => _entries.Count;
-
         public void Add(string key, object value) => _entries.Add(new KeyValuePair<string, object>(key, value));
 
         public bool ContainsKey(string key) => _entries.Any(e => e.Key == key);
@@ -56,12 +54,8 @@ namespace Prism.Common
                 {
                     return t;
                 }
-                var type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
-                if (type.IsEnum)
-                {
-                    return (T)Enum.Parse(type, e.Value.ToString());
-                }
-                return (T)Convert.ChangeType(e.Value, type, CultureInfo.InvariantCulture);
+                // e.g. "1" from a URI query read as int
+                return (T)Convert.ChangeType(e.Value, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T), CultureInfo.InvariantCulture);
             }
             return default;
         }

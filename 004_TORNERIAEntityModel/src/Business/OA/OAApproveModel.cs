@@ -105,6 +105,14 @@ namespace TORNERIA.EntityModel.Business.OA
         public List<ApproveUserModel> CurrApproveUser { get; set; }
 
         /// <summary>
+        /// 是否当前节点审批人
+        /// </summary>
+        public bool IsApprover(int userSign)
+        {
+            return CurrApproveUser != null && CurrApproveUser.Exists(u => u.UserSign == userSign);
+        }
+
+        /// <summary>
         /// 撤回按钮状态
         /// </summary>
         [ColumnInfo(Ignore = true)]

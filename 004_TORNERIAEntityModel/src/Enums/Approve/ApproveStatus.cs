@@ -31,6 +31,12 @@ namespace TORNERIA.EntityModel.Enums.Approve
         /// <summary>
         /// 弃权
         /// </summary>
-        Abstain = 6
+        Abstain = 6,
+        // 移动端代码使用的名称
+        Agree = ApprovePass,
+        Refused = Rejected,
+        Approval = Pending,
+        NotStart = NONE,
+        Voted = 7,
     }
 }

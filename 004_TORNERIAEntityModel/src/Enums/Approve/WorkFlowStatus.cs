@@ -13,6 +13,11 @@ namespace TORNERIA.EntityModel.Enums.Approve
         //强制结束
         Kill = 3,
         //正常结束
-        End = 4
+        End = 4,
+        // 移动端代码使用的名称
+        Doing = Run,
+        TakeBack = Stop,
+        Finished = End,
+        Temporary = 5,
     }
 }

@@ -31,5 +31,22 @@ namespace TORNERIA.EntityModel.Enums.Business
         /// 总数据表相同
         /// </summary>
         ReadAllByCompanySetting = 7,
+        // 移动端代码使用的名称
+        All = ALL,
+        Create = MeCreate,
+        Created = MeCreate,
+        CREATEBY = MeCreate,
+        DirectFollower = MyDirectSubordinate,
+        DIRECTFOLLOWER = MyDirectSubordinate,
+        ShareToMe = ShareMe,
+        TOME = ShareMe,
+        Concern = MeConcern,
+        Responsible = MeOwner,
+        Participants = MeParticipant,
+        NONE = 8,
+        BPARTNER = 9,
+        CUSTOMER = 10,
+        FOLLOWER = 11,
+        ForMobileAllUsers = 12,
     }
 }

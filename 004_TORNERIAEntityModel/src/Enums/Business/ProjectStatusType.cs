@@ -19,6 +19,9 @@ namespace TORNERIA.EntityModel.Enums.Business
         /// <summary>
         /// 已作废
         /// </summary>
-        Canceled = 3
+        Canceled = 3,
+        // 移动端代码使用的名称
+        Create = Run,
+        Cancel = Canceled,
     }
 }

@@ -121,7 +121,25 @@ namespace TORNERIA.EntityModel.Enums.Common
        
         UserExit = 101,
 
-        SysHint=102
+        SysHint=102,
+        // 移动端代码使用的名称
+        Text = Char,
+        Pic = Image,
+        Picture = Image,
+        img = Image,
+        Voice = Audio,
+        voice = Audio,
+        file = File,
+        Location = GPS,
+        loc = GPS,
+        OA_Attachment_Location = GPS,
+        Address = GPS,
+        Customer = Partner,
+        BPARTNER = Partner,
+        CrmContact = Contact,
+        OA_Attachment_Project = Project,
+        URL = URLShare,
+        LargeText = 103,
     }
 
     /// <summary>
@@ -211,7 +229,9 @@ namespace TORNERIA.EntityModel.Enums.Common
         /// <summary>
         /// 扫描二维码加入企业
         /// </summary>
-        JoinCompany = 1
+        JoinCompany = 1,
+        // 移动端代码使用的名称
+        Company = JoinCompany,
     }
 
     /// <summary>

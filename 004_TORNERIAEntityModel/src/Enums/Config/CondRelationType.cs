@@ -30,6 +30,12 @@ namespace TORNERIA.EntityModel.Enums.Config
 
         Between = 10,
 
-        NotBetween = 11
+        NotBetween = 11,
+        // 移动端代码使用的名称
+        GreaterThan = Greaterthan,
+        GreatorEqual = GreaterthanEqual,
+        LessThan = Lessthan,
+        LessEqual = LessthanEqual,
+        StrIn = 12,
     }
 }

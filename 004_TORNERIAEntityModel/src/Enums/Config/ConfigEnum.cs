@@ -29,6 +29,9 @@ public enum SigninShooseType
     Force,
     AutoSelectLeader,
     FixedUser,
+    // 移动端代码使用的名称
+    SigninShooseType_FixedUser = FixedUser,
+    SigninShooseType_Lead = AutoSelectLeader,
 }
 
 /// <summary>
@@ -279,7 +282,12 @@ public enum UserRoleDeptType : short
     User, //用户
     Role, //角色
     Dept, //部门
-    Company //公司
+    Company, //公司
+    // 移动端代码使用的名称
+    None = NONE,
+    LocalUser = User,
+    All = 5,
+    CCUser = 6,
 }
 
 

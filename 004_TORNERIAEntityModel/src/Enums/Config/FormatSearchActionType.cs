@@ -15,6 +15,8 @@ namespace TORNERIA.EntityModel.Enums.Config
         /// <summary>
         /// 存在取值
         /// </summary>
-        Query=3
+        Query=3,
+        // 移动端代码使用的名称
+        Filling = 4,
     }
 }

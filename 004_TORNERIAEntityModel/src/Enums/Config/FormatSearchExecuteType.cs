@@ -37,7 +37,9 @@ namespace TORNERIA.EntityModel.Enums.Config
         /// <summary>
         /// 刷新表格并且事件填充
         /// </summary>
-        RefreshTableAndEventFill=7
-
+        RefreshTableAndEventFill=7,
+        // 移动端代码使用的名称
+        DeleteRow = DeleteDetailRow,
+        Refresh = RefreshTable,
     }
 }

@@ -21,8 +21,17 @@ namespace TORNERIA.EntityModel.Enums.Config
         /// <summary>
         /// 提醒模块
         /// </summary>
-        Alarm=7
-
-
+        Alarm=7,
+        // 移动端代码使用的名称
+        CustomerList = Customer,
+        CRM_Customer = Customer,
+        ContactList = CustomerContact,
+        CRM_Contact = CustomerContact,
+        ProjectList = Project,
+        WIFISign = Attendance,
+        WIFI_Sign = Attendance,
+        AlertList = Alarm,
+        AlertCount = Alarm,
+        CRM_SalesClue = 8,
     }
 }

@@ -7,6 +7,8 @@ namespace TORNERIA.EntityModel.Enums.Config
         /// </summary>
         C = 0,
 
-        S = 1
+        S = 1,
+        // 移动端代码使用的名称
+        Customer = C,
     }
 }

@@ -13,7 +13,9 @@ namespace TORNERIA.EntityModel.Enums.Config
         /// <summary>
         /// 强密码
         /// </summary>
-        Strong = 1
+        Strong = 1,
+        // 移动端代码使用的名称
+        strong = Strong,
     }
 
 }

@@ -85,6 +85,8 @@ public enum LanguageType : short
     /// 繁体
     /// </summary>
     TrdtnlChinese = 35,
+    // 移动端代码使用的名称
+    UserDefined = 36,
 }
 
 /// <summary>
@@ -100,7 +102,11 @@ public enum LocalDataOptType
     /// <summary>
     /// 增量
     /// </summary>
-    Upate
+    Upate,
+    // 移动端代码使用的名称
+    All = RemoveAll,
+    OverrideData = Upate,
+    SkipOpt = NONE,
 }
 
 /// <summary>
@@ -133,7 +139,9 @@ public enum LoginType : short
     /// <summary>
     /// PDA端
     /// </summary>
-    PDA = 16
+    PDA = 16,
+    // 移动端代码使用的名称
+    NormalLogin = Mobile,
 }
 
 /// <summary>

@@ -145,8 +145,37 @@ public enum MessageType : short
     /// <summary>
     /// 强制下线
     /// </summary>
-    ForceExit = 100
-
+    ForceExit = 100,
+    // 移动端代码使用的名称
+    ALARM = 101,
+    AuthorExpireNotice = 102,
+    AuthorExpiredMsg = 103,
+    BBS = 104,
+    ChangeOrder = 105,
+    CommentAtMe = 106,
+    CustomerComment = 107,
+    Default = 108,
+    DemoSecret = 109,
+    EquipmentAlert = 110,
+    Notice = 111,
+    OA任务 = 112,
+    OA分享 = 113,
+    OA审批 = 114,
+    OA日志 = 115,
+    OA讨论区 = 116,
+    PrepaySettle = 117,
+    PurchaseOrder = 118,
+    REPORT = 119,
+    ReplyAtMe = 120,
+    ReturnOrder = 121,
+    SupplementaryOrder = 122,
+    TO_BE_SIGN = 123,
+    TO_DO = 124,
+    TapCommentFromPraise = 125,
+    TapDynamicReview = 126,
+    TapMeReply = 127,
+    TapMyPostPraise = 128,
+    WaitAduitPurch = 129,
 }
 
 /// <summary>

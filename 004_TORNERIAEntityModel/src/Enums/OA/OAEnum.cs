@@ -148,6 +148,41 @@ public enum OAFilterMeRelatType
     Relat_19_AlreadyMeScore = 19, //已我点评过的                    
     Relat_20_MeApproved = 20, //Oa审批，已经审批的包含审批中，审批完成，拒绝，而且审批人=我的（可能是最近审批人）
     Relat_21_CcToMe = 21, //动态，抄送给我的过滤，与Relat_4_MeReceived类似，但要多加一个过滤：ccuser字段包含此人则。PS:原来Relat_4_MeReceived中已包含
+    // 移动端代码使用的名称
+    Aduitor = 22,
+    AdultTemplate = 23,
+    All = 24,
+    Any = 25,
+    Applicant = 26,
+    ApprovalWaitMe = 27,
+    ApprovedByMe = 28,
+    Comment = 29,
+    CreateBy_Create = 30,
+    CreateBy_Receiver = 31,
+    Creator = 32,
+    ExecuteTask = 33,
+    FocusTask = 34,
+    HadHandle = 35,
+    HadRefure = 36,
+    LogMineWrite = 37,
+    MyWaitDone = 38,
+    OAFilterMeRelatTypeCharge = 39,
+    OAFilterMeRelatTypeRelat = 40,
+    OfBackup = 41,
+    OfSubordinate = 42,
+    Receive = 43,
+    ReceiveFormByMe = 44,
+    RefusedMe = 45,
+    Send = 46,
+    SendFormByMe = 47,
+    TaskReceiveByMe = 48,
+    TaskWaitMeComment = 49,
+    ToConfirm = 50,
+    Town = 51,
+    WaitHandle = 52,
+    WaitMineApproval = 53,
+    关注 = 54,
+    参与 = 55,
 }
 
 public enum OAFilterStatusEnum//单据的格式
@@ -168,6 +203,24 @@ public enum OAFilterStatusEnum//单据的格式
     TodoFinish = 8,//7   Finish//已完成
     TodoClose = 9,//8   Close//关闭
     TaskCancel = 10,
+    // 移动端代码使用的名称
+    All = 11,
+    AllStatus = 12,
+    Approved = 13,
+    Closed = 14,
+    Completed = 15,
+    Empty = 16,
+    InProgress = 17,
+    NotClosed = 18,
+    Passed = 19,
+    ProcessMe = 20,
+    Refused = 21,
+    Satisfy = 22,
+    Suspension = 23,
+    UnAduit = 24,
+    UnDecide = 25,
+    UnPass = 26,
+    列表 = 27,
 }
 
 /// <summary>
@@ -195,7 +248,10 @@ public enum OAJournalStatus : short
     /// <summary>
     /// 阅读情况
     /// </summary>
-    Comments = 4
+    Comments = 4,
+    // 移动端代码使用的名称
+    Draft = 5,
+    Open = 6,
 }
 
 
@@ -264,8 +320,61 @@ public enum OAOrderType : short
     /// <summary>
     /// 备忘录
     /// </summary>
-    Memo = 27
-
+    Memo = 27,
+    // 移动端代码使用的名称
+    Applt_Recruitment = 28,
+    ApplyForInstaUsing = 29,
+    Approval = 30,
+    BCDH = 31,
+    CGDH = 32,
+    CheckAttentin = 33,
+    Chore = 34,
+    CommonLo = 35,
+    CreateDate = 36,
+    DocEntry = 37,
+    Email = 38,
+    EmpReimburse = 39,
+    Endeavor = 40,
+    Exam_Score = 41,
+    Indirect = 42,
+    JSON_Common = 43,
+    JSON_Score = 44,
+    KaoQin = 45,
+    LeaveReturn = 46,
+    Meeting = 47,
+    MyApproval = 48,
+    MyWork = 49,
+    Notice = 50,
+    OAOrderTypeAttendance = 51,
+    OutSignForm = 52,
+    Out_Sign = 53,
+    OutdoorSign = 54,
+    Purchase = 55,
+    SealApply = 56,
+    SendTime = 57,
+    ShenHe = 58,
+    ShenPi = 59,
+    THDH = 60,
+    TodayData = 61,
+    UnionRelat = 62,
+    UpTime = 63,
+    Visitor = 64,
+    VisitorForm = 65,
+    Visitor_Scheduling = 66,
+    Work = 67,
+    WorkFlow = 68,
+    XTDH = 69,
+    YFDDH = 70,
+    共享 = 71,
+    外出签到 = 72,
+    工作计划 = 73,
+    总结 = 74,
+    新知竞争对手情报 = 75,
+    智能日志 = 76,
+    来往单 = 77,
+    自定义扩展单据 = 78,
+    论坛 = 79,
+    达芬奇拜访报告 = 80,
 }
 
 /// <summary>
@@ -336,7 +445,13 @@ public enum OATaskStatus : short
     //已完成
     Finish,
     //已评价
-    Score
+    Score,
+    // 移动端代码使用的名称
+    Doing = Continue,
+    Finished = Finish,
+    Close = 5,
+    Pending = 6,
+    Ready = 7,
 }
 
 /// <summary>
@@ -347,6 +462,9 @@ public enum OATodoStatus : short
     NotCompleted, //进行中
     Completed, //已完成
     Closed, //已作废
+    // 移动端代码使用的名称
+    Todo = NotCompleted,
+    Finished = Completed,
 }
 
 public enum OpenDegreeOption : short
@@ -408,5 +526,9 @@ public enum TimerTimeType : int
     OnTime,
     BeforeMinute,
     FixedTime,
-    AfterMinute
+    AfterMinute,
+    // 移动端代码使用的名称
+    OnTimeTask = OnTime,
+    BeforeTask = BeforeMinute,
+    WithTimeTask = 5,
 }

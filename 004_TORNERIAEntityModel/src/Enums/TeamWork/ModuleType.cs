@@ -36,6 +36,18 @@ namespace TORNERIA.EntityModel.Enums.TeamWork
         /// <summary>
         /// 外部模块
         /// </summary>
-        ExternalModule = 7
+        ExternalModule = 7,
+        // 移动端代码使用的名称
+        Design = 8,
+        DesignModule = 9,
+        ExtendForm = 10,
+        Form = 11,
+        OADynamicList = 12,
+        OAMoudle = 13,
+        OA单 = 14,
+        ShortCutPage = 15,
+        SystemModule = 16,
+        X5Report = 17,
+        其他 = 18,
     }
 }

@@ -41,5 +41,11 @@ namespace TORNERIA.EntityModel.Enums.WifiSign
         /// 休息日
         /// </summary>
         Rest=8,
+        // 移动端代码使用的名称
+        Default = 9,
+        LateAndSign = 10,
+        LateButNoSign = 11,
+        SignButNoLate = 12,
+        ValidWifi = 13,
     }
 }

@@ -30,6 +30,13 @@ namespace TORNERIA.EntityModel.Mobile.Design
         ImageBand = 10,
         DetailTableRowFieldBand = 11,
         MasterDetailRowFieldBand = 12,
+        // 移动端代码使用的名称
+        List = ListBand,
+        ListPage = ListBand,
+        Row = RowBand,
+        TablePage = TableControlBand,
+        TabControl = TableControlBand,
+        BaseBand = 13,
     }
 
     /// <summary>
@@ -94,6 +101,14 @@ namespace TORNERIA.EntityModel.Mobile.Design
         /// 菜单面板
         /// </summary>
         MenuBand = 1 << 15,
+        // 移动端代码使用的名称
+        New = Add,
+        Remove = Delete,
+        Confirm = Ok,
+        Template = Templates,
+        Menu = MenuBand,
+        DynamicAction = 1 << 16,
+        OtherMenu = 1 << 17,
     }
 
     /// <summary>
@@ -106,6 +121,14 @@ namespace TORNERIA.EntityModel.Mobile.Design
         Document,
         Query,
         CustomeTable,
+        // 移动端代码使用的名称
+        QueryType = Query,
+        FormType = Document,
+        AlySchedule = 4,
+        Designer = 5,
+        Mobile = 6,
+        OA = 7,
+        SAP = 8,
     }
 
     /// <summary>
@@ -212,6 +235,25 @@ namespace TORNERIA.EntityModel.Mobile.Design
         /// <summary>
         /// 名片组
         /// </summary>
-        CardGroup = 13
+        CardGroup = 13,
+        // 移动端代码使用的名称
+        Contract = 14,
+        DBValue = 15,
+        Delivery = 16,
+        ExpType = 17,
+        Internal = 18,
+        Lead = 19,
+        LinkMan = 20,
+        Member = 21,
+        NoChooseValue = 22,
+        None = 23,
+        Normal = 24,
+        Opportunity = 25,
+        RoundRobin = 26,
+        Store = 27,
+        String = 28,
+        Supply = 29,
+        人员部门职位 = 30,
+        搜索设置 = 31,
     }
 }

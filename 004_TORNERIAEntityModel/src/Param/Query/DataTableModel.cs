@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 
 namespace TORNERIA.EntityModel.Param.Query
@@ -60,5 +61,9 @@ namespace TORNERIA.EntityModel.Param.Query
     /// </summary>
     public class QueryParamValueModel
     {
+        /// <summary>
+        /// 参数名与值
+        /// </summary>
+        public Dictionary<string, object> Params { get; set; }
     }
 }

@@ -11,7 +11,6 @@ using TORNERIA.Mobile.Core.Models.Storage;
 using TORNERIA.Mobile.Core.Resource;
 using TORNERIA.Mobile.Core.Services.AddressList;
 using TORNERIA.Mobile.Core.Services.Config;
-using TORNERIA.Mobile.Core.ViewModels.CommomViewModels;
 
 namespace TORNERIA.Mobile.Core.Models.AddressList
 {

@@ -1,6 +1,7 @@
 using TORNERIA.Mobile.Core.Models.Storage;
 using TORNERIA.EntityModel.User;
 using TORNERIA.Mobile.Core.Models.Config.Login;
+using UserModel = TORNERIA.Mobile.Core.Models.Storage.UserModel;
 
 namespace TORNERIA.Mobile.Core.Models.Application
 {

@@ -1,7 +1,6 @@
 using System;
 using Prism.Mvvm;
 using TORNERIA.Mobile.Core.Models.Enums;
-using TORNERIA.Mobile.Core.Models.Theme.Colors;
 using Xamarin.Forms;
 
 namespace TORNERIA.Mobile.Core.Models.Base

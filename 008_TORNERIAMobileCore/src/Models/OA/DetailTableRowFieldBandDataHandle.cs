@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using TORNERIA.EntityModel.Mobile.Design;
 using TORNERIA.EntityModel.Config;
-using TORNERIA.Mobile.Core.Models.Freq;
 
 namespace TORNERIA.Mobile.Core.Models.OA
 {

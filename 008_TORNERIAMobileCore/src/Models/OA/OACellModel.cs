@@ -23,7 +23,6 @@ using TORNERIA.EntityModel.Business.TeamWork.Handler;
 using TORNERIA.Mobile.Core.Services.OA;
 using TORNERIA.EntityModel.Business.OA.Comment.DB;
 using TORNERIA.EntityModel.Business.OA.Follow.Resp;
-using TORNERIA.EntityModel.Enums.BBS;
 using static TORNERIA.Mobile.Core.Models.MobileDesign.MobileDesignListCellAssitantModel;
 
 namespace TORNERIA.Mobile.Core.Models.OA

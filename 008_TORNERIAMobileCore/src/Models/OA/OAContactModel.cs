@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Prism.Mvvm;
 using TORNERIA.EntityModel.Business.MasterData;
-using TORNERIA.EntityModel.Mobile.NavigationBarItem;
 using TORNERIA.Mobile.Core.Models.AddressList;
 using TORNERIA.Mobile.Core.Resource;
 

@@ -1,6 +1,5 @@
 using TORNERIA.EntityModel.Business.OA;
 using TORNERIA.EntityModel.Business.OA.OABase;
-using TORNERIA.EntityModel.Business.OA.OAQuery;
 using TORNERIA.EntityModel.Config;
 using TORNERIA.EntityModel.Enums.Config;
 using TORNERIA.EntityModel.Mobile.Design;

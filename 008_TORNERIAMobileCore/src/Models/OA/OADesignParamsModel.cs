@@ -1,8 +1,6 @@
 using System.Collections.Generic;
-using TORNERIA.Core.Category.Models;
 using TORNERIA.EntityModel.Config;
 using TORNERIA.EntityModel.Mobile.Design;
-using TORNERIA.Mobile.Core.Mobile.Mob.Utility;
 using TORNERIA.Mobile.Core.Models.Enums;
 using TORNERIA.Mobile.Core.Models.Storage;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TORNERIA.EntityModel.Business.OA.Write.Req;
 using TORNERIA.EntityModel.Mobile.Design;
 
 namespace TORNERIA.Mobile.Core.Models.OA

@@ -4,7 +4,6 @@ using Shiny.SpeechRecognition;
 using TORNERIA.Mobile.Core.Resource;
 using TORNERIA.Mobile.Core.Services;
 using TORNERIA.Mobile.Core.Services.OA;
-using TORNERIA.Mobile.Core.Extended;
 using Xamarin.Essentials;
 
 namespace TORNERIA.Mobile.Core.Models.OA

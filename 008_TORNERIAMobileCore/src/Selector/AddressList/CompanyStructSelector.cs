@@ -1,5 +1,4 @@
 using TORNERIA.EntityModel.BaseData;
-using TORNERIA.EntityModel.BaseData.Info;
 using TORNERIA.EntityModel.Enums.General;
 using Xamarin.Forms;
 

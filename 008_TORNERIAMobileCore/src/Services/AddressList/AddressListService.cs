@@ -6,7 +6,6 @@ using TORNERIA.EntityModel.Result;
 using TORNERIA.Mobile.Core.Models.Storage;
 using System.Threading.Tasks;
 using TORNERIA.Mobile.Core.Models;
-using TORNERIA.Mobile.Core.Interface;
 using TORNERIA.Mobile.Core.Extensions;
 
 namespace TORNERIA.Mobile.Core.Services.AddressList

@@ -1,13 +1,9 @@
 using TORNERIA.EntityModel.Business.WifiSign.Req;
 using TORNERIA.EntityModel.Business.WifiSign.Resp;
-using TORNERIA.EntityModel.Param.Business.WifiSign;
 using TORNERIA.EntityModel.Result;
 using TORNERIA.Mobile.Core.Models;
 using TORNERIA.Mobile.Core.Models.ApiConfig;
-using TORNERIA.Mobile.Core.Models.HistoryRecord;
 using TORNERIA.Mobile.Core.Models.Storage;
-using TORNERIA.Mobile.Core.Models.Version;
-using TORNERIA.Mobile.Core.Resources.Theme;
 using TORNERIA.Mobile.Core.Views;
 using System;
 using System.Threading.Tasks;

@@ -11,6 +11,7 @@ using TORNERIA.Mobile.Core.Models;
 using Xamarin.Forms.Xaml;
 using System.Security.Cryptography;
 using TORNERIA.Mobile.Core.Extensions;
+using DeviceType = TORNERIA.EntityModel.Enums.General.DeviceType;
 
 namespace TORNERIA.Mobile.Core.Services.Config
 {

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using TORNERIA.DataUtils;
 using TORNERIA.DataUtils.ApiRequest;
-using TORNERIA.DataUtils.EntityExtends;
-using TORNERIA.EntityModel.Platform;
 using TORNERIA.Mobile.Core.Interfaces.Config;
 using TORNERIA.Mobile.Core.Models.AddressList;
 using TORNERIA.Mobile.Core.Models.Base;

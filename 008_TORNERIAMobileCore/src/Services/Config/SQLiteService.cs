@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using TORNERIA.DataUtils;
-using TORNERIA.DataUtils.EntityExtends;
 using TORNERIA.Mobile.Core.Interfaces.Config;
 using TORNERIA.Mobile.Core.Models.Storage;
 using SQLite;

@@ -3,6 +3,7 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Business.Views.OAWrite.Attached
 {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OAFileChoosePage : ContentPage
     {
         public OAFileChoosePage()

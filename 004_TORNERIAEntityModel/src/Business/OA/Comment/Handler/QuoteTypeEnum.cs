@@ -7,6 +7,9 @@ namespace TORNERIA.EntityModel.Business.OA.Comment.Handler
     {
         DocEntry = 0,
         Comment = 1,
-        None = 2
+        None = 2,
+        // 移动端代码使用的名称
+        Dynamic_Comment = 3,
+        Dynamic_WorkFlow = 4,
     }
 }

@@ -1,0 +1,65 @@
+using TORNERIA.Mobile.Core.Controls;
+using TORNERIA.Mobile.Views.AddressList;
+using TORNERIA.Mobile.Views.Message;
+using TORNERIA.Mobile.Views.Mine;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace TORNERIA.Mobile.Views
+{
+    /// <summary>
+    /// The four tabs: 0 message, 1 address list, 2 application, 3 mine.
+    /// </summary>
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class MainPage : TabbedPageEx
+    {
+        public MainPage()
+        {
+            InitializeComponent();
+            NavigationPage.SetHasBackButton(this, false);
+            ShowCurrentTab();
+        }
+
+        protected override void OnCurrentPageChanged()
+        {
+            base.OnCurrentPageChanged();
+            ShowCurrentTab();
+
+            // The tab that comes to the front reloads its data.
+            switch (CurrentPage)
+            {
+                case MessageHomePage messagePage:
+                    messagePage.PageWillShowFromTabTapped();
+                    break;
+                case AddressListHomePage addressListPage:
+                    addressListPage.PageWillShowFromTabTapped();
+                    break;
+                case Application.ApplicationHomePage applicationPage:
+                    applicationPage.PageWillShowFromTabTapped();
+                    break;
+                case MineHomePage minePage:
+                    minePage.PageWillShowFromTabTapped();
+                    break;
+            }
+            NoticeToChangedEvent(CurrentPage);
+        }
+
+        /// <summary>
+        /// The navigation bar shows the title view and toolbar of the current tab.
+        /// </summary>
+        private void ShowCurrentTab()
+        {
+            if (CurrentPage == null)
+            {
+                return;
+            }
+            Title = CurrentPage.Title;
+            NavigationPage.SetTitleView(this, NavigationPage.GetTitleView(CurrentPage));
+            ToolbarItems.Clear();
+            foreach (var item in CurrentPage.ToolbarItems)
+            {
+                ToolbarItems.Add(item);
+            }
+        }
+    }
+}
