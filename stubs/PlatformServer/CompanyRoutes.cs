@@ -20,7 +20,8 @@ public static class CompanyRoutes
 
     public static JsonObject O(JsonNode n) => n as JsonObject;
     public static IEnumerable<JsonObject> Rows(Company c, string table) => c.T(table).OfType<JsonObject>();
-    public static long L(JsonNode n, string f) => n?[f] is JsonValue v ? (v.TryGetValue<long>(out var l) ? l : long.TryParse(v.ToString(), out l) ? l : 0) : 0;
+    /// <summary>Number in field f of n, or of n itself when f is null; 0 when absent.</summary>
+    public static long L(JsonNode n, string f) => (f == null ? n : n?[f]) is JsonValue v ? (v.TryGetValue<long>(out var l) ? l : long.TryParse(v.ToString(), out l) ? l : 0) : 0;
     public static string S(JsonNode n, string f) => n?[f]?.ToString();
     public static bool B(JsonNode n, string f) => n?[f] is JsonValue v && (v.TryGetValue<bool>(out var b) ? b : v.ToString() == "1");
 

@@ -45,21 +45,11 @@ namespace TORNERIA.Mobile.Views
         }
 
         /// <summary>
-        /// The navigation bar shows the title view and toolbar of the current tab.
+        /// The navigation bar shows the title of the current tab.
         /// </summary>
         private void ShowCurrentTab()
         {
-            if (CurrentPage == null)
-            {
-                return;
-            }
-            Title = CurrentPage.Title;
-            NavigationPage.SetTitleView(this, NavigationPage.GetTitleView(CurrentPage));
-            ToolbarItems.Clear();
-            foreach (var item in CurrentPage.ToolbarItems)
-            {
-                ToolbarItems.Add(item);
-            }
+            Title = CurrentPage?.Title;
         }
     }
 }

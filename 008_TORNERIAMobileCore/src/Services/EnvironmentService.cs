@@ -87,7 +87,7 @@ namespace TORNERIA.Mobile.Core.Services
         {
             get
             {
-                return "https://open.platform.example";
+                return Environment.GetEnvironmentVariable("TORNERIA_PLATFORM_URL") ?? "https://open.platform.example";
             }
         }
 

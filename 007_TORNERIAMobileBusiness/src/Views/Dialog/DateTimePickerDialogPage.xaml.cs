@@ -3,6 +3,7 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Business.Views.Dialog
 {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DateTimePickerDialogPage : ContentView
     {
         public DateTimePickerDialogPage()

@@ -3,6 +3,7 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Business.Views.WaitDone
 {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MineWaitDonePage : ContentPage
     {
         public MineWaitDonePage()
