@@ -3,7 +3,6 @@
 namespace TORNERIA.Mobile.Droid {
     
     
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.0.93")]
     public partial class Resource {
         public partial class Style {
             static Style () {

@@ -18,6 +18,8 @@ namespace TORNERIA.Mobile.Business
             // Only ViewA is registered for navigation here, paired with ViewAViewModel; the tab
             // pages are created by type name instead.
             containerRegistry.RegisterForNavigation<ViewA, ViewAViewModel>();
+            // The view model of this page lives in another folder than the naming rule expects.
+            containerRegistry.RegisterForNavigation<Views.OAWrite.Attached.OAApproveSectionUserPage, ViewModels.OAWrite.PubInfoApproval.OAApproveSectionUserPageViewModel>();
         }
 
       

@@ -170,6 +170,36 @@ public static class CompanyRoutes
             Rows(c, "ControlInfos").FirstOrDefault(x => S(x, "FormID") == r.Str("formID")) is JsonObject p ? Ok(Clone(p["Setting"])) : Fail("表单不存在"));
         Co(app, "GET", "/api/FormatSearch/V1/FormFormatSearch/{formid}", (r, c, u) =>
             Ok(new JsonArray(Rows(c, "FormatSearches").Where(x => S(x, "FormID") == r.Str("formid")).Select(x => Clone(x)).ToArray())));
+        // C10: fills the current row from the chosen row (SelectData) or from the search's query row matching the control value;
+        // FormatSearchExecuteType 4 (DeleteDetailRow) removes the row. MatchFields maps target field -> source column.
+        Co(app, "POST", "/api/FormatSearch/V1/Execute", (r, c, u) =>
+        {
+            var ds = (r.Node("DataSource")?["DataSet"] as JsonObject)?.DeepClone().AsObject() ?? new JsonObject();
+            var table = r.Str("TableName") ?? ds.Select(kv => kv.Key).FirstOrDefault();
+            if (string.IsNullOrEmpty(table)) return Fail("参数错误");
+            var rows = ds[table] as JsonArray ?? (JsonArray)(ds[table] = new JsonArray());
+            var idx = Math.Max(0, r.Int("CurrentRow"));
+            var fs = Rows(c, "FormatSearches").FirstOrDefault(x => S(x, "FormID") == r.Str("FormID") && S(x, "ControlID") == r.Str("ControlID"));
+            if (r.Int("FormatSearchExecuteType") == 4)
+            {
+                if (idx < rows.Count) rows.RemoveAt(idx);
+            }
+            else
+            {
+                var src = (r.Node("SelectData")?["DataTable"] as JsonArray)?.OfType<JsonObject>().FirstOrDefault()
+                    ?? (Rows(c, "Queries").FirstOrDefault(q => S(q, "QueryID") == S(fs, "QueryID"))?["Rows"] as JsonArray)?.OfType<JsonObject>()
+                        .FirstOrDefault(x => x.Any(kv => kv.Value?.ToString() == r.Str("ControlValue")));
+                if (src != null)
+                {
+                    while (rows.Count <= idx) rows.Add(new JsonObject());
+                    var row = rows[idx].AsObject();
+                    var map = fs?["MatchFields"] as JsonObject;
+                    foreach (var kv in map?.Select(m => (m.Key, m.Value?.ToString())) ?? src.Select(kv => (kv.Key, kv.Key)))
+                        row[kv.Item1] = Clone(src[kv.Item2]);
+                }
+            }
+            return Ok(new JsonObject { ["DataSource"] = new JsonObject { ["Data"] = ds } });
+        });
 
         // ---- C11-C17 messages: rows of table Messages, one per group and recipient ----
         Co(app, "POST", "/api/Message/V1/GroupTitleList", (r, c, u) =>

@@ -65,9 +65,9 @@ public static class DocumentRoutes
             Show(Find(fileID) is StoredFile f && f.CompanyID == companyID ? f : null)));
 
         // F3 upload: multipart files, or the raw body with a FileName header (plain or base64).
-        // /Upload answers one row per file (DocumentServerArrayResult), /UploadOne the single file (DocumentServerItemResult).
-        app.MapPost("/api/File/v1/Upload/{companyID}", (HttpContext ctx, int companyID) => UploadAsync(ctx, companyID, false));
-        app.MapPost("/api/File/v1/UploadOne/{companyID}", (HttpContext ctx, int companyID) => UploadAsync(ctx, companyID, true));
+        // /Upload answers the first file (DocumentServerItemResult), /UploadMany one row per file (DocumentServerArrayResult).
+        app.MapPost("/api/File/v1/Upload/{companyID}", (HttpContext ctx, int companyID) => UploadAsync(ctx, companyID, true));
+        app.MapPost("/api/File/v1/UploadMany/{companyID}", (HttpContext ctx, int companyID) => UploadAsync(ctx, companyID, false));
 
         // PD1 platform document server: a file already held (same MD5) is answered with its name
         app.MapGet("/api/file/getremotefilename/{sessionKey}/{companyID}/{md5}/{timestamp}/{token}", (HttpContext ctx, string md5) => Locked(ctx, r =>
@@ -76,7 +76,7 @@ public static class DocumentRoutes
             return Json(new JsonObject { ["Code"] = 0, ["Result"] = new JsonObject { ["RemoteFileName"] = f?.FileID ?? "" } });
         }));
         // PD2 chunks: headers CompanyID, FileName (base64), FileSize, Md5, RemoteFileName (base64, from the 2nd chunk), IsDataEnd
-        app.MapPost("/api/file/post/{sessionKey}/{timestamp}/{token}", (HttpContext ctx) => Locked(ctx, r =>
+        app.MapPost("/api/file/post/{sessionKey}/{timestamp}/{token}", (HttpContext ctx, string sessionKey) => Locked(ctx, r =>
         {
             var h = ctx.Request.Headers;
             var name = Unbase64(h["FileName"].ToString());

@@ -19,7 +19,9 @@ public static class OaRoutes
     static bool WaitsFor(JsonObject d, CUser u) => L(d, "ApproveStatus") == Pending && CurrApprovers(d).Contains(u.UserSign);
 
     static bool Visible(JsonObject d, CUser u) =>
-        L(d, "UserSign") == u.UserSign || Related(d).Contains(u.UserSign) || B(d, "IsPublic") || Recipients(d).Contains(u.UserSign);
+        L(d, "UserSign") == u.UserSign || Related(d).Contains(u.UserSign) || B(d, "IsPublic") || Recipients(d).Contains(u.UserSign)
+        || ((d["Stages"] as JsonArray)?.Any(n => L(n, null) == u.UserSign) ?? false)
+        || (L(d, "OrderType") != OrderApprove && !Recipients(d).Any());
 
     /// <summary>Users a new document is sent to: executor, follower, CC, @ and target users; everyone when none is named.</summary>
     static List<int> Recipients(JsonObject d)
@@ -258,7 +260,7 @@ public static class OaRoutes
             var target = r.Long("TargetUserSign", u.UserSign);
             if (target == 0) target = u.UserSign;
             var rows = Rows(c, "OA").Where(d => !B(d, "IsDel")).SelectMany(d => (d["Comments"] as JsonArray)?.OfType<JsonObject>().Select(m => (d, m)) ?? Enumerable.Empty<(JsonObject, JsonObject)>())
-                .Where(p => L(p.m, "UserSign") != target && (L(p.d, "UserSign") == target || AtUsers(p.m).Contains(target)))
+                .Where(p => L(p.m, "UserSign") != target && (L(p.d, "UserSign") == target || AtUsers(p.m).Contains((int)target)))
                 .Select(p =>
                 {
                     var q = p.m.DeepClone().AsObject();

@@ -91,7 +91,7 @@ public static class Program
             try
             {
                 if (type.Contains("msgpack"))
-                    r.Body = JsonNode.Parse(MessagePackSerializer.SerializeToJson(r.Raw, ContractlessStandardResolver.Options));
+                    r.Body = JsonNode.Parse(MessagePackSerializer.ConvertToJson(r.Raw));
                 else if (type.Contains("xml"))
                     r.Body = JsonValue.Create(System.Xml.Linq.XElement.Parse(Encoding.UTF8.GetString(r.Raw)).Value);
                 else if (r.Raw.Length > 0 && !type.Contains("octet"))
@@ -114,7 +114,8 @@ public static class Program
     public static JsonObject Fail(string msg, int code = 1) => new() { ["Code"] = code, ["Msg"] = msg };
     public static JsonObject Relogin() => Fail("登录已失效,请重新登录", -100);
 
-    public static IResult Json(JsonNode n) => Results.Text(n.ToJsonString(), "application/json; charset=utf-8");
+    public static readonly JsonSerializerOptions JsonOptions = new() { Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
+    public static IResult Json(JsonNode n) => Results.Text(n.ToJsonString(JsonOptions), "application/json; charset=utf-8");
 
     /// <summary>Maps a route whose reply is computed under the store lock; non-GET calls save the state afterwards.</summary>
     public static void Api(WebApplication app, string method, string path, Func<Req, JsonNode> handler)

@@ -146,7 +146,7 @@ public static class Store
     public static void Save()
     {
         if (_path == null) return;
-        File.WriteAllText(_path, JsonSerializer.Serialize(State));
+        File.WriteAllText(_path, JsonSerializer.Serialize(State, Program.JsonOptions));
     }
 
     public static long NewId() => ++State.NextId;

@@ -67,7 +67,7 @@ namespace TORNERIA.DataUtils.ApiRequest
         private static async Task<T> SendAsync<T>(HttpMethod method, string url, object postData, MediaFormatterType mediaType, bool postCompression,
             int timeout, string baseAddress, string contentType, string token, CancellationToken cancellationToken)
         {
-            var client = HttpFactory.HttpClientInstance(mediaType, baseAddress);
+            using (var client = HttpFactory.HttpClientInstance(mediaType, baseAddress))
             using (var request = new HttpRequestMessage(method, url))
             using (var cts = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken))
             {

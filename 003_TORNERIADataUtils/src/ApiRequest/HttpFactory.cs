@@ -7,10 +7,10 @@ using TORNERIA.DataUtils.Models;
 
 namespace TORNERIA.DataUtils.ApiRequest
 {
-    /// <summary> HttpClient 工厂: 每个基地址 + 数据格式一个共享连接 </summary>
+    /// <summary> HttpClient 工厂: 每个基地址共用一个连接处理器, 每次取用一个新的 HttpClient (可各自设置请求头) </summary>
     public static class HttpFactory
     {
-        private static readonly ConcurrentDictionary<string, HttpClient> _Clients = new ConcurrentDictionary<string, HttpClient>();
+        private static readonly ConcurrentDictionary<string, HttpMessageHandler> _Handlers = new ConcurrentDictionary<string, HttpMessageHandler>();
 
         /// <summary> 规范基地址: 去空白, 缺协议补 http://, 以 / 结尾; 空地址返回空串 </summary>
         public static string GetUrlBaseAddress(string url)
@@ -29,23 +29,22 @@ namespace TORNERIA.DataUtils.ApiRequest
             return url.EndsWith("/") ? url : url + "/";
         }
 
-        /// <summary> 共享连接 </summary>
+        /// <summary> 取用连接 </summary>
         public static HttpClient HttpClientInstance(MediaFormatterType mediaType, string baseAddress = "")
         {
-            baseAddress = GetUrlBaseAddress(baseAddress);
-            return _Clients.GetOrAdd(mediaType + "|" + baseAddress, k => CreateHttpClient(mediaType, baseAddress, 0));
+            return CreateHttpClient(mediaType, GetUrlBaseAddress(baseAddress), 0);
         }
 
         /// <summary> 新建连接: keep-alive, 不跟随跳转, 不走代理, 自动解压 gzip/deflate </summary>
         internal static HttpClient CreateHttpClient(MediaFormatterType mediaType, string baseAddress, int timeout)
         {
-            var handler = new HttpClientHandler()
+            var handler = _Handlers.GetOrAdd(baseAddress, k => new HttpClientHandler()
             {
                 AllowAutoRedirect = false,
                 UseProxy = false,
                 AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate
-            };
-            var client = new HttpClient(handler);
+            });
+            var client = new HttpClient(handler, false);
             if (!string.IsNullOrEmpty(baseAddress))
             {
                 client.BaseAddress = new Uri(baseAddress);

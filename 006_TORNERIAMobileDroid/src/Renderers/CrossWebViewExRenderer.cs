@@ -6,6 +6,7 @@ using TORNERIA.Mobile.Core.Controls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using WebView = Xamarin.Forms.WebView;
+[assembly: ExportRenderer(typeof(CrossWebViewEx), typeof(TORNERIA.Mobile.Droid.Renderers.CrossWebViewExRenderer))]
 namespace TORNERIA.Mobile.Droid.Renderers
 {
     public class CrossWebViewExRenderer : WebViewRenderer

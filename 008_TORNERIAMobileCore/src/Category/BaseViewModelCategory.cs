@@ -48,11 +48,11 @@ namespace TORNERIA.Mobile.Core.Category
                         QuryID = userLayoutModel.QueryID,
                         SubItems  = userLayoutModel. SubItems
                     };
-                    await baseModel.AsyncNavigatonTo(nameof(OAReportListPage), ticketModel, isInTabPage: isInTabPage);
+                    await baseModel.AsyncNavigatonTo("OAReportListPage", ticketModel, isInTabPage: isInTabPage);
                     break;
                 case ModuleType.Report:
                     var reportModel = await CompanyService.GetCompanyAsync(companyID);
-                    baseModel.ReportJumpLogical(reportModel, userLayoutModel.QueryID, isInTabPage: isInTabPage,title: userLayoutModel.ModuleName);
+                    baseModel.ReportJumpLogical(reportModel, userLayoutModel.QueryID, isInTabPage: isInTabPage,titleStr: userLayoutModel.ModuleName);
                     break;
                 case ModuleType.ExtendForm://选择扩展表单
                     switch (userLayoutModel.OAOrderType)
@@ -66,14 +66,14 @@ namespace TORNERIA.Mobile.Core.Category
                                 OrderType = OAOrderType.Share,
                             };
 
-                            await baseModel.AsyncNavigatonTo(nameof(OABillListPage), oaListModel, isInTabPage: isInTabPage);
+                            await baseModel.AsyncNavigatonTo("OABillListPage", oaListModel, isInTabPage: isInTabPage);
                             break;
                         // These three order types open the same page and pass the layout item
                         // itself, so that page must branch on OAOrderType.
                         case OAOrderType.EmpReimburse://报销
                         case OAOrderType.LeaveReturn://销假
                         case OAOrderType.Applt_Recruitment://面试
-                            await baseModel.AsyncNavigatonTo(nameof(AppLogHomePage), userLayoutModel, isInTabPage: isInTabPage);
+                            await baseModel.AsyncNavigatonTo("AppLogHomePage", userLayoutModel, isInTabPage: isInTabPage);
                             break;
                         case OAOrderType.BBS://BBS
                             var bbsModel = await CompanyService.GetCompanyAsync(companyID);
@@ -99,7 +99,7 @@ namespace TORNERIA.Mobile.Core.Category
                             // The 5 passed here must match the size of each group in titleParams.
                             // If a value is added to each group, this number must change with it.
                             var mainTabModels = TabPageConfigModel.GetTabLayoutArray(bbsModel, titleParams, 5);
-                            await baseModel.AsyncNavigatonTo(nameof(OAMainTabPage), mainTabModels, isInTabPage: isInTabPage);
+                            await baseModel.AsyncNavigatonTo("OAMainTabPage", mainTabModels, isInTabPage: isInTabPage);
 
                             break;
                         case OAOrderType.Out_Sign://外勤签到
@@ -113,13 +113,13 @@ namespace TORNERIA.Mobile.Core.Category
                             // it does not, this line dereferences null.
                             out_SignWriteModel.oaModel.OrderType = OAOrderType.Out_Sign;
 
-                            await baseModel.AsyncNavigatonTo(nameof(OAOutSignPage), out_SignWriteModel, isInTabPage: isInTabPage);
+                            await baseModel.AsyncNavigatonTo("OAOutSignPage", out_SignWriteModel, isInTabPage: isInTabPage);
                             break;
                         case OAOrderType.Visitor_Scheduling://登门拜访 
-                            await baseModel.AsyncNavigatonTo(nameof(VistorReportPage), userLayoutModel, isInTabPage: isInTabPage);
+                            await baseModel.AsyncNavigatonTo("VistorReportPage", userLayoutModel, isInTabPage: isInTabPage);
                             break;
                         case OAOrderType.Exam_Score://考试
-                            await baseModel.AsyncNavigatonTo(nameof(ScoreExtendPage), userLayoutModel, isInTabPage: isInTabPage);
+                            await baseModel.AsyncNavigatonTo("ScoreExtendPage", userLayoutModel, isInTabPage: isInTabPage);
                             break;
                         case OAOrderType.UnionRelat: //通用单据
                             var cModel = await CompanyService.GetCompanyAsync(companyID);
@@ -139,7 +139,7 @@ namespace TORNERIA.Mobile.Core.Category
                                 OAIconURL = userLayoutModel.ImageUrl,
                                 UnionRelats = new  List<UnionRelatModel>(){unionRelatModel},
                             };
-                            await baseModel.AsyncNavigatonTo(nameof(OABillListPage), oaListTransModel, isInTabPage: isInTabPage);
+                            await baseModel.AsyncNavigatonTo("OABillListPage", oaListTransModel, isInTabPage: isInTabPage);
                             break; 
                     }
                     break;
@@ -154,7 +154,7 @@ namespace TORNERIA.Mobile.Core.Category
                                 IsSelModel = false,
                                 Company = sModel
                             };
-                            await baseModel.AsyncNavigatonTo(nameof(OACustomerListPage), custermListModel, isInTabPage: isInTabPage);
+                            await baseModel.AsyncNavigatonTo("OACustomerListPage", custermListModel, isInTabPage: isInTabPage);
                             break;
                         case MobileSystemModuleType.ContactList://联系人管理
                             var contactListModel = new OACRMParamsModel
@@ -162,7 +162,7 @@ namespace TORNERIA.Mobile.Core.Category
                                 IsSelModel = false,
                                 Company = sModel
                             };
-                            await baseModel.AsyncNavigatonTo(nameof(OAContactListPage), contactListModel, isInTabPage: isInTabPage);
+                            await baseModel.AsyncNavigatonTo("OAContactListPage", contactListModel, isInTabPage: isInTabPage);
                             break;
                         case MobileSystemModuleType.ProjectList://项目管理
                             var projectListModel = new OACRMParamsModel
@@ -170,10 +170,10 @@ namespace TORNERIA.Mobile.Core.Category
                                 IsSelModel = false,
                                 Company = sModel
                             };
-                            await baseModel.AsyncNavigatonTo(nameof(OASelProjectPage), projectListModel, isInTabPage: isInTabPage);
+                            await baseModel.AsyncNavigatonTo("OASelProjectPage", projectListModel, isInTabPage: isInTabPage);
                             break;
                         case MobileSystemModuleType.WIFISign://签到
-                            await baseModel.AsyncNavigatonTo(nameof(OAWifiSignPage), sModel, isInTabPage: isInTabPage);
+                            await baseModel.AsyncNavigatonTo("OAWifiSignPage", sModel, isInTabPage: isInTabPage);
                             break;
                         case MobileSystemModuleType.Knowledge://知识库
                             var knowledgeModel = new KnowledgePageTransModel
@@ -181,10 +181,10 @@ namespace TORNERIA.Mobile.Core.Category
                                 CompanyModel = sModel,
                                 Title = userLayoutModel.ModuleName
                             };
-                            await baseModel.AsyncNavigatonTo(nameof(KnowledgeHomePage), knowledgeModel, isInTabPage: isInTabPage);
+                            await baseModel.AsyncNavigatonTo("KnowledgeHomePage", knowledgeModel, isInTabPage: isInTabPage);
                             break;
                         case MobileSystemModuleType.AlertList://待办
-                            await baseModel.AsyncNavigatonTo(nameof(AlertHomePage), sModel, isInTabPage: isInTabPage);
+                            await baseModel.AsyncNavigatonTo("AlertHomePage", sModel, isInTabPage: isInTabPage);
                             break;
                     }
                     break;

@@ -80,7 +80,7 @@ namespace TORNERIA.Mobile.Core.Category
                     {
                         pathParam.HadChoosePathList = hadChoosedList;
                     }
-                    await baseVM.AsyncNavigatonTo(nameof(OAAlbumChoosePage), pathParam,callBack: (obj) =>
+                    await baseVM.AsyncNavigatonTo("OAAlbumChoosePage", pathParam,transCallBack: (obj) =>
                     {
                         // The callback runs only when the page returns a List<OAAlbumCellModel>. A
                         // cancel or any other result is ignored.

@@ -103,14 +103,14 @@ namespace TORNERIA.Mobile.Core.Controls
                         {
                             continue;
                         }
-                        var tempObj = layoutDic[(string)key].CreateContent();
+                        var tempObj = ((DataTemplate)layoutDic[(string)key]).CreateContent();
                         topStackLayout.Children.Add((View)tempObj);
                     }
                     else if (key is Models.Common.CommonTitleContentModel model)
                     {
                         // This branch does not check that TemplateName exists, unlike the string
                         // and customer-cell branches.
-                        var tempObj = layoutDic[model.TemplateName].CreateContent();
+                        var tempObj = ((DataTemplate)layoutDic[model.TemplateName]).CreateContent();
                         if (tempObj is View tempView && model.IsBindingSelf)
                         {
                             tempView.BindingContext = model;
@@ -126,7 +126,7 @@ namespace TORNERIA.Mobile.Core.Controls
                             continue;
                         }
 
-                        var tempObj = layoutDic[contentModel.TemplateName].CreateContent();
+                        var tempObj = ((DataTemplate)layoutDic[contentModel.TemplateName]).CreateContent();
                         if (tempObj is OAAddCustomerCellEx cell)
                         {
                             cell.UpdateContent(contentModel);
@@ -140,7 +140,7 @@ namespace TORNERIA.Mobile.Core.Controls
                 {
                     if (layoutDic.ContainsKey("OABlankCell"))
                     {
-                        var tempObj = layoutDic["OABlankCell"].CreateContent();
+                        var tempObj = ((DataTemplate)layoutDic["OABlankCell"]).CreateContent();
                         topStackLayout.Children.Add((View)tempObj);
                     }
                 }
@@ -220,7 +220,7 @@ namespace TORNERIA.Mobile.Core.Controls
                         continue;
                     }
 
-                    var tempObj = layoutDic[key].CreateContent();
+                    var tempObj = ((DataTemplate)layoutDic[key]).CreateContent();
 
                     // A cell binds only while there are enough items. Cells past the end keep
                     // their inherited binding context.
@@ -258,7 +258,7 @@ namespace TORNERIA.Mobile.Core.Controls
                 {
                     if (layoutDic.ContainsKey("OABlankCell"))
                     {
-                        var tempObj = layoutDic["OABlankCell"].CreateContent();
+                        var tempObj = ((DataTemplate)layoutDic["OABlankCell"]).CreateContent();
                         topStackLayout.Children.Add((View)tempObj);
                     }
                 }

@@ -13,7 +13,7 @@ namespace TORNERIA.Mobile.Core.Helpers
     /// Static date helpers for message lists and approval details. Conversions keep wall-clock
     /// fields and drop or stamp the offset; nothing here converts between time zones.
     /// </summary>
-    public class TimeTypeHelper
+    public static class TimeTypeHelper
     {
         public static DateTime ChangeDateTimeOffsetToDateTime(DateTimeOffset dateTimeOffset)
         {
@@ -35,7 +35,7 @@ namespace TORNERIA.Mobile.Core.Helpers
         /// 
         /// <param name="changeTime"></param>
         /// <returns></returns>
-        public static DateTime ChangeTimeToDate(object changeTime)
+        public static DateTime ChangeTimeToDate(this object changeTime)
         {
             // A DateTimeOffset goes through the offset-dropping path so its local clock fields
             // survive. Anything else falls to Convert.ToDateTime, which throws on unparsable text.
@@ -59,7 +59,7 @@ namespace TORNERIA.Mobile.Core.Helpers
         /// <param name="changeTime"></param>
         /// <param name="formatType"></param>
         /// <returns></returns>
-        public static string ChangeTimeToFormatStr(object changeTime, string formatType = "yyyy.MM.dd HH:mm")
+        public static string ChangeTimeToFormatStr(this object changeTime, string formatType = "yyyy.MM.dd HH:mm")
         {
             // Null means "now", so a missing time displays as the current moment rather than
             // failing.
@@ -102,7 +102,7 @@ namespace TORNERIA.Mobile.Core.Helpers
         /// OA详情里的截止时间
         /// </summary>
         /// <returns></returns>
-        public static string ChangeTimeToOAEndTime(object ctimeString)
+        public static string ChangeTimeToOAEndTime(this object ctimeString)
         {
             // A string is used as given. Other values are first formatted as "yyyy.MM.dd HH:mm"
             // and then parsed back below, so seconds are lost.
@@ -208,7 +208,7 @@ namespace TORNERIA.Mobile.Core.Helpers
         /// </summary>
         /// <param name="ctimeString"></param>
         /// <returns></returns>
-        public static string ChangeTimeToOASpecialFormat(object ctimeString)
+        public static string ChangeTimeToOASpecialFormat(this object ctimeString)
         {
             string cTimeString = null;
             // Repeats the string handling of ChangeTimeToOAEndTime, including the round trip

@@ -1,10 +1,12 @@
 using System.Collections.Generic;
 using TORNERIA.EntityModel.Enums.Config;
 using TORNERIA.EntityModel.Enums.TeamWork;
-using TORNERIA.EntityModel.Business.OA.OABase;
+using TORNERIA.EntityModel.Enums.OA;
 
-namespace TORNERIA.EntityModel.Business.TeamWork.Handler
+namespace TORNERIA.EntityModel.Business.TeamWork.Rsp
 {
+    using TORNERIA.EntityModel.Business.TeamWork.Handler;
+
     /// <summary>
     /// A custom OA template: its fields, icon and the users allowed to use it.
     /// </summary>
@@ -18,6 +20,14 @@ namespace TORNERIA.EntityModel.Business.TeamWork.Handler
         public List<TemplateFieldModel> CustmoFields { get; set; } = new List<TemplateFieldModel>();
         public List<TemplateUserDbModel> AuthUsers { get; set; }
     }
+
+}
+
+namespace TORNERIA.EntityModel.Business.TeamWork.Handler
+{
+    using System.Collections.Generic;
+    using TORNERIA.EntityModel.Enums.Config;
+    using TORNERIA.EntityModel.Enums.TeamWork;
 
     /// <summary>
     /// One field of a custom template.
@@ -101,30 +111,5 @@ namespace TORNERIA.EntityModel.Mobile.Base
         /// "A" for a row added on the device.
         /// </summary>
         public string RowStatus { get; set; }
-    }
-}
-
-namespace TORNERIA.DataUtils.ApiRequest.DocumentServer.Model
-{
-    /// <summary>
-    /// A local file to upload.
-    /// </summary>
-    public class DocumentUploadReqModel
-    {
-        public string FullName { get; set; }
-        public string FileName { get; set; }
-    }
-
-    public class DocumentUploadRspModel
-    {
-        public bool IsSuccess { get; set; }
-        public string FileID { get; set; }
-        public string FileName { get; set; }
-        public string ErrorMsg { get; set; }
-    }
-
-    public class DocumentServerArrayResult<T> : ApiRespModel
-    {
-        public List<T> Result { get; set; }
     }
 }

@@ -62,7 +62,8 @@ namespace Java.Interop
             public bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters) => default;
             public int InvokeInt32Method(string encodedMember, JniArgumentValue* parameters) => default;
             public long InvokeInt64Method(string encodedMember, JniArgumentValue* parameters) => default;
-            public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters) => default;
+            // The SDK singletons (getInstance() and the like) answer with an object whose calls do nothing.
+            public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters) => new JniObjectReference(new IntPtr(1));
         }
         public sealed class JniInstanceFields
         {

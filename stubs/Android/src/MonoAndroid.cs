@@ -96,8 +96,8 @@ namespace Java.Lang
         protected virtual IntPtr ThresholdClass => default;
         protected virtual Type ThresholdType => null;
         protected void SetHandle(IntPtr value, JniHandleOwnership transfer) { }
-        public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
-        public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
+        public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => (T)JavaPeer.Create(typeof(T), handle, transfer);
+        public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => (T)JavaPeer.Create(typeof(T), handle, transfer);
         public void Dispose() { Dispose(true); }
         protected virtual void Dispose(bool disposing) { }
     }
@@ -145,7 +145,13 @@ namespace Android.OS
         public static string Manufacturer => "generic";
         public class VERSION : Java.Lang.Object { public static BuildVersionCodes SdkInt => BuildVersionCodes.Q; }
     }
-    public class Environment : Java.Lang.Object { public const string MediaMounted = "mounted"; public static string ExternalStorageState => MediaMounted; }
+    public class Environment : Java.Lang.Object
+    {
+        public const string MediaMounted = "mounted"; public static string ExternalStorageState => MediaMounted;
+        // Shared storage is a folder of this machine: <local application data>/sdcard/<type>.
+        public static string DirectoryPictures => "Pictures";
+        public static Java.IO.File GetExternalStoragePublicDirectory(string type) => new Java.IO.File(System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData, System.Environment.SpecialFolderOption.Create), "sdcard", type)).FullName);
+    }
     public class Process : Java.Lang.Object { public static int MyPid() => System.Diagnostics.Process.GetCurrentProcess().Id; }
 }
 namespace Android.Content
@@ -159,15 +165,19 @@ namespace Android.Content
         public const string ActivityService = "activity";
         public const string ClipboardService = "clipboard";
         public const string InputMethodService = "input_method";
+        public const string WifiService = "wifi";
         static readonly Dictionary<string, Java.Lang.Object> services = new Dictionary<string, Java.Lang.Object>
         {
             { ActivityService, new Android.App.ActivityManager() },
             { ClipboardService, new ClipboardManager() },
             { InputMethodService, new Android.Views.InputMethods.InputMethodManager() },
+            { WifiService, new Android.Net.Wifi.WifiManager() },
         };
         public virtual string PackageName => "torneria.mobile.droid";
         public virtual Context ApplicationContext => this;
+        public virtual Android.Content.Res.Resources Resources { get; } = new Android.Content.Res.Resources();
         string DataDir => Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData, System.Environment.SpecialFolderOption.Create), PackageName);
+        public virtual Java.IO.File CacheDir => new Java.IO.File(Directory.CreateDirectory(Path.Combine(DataDir, "cache")).FullName);
         public virtual Java.IO.File FilesDir => new Java.IO.File(Directory.CreateDirectory(Path.Combine(DataDir, "files")).FullName);
         public virtual Java.IO.File GetExternalFilesDir(string type) => new Java.IO.File(Directory.CreateDirectory(Path.Combine(DataDir, "external", type ?? "")).FullName);
         public virtual Java.Lang.Object GetSystemService(string name) => services.TryGetValue(name, out var s) ? s : null;
@@ -175,17 +185,26 @@ namespace Android.Content
         public virtual Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter) => null;
         public virtual void UnregisterReceiver(BroadcastReceiver receiver) { }
         public virtual void StartActivity(Intent intent) { }
+        public virtual Android.Content.PM.Permission CheckSelfPermission(string permission) => Android.Content.PM.Permission.Granted;
         sealed class SharedPreferences : Java.Lang.Object, ISharedPreferences { public string GetString(string key, string defValue) => defValue; }
     }
     public class Intent : Java.Lang.Object
     {
         public const string ActionView = "android.intent.action.VIEW";
         public const string CategoryDefault = "android.intent.category.DEFAULT";
-        public Intent(string action) { }
+        public Intent(string action) { Action = action; }
+        public virtual string Action { get; }
+        internal readonly Dictionary<string, object> extras = new Dictionary<string, object>();
+        public virtual Intent PutExtra(string name, Android.OS.IParcelable value) { extras[name] = value; return this; }
         public virtual Intent AddCategory(string category) => this;
         public virtual Intent SetDataAndType(Android.Net.Uri data, string type) => this;
         public virtual Intent AddFlags(ActivityFlags flags) => this;
         public virtual Intent PutExtra(string name, int value) => this;
+        public const string ActionSend = "android.intent.action.SEND";
+        public const string ExtraText = "android.intent.extra.TEXT";
+        public virtual Intent PutExtra(string name, string value) => this;
+        public virtual Intent SetType(string type) => this;
+        public virtual Intent SetPackage(string packageName) => this;
     }
     public abstract class BroadcastReceiver : Java.Lang.Object
     {
@@ -197,13 +216,25 @@ namespace Android.Content
     public class ClipboardManager : Java.Lang.Object { public virtual string Text { get; set; } }
     public interface ISharedPreferences : IJavaObject, IJavaPeerable { string GetString(string key, string defValue); }
     public enum FileCreationMode { Private = 0 }
-    [Flags] public enum ActivityFlags { GrantReadUriPermission = 1, NewTask = 268435456 }
+    [Flags] public enum ActivityFlags { GrantReadUriPermission = 1, GrantWriteUriPermission = 2, NewTask = 268435456 }
 }
-namespace Android.Content.Res { public class Resources : Java.Lang.Object { } }
+namespace Android.Content.Res
+{
+    // No screen, so no system bars: the system's dimension names are not found (id 0).
+    public class Resources : Java.Lang.Object
+    {
+        public virtual int GetIdentifier(string name, string defType, string defPackage) => 0;
+        public virtual int GetDimensionPixelSize(int id) => 0;
+        public virtual Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics();
+    }
+}
+namespace Android.Util { public class DisplayMetrics : Java.Lang.Object { public float Density = 1; } }
 namespace Android.Net
 {
-    public abstract class Uri : Java.Lang.Object
+    public abstract class Uri : Java.Lang.Object, Android.OS.IParcelable
     {
+        public int DescribeContents() => 0;
+        public void WriteToParcel(Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags) { }
         public static Uri FromFile(Java.IO.File file) => new StringUri("file://" + file.AbsolutePath);
         public static Uri Parse(string uriString) => new StringUri(uriString);
         public abstract Builder BuildUpon();
@@ -237,7 +268,15 @@ namespace Android.App
         protected virtual void OnResume() { }
         protected virtual void OnPause() { }
         protected virtual void OnStop() { }
+        protected virtual void OnActivityResult(int requestCode, Result resultCode, Android.Content.Intent data) { }
+        // The only activity started for a result here is the camera: see Camera in ForDroid.cs.
+        public virtual void StartActivityForResult(Android.Content.Intent intent, int requestCode)
+        {
+            if (intent.Action == Android.Provider.MediaStore.ActionImageCapture)
+                OnActivityResult(requestCode, Camera.TakePicture(intent.extras.TryGetValue(Android.Provider.MediaStore.ExtraOutput, out var output) ? output as Android.Net.Uri : null), null);
+        }
     }
+    public enum Result { Canceled = 0, Ok = -1 }
     public class Application : Android.Content.Context
     {
         public Application() : base(IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer) { }
@@ -276,6 +315,10 @@ namespace Android.Views
         public View(Android.Content.Context context) { }
         public virtual ViewTreeObserver ViewTreeObserver => observer;
         public virtual Android.OS.IBinder WindowToken => token;
+        // No screen: the window is empty and wholly visible, so no keyboard covers it.
+        public virtual View RootView => this;
+        public virtual int Height => 0;
+        public virtual void GetWindowVisibleDisplayFrame(Android.Graphics.Rect outRect) { }
     }
     public abstract class ViewGroup : View { public ViewGroup(Android.Content.Context context) : base(context) { } }
     public abstract class Window : Java.Lang.Object { public abstract View DecorView { get; } }

@@ -274,9 +274,13 @@ namespace TORNERIA.DataUtils.ApiRequest.DocumentServer
             #region 处理回调
 
             // Progress grows by the inclusive range length, for example 0 to 999,999 adds
-            // 1,000,000, and it counts failed blocks too.
-            Proc.FinishSize += (to - from) + 1;
-            invoke?.Invoke(invokeParam?.InvokeProcInit());
+            // 1,000,000, and it counts failed blocks too. Blocks run in parallel, so the sum is
+            // taken under a lock.
+            lock (Proc)
+            {
+                Proc.FinishSize += (to - from) + 1;
+                invoke?.Invoke(invokeParam?.InvokeProcInit());
+            }
 
             #endregion
         }

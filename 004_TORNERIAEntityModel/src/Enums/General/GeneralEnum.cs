@@ -60,7 +60,13 @@ public enum DeviceType : short //主表的设备类型
     /// <summary>
     /// ERP浏览器
     /// </summary>
-    ERP=18
+    ERP=18,
+    // 移动端代码使用的名称
+    Android = Andriod_Phone,
+    AndroidPad = Andriod_Pad,
+    iOS = IPhone,
+    iOSPad = IPad,
+    Other = NONE
 }
 
 /// <summary>

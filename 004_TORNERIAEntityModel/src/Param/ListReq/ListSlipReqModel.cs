@@ -10,5 +10,15 @@ namespace TORNERIA.EntityModel.Param.ListReq
         public long DataPoint { get; set; }
 
         public int PageSize { get; set; } = 20;
+
+        public string SearchText { get; set; }
+
+        public System.DateTime? BeginDate { get; set; }
+
+        public System.DateTime? EndDate { get; set; }
+
+        public int UserSign { get; set; }
+
+        public int CompanyID { get; set; }
     }
 }

@@ -7,15 +7,8 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Business.Views.OA
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Views/OA/OABillDetailPage.xaml")]
     public partial class OABillDetailPage : ContentPage
     {
-        public OABillDetailPage()
-        {
-            InitializeComponent();
-        }
-
         private void InitializeComponent()
         {
             var resources = new ResourceDictionary();

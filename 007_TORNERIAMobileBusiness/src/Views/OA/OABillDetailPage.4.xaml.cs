@@ -20,7 +20,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Business.Views.OA
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OABillDetailPage : ContentPage
     {
         /// <summary>

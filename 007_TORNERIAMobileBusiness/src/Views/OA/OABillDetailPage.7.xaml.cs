@@ -35,7 +35,6 @@ using TORNERIA.Mobile.Business.ViewModels.ISAPOA;
 
 namespace TORNERIA.Mobile.Business.Views.OA
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OABillDetailPage : ContentPage
     {
         private object GetTemplateResource(string key)

@@ -6,8 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Business.Views.OA
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Views/OA/OABillDetailPage.xaml")]
     public partial class OABillDetailPage : ContentPage
     {
         /// <summary>

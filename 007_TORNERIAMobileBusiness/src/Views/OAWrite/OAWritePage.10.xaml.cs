@@ -6,14 +6,8 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Business.Views.OAWrite
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OAWritePage : ContentPage
     {
-        public OAWritePage()
-        {
-            InitializeComponent();
-        }
-
         private object LoadProjectCellTemplate()
         {
             var projectCell = new StackLayout
@@ -38,7 +32,7 @@ namespace TORNERIA.Mobile.Business.Views.OAWrite
             // The panel height is computed from the attachment collection by the
             // "WidthHeightConverter" resource, so adding an attachment resizes the cell along with
             // the grid.
-            projectCell.SetBinding(VisualElement.HeightRequestProperty, new Binding("ProjectAttachmentArray", converter: (IValueConverter)Application.Current.Resources["WidthHeightConverter"], converterParameter: "OAWriteProjectCollectionHeigh"));
+            projectCell.SetBinding(VisualElement.HeightRequestProperty, new Binding("ProjectAttachmentArray", converter: FindWidthHeightConverter(), converterParameter: "OAWriteProjectCollectionHeigh"));
 
             // Both this grid and the panel height bind to ProjectAttachmentArray, so they change
             // together.
@@ -56,14 +50,6 @@ namespace TORNERIA.Mobile.Business.Views.OAWrite
             projectCell.Children.Add(addImageCollectionView);
             return projectCell;
         }
-
-        protected override bool OnBackButtonPressed()
-        {
-          
-            // Returning true consumes the hardware back press, so it never closes this page.
-            return true;
-        }
-
 
     }
 }

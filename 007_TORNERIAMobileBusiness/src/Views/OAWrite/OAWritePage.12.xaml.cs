@@ -6,15 +6,8 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Business.Views.OAWrite
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OAWritePage : ContentPage
     {
-        public OAWritePage()
-        {
-            InitializeComponent();
-            BindingContext = new OAWritePageViewModel(Navigation, true, this);
-        }
-
         /// <summary>
         /// Builds the tappable location row. Every binding resolves against the row's inherited
         /// BindingContext, so the view model must expose OAWriteLocationCommand, LocationIconImage,

@@ -3,14 +3,8 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Business.Views.OAWrite
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OAWritePage : ContentPage
     {
-        public OAWritePage()
-        {
-            InitializeComponent();
-        }
-
         private View CreateAudioRecorderItem()
         {
             var itemLayout = new AbsoluteLayout

@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Business.Views.OAWrite
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OAWritePage : ContentPage
     {
         /// <summary>
@@ -14,11 +13,6 @@ namespace TORNERIA.Mobile.Business.Views.OAWrite
         /// its own view tree; the controls are never shared between uses.
         /// </summary>
         private static readonly DataTemplate SendRangeTemplate = new DataTemplate(CreateSendRangeView);
-
-        public OAWritePage()
-        {
-            InitializeComponent();
-        }
 
         /// <summary>
         /// Bindings here use string paths with no Source, so they resolve against the

@@ -6,11 +6,6 @@ namespace TORNERIA.Mobile.Business.Views.OAWrite
 {
     public partial class OAWritePage : ContentPage
     {
-        public OAWritePage()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds the assignee, follower and due-date rows, each between dividers; inner dividers
         /// are indented 15 to line up with the row content.

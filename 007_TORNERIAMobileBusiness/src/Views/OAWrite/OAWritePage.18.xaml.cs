@@ -10,7 +10,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Business.Views.OAWrite
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OAWritePage : ContentPage
     {
         private DataTemplate CreateTaskOptionsTemplate()
@@ -126,16 +125,5 @@ namespace TORNERIA.Mobile.Business.Views.OAWrite
             };
             toggle.SetBinding(Switch.IsToggledProperty, path);
             return toggle;
-        }
-
-        private Color GetResourceColor(string key)
-        {
-            // Page-level resources are checked first so a page can override a shared colour;
-            // otherwise the application dictionary is used, and the indexer throws if the key is
-            // missing there too.
-            if (Resources != null && Resources.TryGetValue(key, out var value))
-                return (Color)value;
-            return (Color)Application.Current.Resources[key];
-        }
-    }
+        }    }
 }

@@ -6,14 +6,8 @@ namespace TORNERIA.Mobile.Business.Views.OAWrite
     using Xamarin.Forms.Internals;
     using Xamarin.Forms.Xaml;
 
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OAWritePage : ContentPage
     {
-        public OAWritePage()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds the page in code; templates and converter are added to Resources before any bound
         /// view is created.

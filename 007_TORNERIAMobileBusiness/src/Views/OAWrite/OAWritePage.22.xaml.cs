@@ -15,18 +15,8 @@ namespace TORNERIA.Mobile.Business.Views.OAWrite
     /// <summary>
     /// 新建页面
     /// </summary>
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OAWritePage : ContentPage
     {
-
-        public OAWritePage()
-        {
-            InitializeComponent();
-            // Only the density term scales with the screen. At a density of 3, the height is
-            // 48+45+36+52+36 = 217.
-            collectionView.HeightRequest = 48 + 45 + DeviceDisplay.MainDisplayInfo.Density * 12 + 52 + 36;
-            collectionViewmain.ItemTemplate = CreateBottomNavItemTemplate();
-        }
 
         /// <summary>
         /// 底部导航项模板

@@ -12,35 +12,8 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Business.Views.OAWrite
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OAWritePage : ContentPage
     {
-        public OAWritePage()
-        {
-            InitializeComponent();
-
-            // Runs whenever the tabbed control changes its current item; the page index drives the
-            // selector, the bottom controls and the spacing, so index 0 must stay today's work.
-            tabbedpage.SetCurrentItemCommand = new DelegateCommand<object>((cur) =>
-            {
-                var index = tabbedpage.IndexPage(cur as ContentPage);
-                // The list is rebuilt on every switch, and SelectedIndex is set only after it, so
-                // the selection applies to the new items.
-                switchItem.ItemsSource = new List<string>
-                {
-                    AppResource.Log_Today_Work,
-                    AppResource.Log_Tomorrow_Plan
-                };
-                // Bottom controls show only on the today tab, and spacing is 5 there and 20
-                // otherwise; if the page is not in the tabbed control, index is not 0 and the
-                // tomorrow layout applies.
-                goBottom.IsVisible = index == 0;
-                (Content as StackLayout).Spacing = index == 0 ? 5 : 20;
-                switchItem.SelectedIndex = index;
-                
-            });
-        }
-
         /// <summary>
         /// A new template and editor on each read; the placeholder is bound to the view model here,
         /// unlike the tomorrow tab's fixed resource text.

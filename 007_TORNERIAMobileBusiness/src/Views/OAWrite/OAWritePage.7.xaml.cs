@@ -6,15 +6,8 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Business.Views.OAWrite
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OAWritePage : ContentPage
     {
-        public OAWritePage()
-        {
-            InitializeComponent();
-            NavigationPage.SetHasNavigationBar(this, false);
-        }
-
         /// <summary>
         /// Builds the approver row, framed by a dividing line above and below. The row's bindings
         /// resolve against the page's BindingContext once the row is in the visual tree.
@@ -83,19 +76,5 @@ namespace TORNERIA.Mobile.Business.Views.OAWrite
             container.Children.Add(row);
             container.Children.Add(new DividingLineEx());
             return container;
-        }
-
-        /// <summary>
-        /// Page resources take precedence over application resources. A key missing from both
-        /// throws from the indexer, and a value that isn't a Color throws on the cast.
-        /// </summary>
-        private Color GetResourceColor(string key)
-        {
-            if (Resources != null && Resources.TryGetValue(key, out var value))
-            {
-                return (Color)value;
-            }
-            return (Color)Application.Current.Resources[key];
-        }
-    }
+        }    }
 }

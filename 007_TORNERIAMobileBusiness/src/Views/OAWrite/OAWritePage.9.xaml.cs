@@ -5,23 +5,8 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Business.Views.OAWrite
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class OAWritePage : ContentPage
 	{
-		public OAWritePage ()
-		{
-			InitializeComponent ();
-		}
-
-		private Color GetResourceColor (string key)
-		{
-			// Page resources win over application resources; a key missing from both throws, and a
-			// non-Color value throws on the cast.
-			if (Resources != null && Resources.TryGetValue (key, out var value))
-				return (Color)value;
-			return (Color)Application.Current.Resources[key];
-		}
-
 		private DataTemplate CreateScorerTemplate ()
 		{
 			return new DataTemplate (() =>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using TORNERIA.EntityModel.Mobile.Design;
 using TORNERIA.EntityModel.Config;
+using TORNERIA.Mobile.Core.Models.MobileDesign;
 
 namespace TORNERIA.Mobile.Core.Models.OA
 {

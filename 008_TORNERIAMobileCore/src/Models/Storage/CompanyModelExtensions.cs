@@ -19,9 +19,10 @@ namespace TORNERIA.Mobile.Core.Models.Storage
         /// Calls the company server: the key's URL template from ApiConfig.xml is filled with the
         /// arguments and the company's session, sent with the login token, and the envelope is
         /// handled by ApiInvokeModel (-100 logs the company out). An unknown key gives default(T).
+        /// A timeout above 0 (seconds) replaces the configured one.
         /// </summary>
         public static async Task<T> CallApiAsync<T>(this CompanyModel company, ApiType apiType,
-            Dictionary<string, object> apiParam = null, object postData = null)
+            Dictionary<string, object> apiParam = null, object postData = null, int timeout = 0)
         {
             var apiConfig = ApiData.GetApiData(apiType);
             if (apiConfig == null)
@@ -40,7 +41,7 @@ namespace TORNERIA.Mobile.Core.Models.Storage
                 PostCompression = apiConfig.PostCompression,
                 CacheResultSecond = apiConfig.CacheResultSecond,
                 AutoShowError = apiConfig.AutoShowError,
-                Timeout = apiConfig.Timeout,
+                Timeout = timeout > 0 ? timeout : apiConfig.Timeout,
                 PostData = postData,
                 TimeStamp = company.ServerDateTime.ToUnixTimeSeconds(),
             };

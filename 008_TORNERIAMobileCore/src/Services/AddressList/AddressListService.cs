@@ -6,6 +6,7 @@ using TORNERIA.EntityModel.Result;
 using TORNERIA.Mobile.Core.Models.Storage;
 using System.Threading.Tasks;
 using TORNERIA.Mobile.Core.Models;
+using ApiConfig = TORNERIA.Mobile.Core.Models.ApiConfig;
 using TORNERIA.Mobile.Core.Extensions;
 
 namespace TORNERIA.Mobile.Core.Services.AddressList

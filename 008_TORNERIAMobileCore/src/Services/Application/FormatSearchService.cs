@@ -7,6 +7,7 @@ using TORNERIA.EntityModel.Param.Query;
 using TORNERIA.EntityModel.Result;
 using TORNERIA.Mobile.Core.Extensions;
 using TORNERIA.Mobile.Core.Models;
+using ApiConfig = TORNERIA.Mobile.Core.Models.ApiConfig;
 using TORNERIA.Mobile.Core.Models.ApiConfig;
 using TORNERIA.Mobile.Core.Models.Storage;
 using TORNERIA.Mobile.Core.Services.Sync;
@@ -39,7 +40,7 @@ namespace TORNERIA.Mobile.Core.Services.Application
             // posting.
             if (dtSelectTable != null && string.IsNullOrEmpty(dtSelectTable.TableName))
                 dtSelectTable.TableName = "Table1";
-            DataTable dtDetailTable = fi.DetailTable;
+            string dtDetailTable = fi.DetailTable;
             var formSetting = await MobileDesignService.GetFormsettingAsync(company, formID);
             if (formSetting != null)
             {

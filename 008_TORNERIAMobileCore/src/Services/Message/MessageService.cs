@@ -22,6 +22,7 @@ using TORNERIA.EntityModel.User;
 using TORNERIA.Mobile.Core.Category;
 using TORNERIA.Mobile.Core.Extensions;
 using TORNERIA.Mobile.Core.Models;
+using ApiConfig = TORNERIA.Mobile.Core.Models.ApiConfig;
 using TORNERIA.Mobile.Core.Models.Message;
 using TORNERIA.Mobile.Core.Models.Storage;
 using TORNERIA.Mobile.Core.Services.OA;

@@ -4,6 +4,7 @@ using TORNERIA.DataUtils;
 using TORNERIA.EntityModel.Result;
 using TORNERIA.Mobile.Core.Category;
 using TORNERIA.Mobile.Core.Models;
+using ApiConfig = TORNERIA.Mobile.Core.Models.ApiConfig;
 using TORNERIA.Mobile.Core.Models.Enums;
 using TORNERIA.Mobile.Core.Models.Storage;
 using System;

@@ -4,6 +4,7 @@ using TORNERIA.EntityModel.Mobile.Design;
 using TORNERIA.EntityModel.Result;
 using TORNERIA.DataUtils;
 using TORNERIA.Mobile.Core.Models;
+using ApiConfig = TORNERIA.Mobile.Core.Models.ApiConfig;
 using TORNERIA.Mobile.Core.Models.Enums;
 using TORNERIA.Mobile.Core.Models.Storage;
 using TORNERIA.Mobile.Core.Services;

@@ -1,0 +1,562 @@
+// The phone's screen and finger for the running app: renders the page on top as text and raises what a tap,
+// a long press, typing or the back button raise on the phone.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Text;
+using System.Threading;
+using Acr.UserDialogs;
+using Prism.Common;
+using Prism.Services;
+using Prism.Services.Dialogs;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+
+namespace AndroidHost
+{
+    public class Screen
+    {
+        class Target
+        {
+            public string Text;
+            public Action Tap;
+            public Action Hold;
+        }
+
+        class Field
+        {
+            public string[] Names;
+            public InputView View;
+        }
+
+        readonly List<Target> _targets = new List<Target>();
+        readonly List<Field> _fields = new List<Field>();
+        readonly ConditionalWeakTable<ItemsView, Dictionary<object, View>> _itemViews = new ConditionalWeakTable<ItemsView, Dictionary<object, View>>();
+        readonly ConditionalWeakTable<Cell, object> _appeared = new ConditionalWeakTable<Cell, object>();
+        StringBuilder _text;
+        string _lastLabel;
+        IList<MenuItem> _menu;
+
+        /// <summary>Most rows of one list shown (and "appearing") at a time, as a phone shows a screenful.</summary>
+        public int MaxRows { get; set; } = 40;
+
+        /// <summary>Longest wait for the screen to settle after a command.</summary>
+        public TimeSpan Timeout { get; set; } = TimeSpan.FromSeconds(15);
+
+        /// <summary>Every toast shown so far, oldest first.</summary>
+        public static List<string> Toasts { get; } = new List<string>();
+
+        static Screen()
+        {
+            Android.Widget.Toast.Shown += text =>
+            {
+                lock (Toasts)
+                {
+                    Toasts.Add(text);
+                }
+            };
+        }
+
+        int _toastsShown;
+
+        /// <summary>The screen once nothing changes any more (same text for 300 ms).</summary>
+        public string Show()
+        {
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            string last = Render();
+            var stableSince = watch.Elapsed;
+            while (watch.Elapsed < Timeout && watch.Elapsed - stableSince < TimeSpan.FromMilliseconds(300))
+            {
+                Thread.Sleep(50);
+                var now = Render();
+                if (now != last)
+                {
+                    last = now;
+                    stableSince = watch.Elapsed;
+                }
+            }
+            lock (Toasts)
+            {
+                var toasts = Toasts.Skip(_toastsShown).ToList();
+                _toastsShown = Toasts.Count;
+                return last + string.Concat(toasts.Select(t => "(toast) " + t + "\n"));
+            }
+        }
+
+        /// <summary>Taps the button, toolbar item, tab, row, tappable label or image, menu or dialog button showing text.</summary>
+        public string Tap(string text)
+        {
+            Show();
+            var target = Find(text, t => t.Tap != null) ?? throw new InvalidOperationException($"nothing to tap shows \"{text}\"");
+            _menu = null;
+            target.Tap();
+            return Show();
+        }
+
+        /// <summary>Long-presses what shows text: its long-press command, or the row's menu.</summary>
+        public string Hold(string text)
+        {
+            Show();
+            var target = Find(text, t => t.Hold != null) ?? throw new InvalidOperationException($"nothing to long-press shows \"{text}\"");
+            target.Hold();
+            return Show();
+        }
+
+        /// <summary>Types text into the entry, editor or search bar named field (placeholder, AutomationId or label before it).</summary>
+        public string Type(string field, string text)
+        {
+            Show();
+            var found = _fields.FirstOrDefault(f => f.Names.Contains(field))
+                ?? _fields.FirstOrDefault(f => f.Names.Any(n => n.IndexOf(field, StringComparison.OrdinalIgnoreCase) >= 0))
+                ?? throw new InvalidOperationException($"no field \"{field}\" to type into");
+            found.View.Text = text;
+            if (found.View is SearchBar searchBar)
+            {
+                ((ISearchBarController)searchBar).OnSearchButtonPressed();
+            }
+            return Show();
+        }
+
+        /// <summary>The hardware back button.</summary>
+        public string Back()
+        {
+            var alert = PageDialogService.OpenAlerts.LastOrDefault();
+            var dialog = UserDialogs.Pending.LastOrDefault();
+            var main = Application.Current?.MainPage;
+            if (alert != null)
+            {
+                alert.Answer(false);
+            }
+            else if (dialog != null)
+            {
+                dialog.Choose(dialog.Choices.Count - 1);
+            }
+            else if (_menu != null)
+            {
+                _menu = null;
+            }
+            else if (PrismDialog(PageUtilities.GetCurrentPage(main)) is AbsoluteLayout overlay)
+            {
+                foreach (var tap in overlay.Children[overlay.Children.Count - 2].GestureRecognizers.OfType<TapGestureRecognizer>())
+                {
+                    tap.SendTapped((View)overlay.Children[overlay.Children.Count - 2]);
+                }
+            }
+            else if (main?.Navigation.ModalStack.Count > 0)
+            {
+                var modal = main.Navigation.ModalStack.Last();
+                if (!modal.SendBackButtonPressed())
+                {
+                    main.Navigation.PopModalAsync();
+                }
+            }
+            else if (main != null && !main.SendBackButtonPressed())
+            {
+                return Show() + "(back on the first page: the phone leaves the app)\n";
+            }
+            return Show();
+        }
+
+        Target Find(string text, Func<Target, bool> can)
+        {
+            var targets = _targets.Where(can).ToList();
+            return targets.FirstOrDefault(t => t.Text == text)
+                ?? targets.FirstOrDefault(t => string.Equals(t.Text, text, StringComparison.OrdinalIgnoreCase))
+                ?? targets.FirstOrDefault(t => t.Text.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
+        }
+
+        /// <summary>The screen as it is now.</summary>
+        public string Render()
+        {
+            for (int attempt = 0; ; attempt++)
+            {
+                try
+                {
+                    return RenderOnce();
+                }
+                catch (InvalidOperationException) when (attempt < 5)
+                {
+                    // A collection changed under the walk (async work going on): look again.
+                    Thread.Sleep(20);
+                }
+            }
+        }
+
+        string RenderOnce()
+        {
+            _targets.Clear();
+            _fields.Clear();
+            _text = new StringBuilder();
+            _lastLabel = null;
+            var main = Application.Current?.MainPage;
+            var page = PageUtilities.GetCurrentPage(main);
+            if (page == null)
+            {
+                return "(no page)\n";
+            }
+
+            var chain = new List<Page>();
+            for (Element e = page; e is Page p; e = e.Parent)
+            {
+                chain.Insert(0, p);
+            }
+            var bar = chain.LastOrDefault(p => p.Parent is NavigationPage) ?? chain.First(p => !(p is NavigationPage));
+            Line($"== {bar.Title} ==");
+            if (NavigationPage.GetTitleView(bar) is View titleView)
+            {
+                Walk(titleView, null, null);
+            }
+            foreach (var tabbed in chain.OfType<TabbedPage>())
+            {
+                var tabs = new List<string>();
+                foreach (var child in tabbed.Children.ToList())
+                {
+                    tabs.Add(child == tabbed.CurrentPage ? $"*{child.Title}*" : child.Title);
+                    Add(child.Title, () => tabbed.CurrentPage = child);
+                }
+                Line("tabs: " + string.Join(" | ", tabs));
+            }
+            var tools = chain.SelectMany(p => p.ToolbarItems).ToList();
+            if (tools.Count > 0)
+            {
+                Line("toolbar: " + string.Join(" ", tools.Select(t => $"[{ItemText(t)}]")));
+                foreach (var tool in tools)
+                {
+                    Add(ItemText(tool), tool.IsEnabled ? () => ((IMenuItemController)tool).Activate() : (Action)null);
+                }
+            }
+            Line("");
+
+            if (page is ContentPage contentPage && contentPage.Content != null)
+            {
+                var overlay = PrismDialog(contentPage);
+                if (overlay == null)
+                {
+                    Walk(contentPage.Content, null, null);
+                }
+                else
+                {
+                    int before = _targets.Count;
+                    for (int i = 0; i < overlay.Children.Count - 2; i++)
+                    {
+                        Walk(overlay.Children[i], null, null);
+                    }
+                    _targets.RemoveRange(before, _targets.Count - before);
+                    _fields.Clear();
+                    Line("--- dialog ---");
+                    Walk(overlay.Children.Last(), null, null);
+                }
+            }
+
+            if (_menu != null)
+            {
+                Blocked("--- menu ---");
+                foreach (var item in _menu)
+                {
+                    Line($"[{item.Text}]");
+                    Add(item.Text, () => ((IMenuItemController)item).Activate());
+                }
+            }
+            foreach (var alert in PageDialogService.OpenAlerts)
+            {
+                Blocked($"--- alert: {alert.Title} ---");
+                Line(alert.Message);
+                Button(alert.AcceptButton, () => alert.Answer(true));
+                Button(alert.CancelButton, () => alert.Answer(false));
+            }
+            foreach (var dialog in UserDialogs.Pending)
+            {
+                Blocked($"--- {dialog.Kind}: {dialog.Title} ---");
+                Line(dialog.Message);
+                foreach (var choice in dialog.Choices)
+                {
+                    Button(choice, () => dialog.Choose(choice));
+                }
+            }
+            return _text.ToString();
+        }
+
+        /// <summary>A system dialog covers the app: only its own buttons can be tapped.</summary>
+        void Blocked(string header)
+        {
+            _targets.Clear();
+            _fields.Clear();
+            Line(header);
+        }
+
+        void Button(string text, Action tap)
+        {
+            if (!string.IsNullOrEmpty(text))
+            {
+                Line($"[{text}]");
+                Add(text, tap);
+            }
+        }
+
+        /// <summary>The AbsoluteLayout (former content, mask, dialog view) Prism's dialog service puts over the page.</summary>
+        static AbsoluteLayout PrismDialog(Page page)
+        {
+            return page is ContentPage contentPage && contentPage.Content is AbsoluteLayout layout && layout.Children.Count >= 2
+                && layout.Children[layout.Children.Count - 2] is BoxView && layout.Children.Last().BindingContext is IDialogAware
+                ? layout : null;
+        }
+
+        static string ItemText(MenuItem item)
+        {
+            return !string.IsNullOrEmpty(item.Text) ? item.Text : item.AutomationId ?? (item.IconImageSource as FileImageSource)?.File ?? "?";
+        }
+
+        static string ImageName(View view, ImageSource source)
+        {
+            return view.AutomationId ?? (source as FileImageSource)?.File ?? (source as UriImageSource)?.Uri?.ToString() ?? "image";
+        }
+
+        void Line(string text)
+        {
+            if (text != null)
+            {
+                _text.Append(text).Append('\n');
+            }
+        }
+
+        void Add(string text, Action tap, Action hold = null)
+        {
+            if (!string.IsNullOrEmpty(text))
+            {
+                _targets.Add(new Target { Text = text, Tap = tap, Hold = hold });
+            }
+        }
+
+        /// <summary>Shows one element: as a line, or as a part of row when inside a list row.</summary>
+        void Put(string text, List<string> row)
+        {
+            if (string.IsNullOrEmpty(text))
+            {
+                return;
+            }
+            if (row != null)
+            {
+                row.Add(text);
+            }
+            else
+            {
+                Line(text);
+            }
+        }
+
+        /// <summary>tap and hold: what a tap or long press here raises (the nearest handler around it).</summary>
+        void Walk(Element element, List<string> row, Action tap, Action hold = null)
+        {
+            if (element is VisualElement visual && !visual.IsVisible)
+            {
+                return;
+            }
+            if (element is View view)
+            {
+                var taps = view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList();
+                if (taps.Count > 0)
+                {
+                    tap = view.IsEnabled ? () => taps.ForEach(t => t.SendTapped(view)) : (Action)null;
+                }
+                if (view.GetValue(Vapolia.Lib.Ui.Gesture.LongPressCommandProperty) != null)
+                {
+                    hold = () => Vapolia.Lib.Ui.Gesture.RaiseLongPress(view, Point.Zero);
+                }
+            }
+            switch (element)
+            {
+                case Label label:
+                    var spans = label.FormattedText?.Spans.ToList();
+                    var text = spans != null ? string.Concat(spans.Select(s => s.Text)) : label.Text;
+                    Put(text, row);
+                    Add(text, tap, hold);
+                    foreach (var span in spans ?? new List<Span>())
+                    {
+                        var spanTaps = span.GestureRecognizers.OfType<TapGestureRecognizer>().ToList();
+                        if (spanTaps.Count > 0)
+                        {
+                            Add(span.Text, () => spanTaps.ForEach(t => t.SendTapped(label)), hold);
+                        }
+                    }
+                    if (!string.IsNullOrEmpty(text))
+                    {
+                        _lastLabel = text;
+                    }
+                    break;
+                case Xamarin.Forms.Button button:
+                    Put($"[{button.Text}]" + (button.IsEnabled ? "" : "(disabled)"), row);
+                    Add(button.Text, button.IsEnabled ? () => ((IButtonController)button).SendClicked() : (Action)null, hold);
+                    break;
+                case ImageButton imageButton:
+                    var buttonName = ImageName(imageButton, imageButton.Source);
+                    Put($"[{buttonName}]", row);
+                    Add(buttonName, imageButton.IsEnabled ? () => ((IButtonController)imageButton).SendClicked() : (Action)null, hold);
+                    break;
+                case Image image:
+                    if (imageButtonLike(image))
+                    {
+                        var imageName = ImageName(image, image.Source);
+                        Put($"[{imageName}]", row);
+                        Add(imageName, tap, hold);
+                    }
+                    break;
+                case InputView input:
+                    var placeholder = (input as Entry)?.Placeholder ?? (input as Editor)?.Placeholder ?? (input as SearchBar)?.Placeholder;
+                    var shown = (input as Entry)?.IsPassword == true ? new string('*', input.Text?.Length ?? 0) : input.Text;
+                    var kind = input is Editor ? "editor" : input is SearchBar ? "search" : "entry";
+                    Put($"[{kind} {placeholder}: {shown}]" + (input.IsEnabled && !input.IsReadOnly ? "" : "(read-only)"), row);
+                    if (input.IsEnabled && !input.IsReadOnly)
+                    {
+                        _fields.Add(new Field { View = input, Names = new[] { placeholder, input.AutomationId, _lastLabel }.Where(n => !string.IsNullOrEmpty(n)).ToArray() });
+                    }
+                    break;
+                case Switch toggle:
+                    Put($"[switch {(toggle.IsToggled ? "on" : "off")}] {_lastLabel}", row);
+                    Add(_lastLabel, toggle.IsEnabled ? () => toggle.IsToggled = !toggle.IsToggled : (Action)null);
+                    break;
+                case CheckBox checkBox:
+                    Put(checkBox.IsChecked ? "[x]" : "[ ]", row);
+                    Add(checkBox.AutomationId ?? "[ ]", checkBox.IsEnabled ? () => checkBox.IsChecked = !checkBox.IsChecked : (Action)null);
+                    break;
+                case WebView web:
+                    Put($"[web {(web.Source as UrlWebViewSource)?.Url}]", row);
+                    break;
+                case ListView list:
+                    WalkList(list);
+                    break;
+                case ItemsView items:
+                    WalkItems(items);
+                    break;
+                case ILayoutController layout:
+                    foreach (var child in layout.Children.ToList())
+                    {
+                        Walk(child, row, tap, hold);
+                    }
+                    break;
+            }
+
+            bool imageButtonLike(Image image) => image.GestureRecognizers.Count > 0 || image.GetValue(Vapolia.Lib.Ui.Gesture.LongPressCommandProperty) != null;
+        }
+
+        void WalkList(ListView list)
+        {
+            if (list.Header is View header)
+            {
+                Walk(header, null, null);
+            }
+            var items = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+            int shown = 0;
+            if (list.IsGroupingEnabled)
+            {
+                for (int g = 0; g < items.Count && shown < MaxRows; g++)
+                {
+                    var group = items.GetGroup(g);
+                    Row(group.HeaderContent, "# ", null);
+                    for (int i = 0; i < group.Count && shown < MaxRows; i++, shown++)
+                    {
+                        int groupIndex = g, index = i;
+                        var cell = group[i];
+                        Row(cell, "- ", () => list.NotifyRowTapped(groupIndex, index, cell));
+                    }
+                }
+            }
+            else
+            {
+                for (int i = 0; i < items.Count && shown < MaxRows; i++, shown++)
+                {
+                    int index = i;
+                    var cell = items[i];
+                    Row(cell, "- ", () => list.NotifyRowTapped(0, index, cell));
+                }
+            }
+            if (shown == MaxRows)
+            {
+                Line("- ...");
+            }
+            if (list.Footer is View footer)
+            {
+                Walk(footer, null, null);
+            }
+
+            void Row(Cell cell, string mark, Action tap)
+            {
+                if (cell == null)
+                {
+                    return;
+                }
+                if (tap != null && !_appeared.TryGetValue(cell, out _))
+                {
+                    _appeared.Add(cell, null);
+                    list.SendCellAppearing(cell);
+                }
+                tap = cell.IsEnabled ? tap : null;
+                var menu = cell.ContextActions.ToList();
+                Action hold = menu.Count > 0 ? () => _menu = menu : (Action)null;
+                var parts = new List<string>();
+                switch (cell)
+                {
+                    case ViewCell viewCell when viewCell.View != null:
+                        Walk(viewCell.View, parts, tap, hold);
+                        break;
+                    case TextCell textCell:
+                        parts.Add(textCell.Text);
+                        parts.Add(textCell.Detail);
+                        break;
+                }
+                var text = string.Join(" | ", parts.Where(p => !string.IsNullOrEmpty(p)));
+                Line(mark + text);
+                Add(text, tap, hold);
+            }
+        }
+
+        void WalkItems(ItemsView items)
+        {
+            var views = _itemViews.GetOrCreateValue(items);
+            var list = items.ItemsSource?.Cast<object>().ToList() ?? new List<object>();
+            if (list.Count == 0)
+            {
+                Put(items.EmptyView as string, null);
+                if (items.EmptyView is View empty)
+                {
+                    Walk(empty, null, null);
+                }
+            }
+            foreach (var item in list.Take(MaxRows))
+            {
+                if (!views.TryGetValue(item, out var view))
+                {
+                    var template = items.ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, items) : items.ItemTemplate;
+                    view = template?.CreateContent() as View ?? new Label { Text = item?.ToString() };
+                    view.BindingContext = item;
+                    view.Parent = items;
+                    views[item] = view;
+                }
+                Action tap = null;
+                if (items is SelectableItemsView selectable && selectable.SelectionMode != SelectionMode.None)
+                {
+                    tap = () =>
+                    {
+                        if (selectable.SelectionMode == SelectionMode.Single)
+                        {
+                            selectable.SelectedItem = item;
+                        }
+                        else if (!selectable.SelectedItems.Remove(item))
+                        {
+                            selectable.SelectedItems.Add(item);
+                        }
+                    };
+                }
+                var parts = new List<string>();
+                Walk(view, parts, tap);
+                var text = string.Join(" | ", parts);
+                Line("- " + text);
+                Add(text, tap);
+            }
+            if (list.Count > MaxRows)
+            {
+                Line("- ...");
+            }
+        }
+    }
+}
