@@ -417,7 +417,6 @@ namespace AndroidHost
                     break;
                 case CheckBox checkBox:
                     Put(checkBox.IsChecked ? "[x]" : "[ ]", row);
-                    Add(checkBox.AutomationId ?? "[ ]", checkBox.IsEnabled ? () => checkBox.IsChecked = !checkBox.IsChecked : (Action)null);
                     break;
                 case WebView web:
                     Put($"[web {(web.Source as UrlWebViewSource)?.Url}]", row);

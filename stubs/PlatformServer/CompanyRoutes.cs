@@ -301,9 +301,9 @@ public static class CompanyRoutes
             ["Lead"] = ViewUser(c, u.Leader), ["Assistant"] = ViewUser(c, u.Assistant),
             ["FixedSignCCUser"] = new JsonArray(c.Users.Where(x => x.IsAdmin && x != u).Select(x => (JsonNode)ViewUser(c, x.UserSign)).ToArray()),
         }));
-        Co(app, "GET", "/api/CompanyUser/V1/LeaderAssistant/{ownerCode}", (r, c, u) =>
+        Co(app, "GET", "/api/CompanyUser/V1/LeaderAssistant/{userSign}", (r, c, u) =>
         {
-            var x = c.User(r.Int("ownerCode")) ?? c.Users.FirstOrDefault(y => y.UserCode == r.Str("ownerCode"));
+            var x = c.User(r.Int("userSign")) ?? c.Users.FirstOrDefault(y => y.UserCode == r.Str("userSign"));
             if (x == null) return Fail("用户不存在");
             return Ok(new JsonObject { ["Leader"] = ViewUser(c, x.Leader), ["Assistant"] = ViewUser(c, x.Assistant) });
         });
@@ -345,10 +345,10 @@ public static class CompanyRoutes
             f["ReadNum"] = L(f, "ReadNum") + 1;
             return Ok($"{Self}/api/File/v1/show/{c.ID}/{S(f, "DocumentFileID")}");
         });
-        Co(app, "GET", "/api/File/V1/UserFiles/{tab}/{currentPage}", (r, c, u) =>
+        Co(app, "GET", "/api/File/V1/UserFiles/{fileType}/{currentPage}/{pageSize}", (r, c, u) =>
         {
-            // tab 0: files others sent to me, otherwise files I uploaded
-            var tab = r.Int("tab");
+            // fileType 0: files others sent to me, otherwise files I uploaded
+            var tab = r.Int("fileType");
             var rows = St.Files.Values.Where(f => f.CompanyID == c.ID && (tab == 0 ? Rows(c, "FileSends").Any(s => S(s, "FileID") == f.FileID && L(s, "ToUser") == u.UserSign) : f.Owner == u.UserSign))
                 .OrderByDescending(f => f.CreateDate)
                 .Select(f => (JsonNode)new JsonObject
@@ -356,7 +356,7 @@ public static class CompanyRoutes
                     ["FileID"] = f.FileID, ["FileSize"] = f.Data.Length, ["FileName"] = f.FileName, ["FileExt"] = Path.GetExtension(f.FileName),
                     ["SendUser"] = f.Owner, ["SendUserName"] = c.User(f.Owner)?.UserName, ["SendDate"] = f.CreateDate.ToString("yyyy-MM-ddTHH:mm:ss"),
                 });
-            return Page(rows, r.Int("currentPage", 1), 20);
+            return Page(rows, r.Int("currentPage", 1), r.Int("pageSize", 20));
         });
 
         Attendance.Map(app);

@@ -219,6 +219,38 @@ public static class OaRoutes
             Notify(c, new[] { (int)L(d, "UserSign") }, d, $"{u.UserName}给您的日志评了{score}星");
             return Ok(score);
         });
+        // ---- likes (body DocEntry; a second like takes it back), deleting an own comment (DocEntry, Code) or an own post ----
+        Co(app, "POST", "/api/OA/V1/Praise", (r, c, u) =>
+        {
+            var d = Doc(c, r.Long("DocEntry"));
+            if (d == null) return Fail("单据不存在");
+            var list = d["Praises"] as JsonArray ?? (JsonArray)(d["Praises"] = new JsonArray());
+            var mine = list.FirstOrDefault(x => L(x, "UserSign") == u.UserSign);
+            if (mine != null) list.Remove(mine);
+            else list.Add(new JsonObject { ["UserSign"] = u.UserSign, ["UserName"] = u.UserName, ["CreateDate"] = NowText });
+            d["PraiseCount"] = list.Count;
+            return Ok(mine == null);
+        });
+        Co(app, "POST", "/api/OA/V1/DeleteComment", (r, c, u) =>
+        {
+            var d = Doc(c, r.Long("DocEntry"));
+            var list = d?["Comments"] as JsonArray;
+            var m = list?.FirstOrDefault(x => L(x, "Code") == r.Long("Code"));
+            if (m == null) return Fail("评论不存在");
+            if (L(m, "UserSign") != u.UserSign) return Fail("只能删除自己的评论");
+            list.Remove(m);
+            d["ReplyCount"] = list.Count;
+            return Ok();
+        });
+        Co(app, "POST", "/api/OA/V1/Delete", (r, c, u) =>
+        {
+            var d = Doc(c, r.Long("DocEntry"));
+            if (d == null) return Fail("单据不存在");
+            if (L(d, "UserSign") != u.UserSign) return Fail("只能删除自己发布的内容");
+            d["IsDel"] = true;
+            foreach (var m in Rows(c, "Messages").Where(x => L(x, "DocEntry") == L(d, "DocEntry"))) m["Deleted"] = true;
+            return Ok();
+        });
         // ---- I6 detail: each reader is counted once ----
         Co(app, "GET", "/api/OA/V1/BillDetail/{orderType}/{docEntry}", (r, c, u) =>
         {
@@ -392,7 +424,15 @@ public static class OaRoutes
         var rows = Rows(c, table).Where(x => Sees(x, u) && (text == "" || x.Any(kv => kv.Value is JsonValue v && v.ToString().Contains(text, StringComparison.OrdinalIgnoreCase))))
             .Where(x => string.IsNullOrEmpty(r.Str("CardCode")) || S(x, "CardCode") == r.Str("CardCode"))
             .Where(x => string.IsNullOrEmpty(r.Str("GroupCode")) || S(x, "GroupCode") == r.Str("GroupCode"));
-        return Page(rows.Select(x => Clone(x)), r.Int("CurrentPage", 1), r.Int("PageSize", 20));
+        return Page(rows.Select(x => Shape(c, x)), r.Int("CurrentPage", 1), r.Int("PageSize", 20));
+    }
+
+    static JsonNode Shape(Company c, JsonObject x)
+    {
+        var y = x.DeepClone().AsObject();
+        y["OwnerName"] = c.User(L(x, "OwnerCode"))?.UserName;
+        if (y["Distance"] != null) y["DistanceDesc"] = D(y, "Distance") < 1000 ? $"{D(y, "Distance")}米" : $"{Math.Round(D(y, "Distance") / 1000, 1)}公里";
+        return y;
     }
 
     static double Distance(double lat1, double lng1, double lat2, double lng2)
@@ -413,11 +453,11 @@ public static class OaRoutes
         {
             double lat = D(r.Obj, "Lat"), lng = D(r.Obj, "Lng"), max = r.Long("Distance", 5000);
             var rows = Rows(c, "BPartners").Where(x => Sees(x, u) && (D(x, "Lat") != 0 || D(x, "Lng") != 0))
-                .Select(x => { var y = x.DeepClone().AsObject(); y["Distance"] = Math.Round(Distance(lat, lng, D(x, "Lat"), D(x, "Lng"))); return y; })
+                .Select(x => { var y = x.DeepClone().AsObject(); y["Distance"] = (int)Math.Round(Distance(lat, lng, D(x, "Lat"), D(x, "Lng"))); return y; })
                 .Where(x => D(x, "Distance") <= max).OrderBy(x => D(x, "Distance"));
-            return Page(rows, r.Int("CurrentPage", 1), r.Int("PageSize", 20));
+            return Page(rows.Select(x => Shape(c, x)), r.Int("CurrentPage", 1), r.Int("PageSize", 20));
         });
-        Co(app, "GET", "/api/MasterData/V1/PartnerGroup/{partnerType}", (r, c, u) =>
+        Co(app, "GET", "/api/MasterData/V1/PartnerGroup/{partnerType?}", (r, c, u) =>
             Ok(new JsonArray(Rows(c, "PartnerGroups").Where(x => string.IsNullOrEmpty(r.Str("partnerType")) || S(x, "GroupType") == r.Str("partnerType")).Select(x => Clone(x)).ToArray())));
         Co(app, "GET", "/api/MasterData/V1/TableFieldList/{tableName}", (r, c, u) =>
             Ok(Clone(Rows(c, "TableFields").FirstOrDefault(x => S(x, "TableName") == r.Str("tableName"))?["Fields"]) ?? new JsonArray()));
@@ -473,6 +513,28 @@ public static class OaRoutes
     // ---- I24-I40 designer documents (a DataSet as JSON: { table: [ {field: value} ] }), queries and reports ----
     static JsonObject Document(Company c, Req r) => Rows(c, "Documents").FirstOrDefault(x => S(x, "FormID") == r.Str("formID") && L(x, "DocEntry") == r.Long("docEntry"));
 
+    /// <summary>Master-data forms (table FormTables: FormID, Table, Rows): a saved document's first master row is also the customer/contact/project row.</summary>
+    static void Publish(Company c, string formID, long docEntry, JsonObject data, CUser u)
+    {
+        var map = Rows(c, "FormTables").FirstOrDefault(x => S(x, "FormID") == formID);
+        if (map == null || (data[S(map, "Table")] as JsonArray)?.FirstOrDefault() is not JsonObject row) return;
+        var rows = c.T(S(map, "Rows"));
+        var old = Rows(c, S(map, "Rows")).FirstOrDefault(x => L(x, "DocEntry") == docEntry);
+        var n = row.DeepClone().AsObject();
+        n["DocEntry"] = docEntry;
+        n["OwnerCode"] = old != null ? L(old, "OwnerCode") : (L(n, "OwnerCode") != 0 ? L(n, "OwnerCode") : u.UserSign);
+        n["ShareUsers"] = Clone(old?["ShareUsers"]) ?? new JsonArray();
+        if (old != null) rows[rows.IndexOf(old)] = n; else rows.Add(n);
+    }
+
+    /// <summary>A master-data row without a saved document is opened as a one-row DataSet.</summary>
+    static JsonObject RowAsData(Company c, Req r)
+    {
+        var map = Rows(c, "FormTables").FirstOrDefault(x => S(x, "FormID") == r.Str("formID"));
+        var row = map == null ? null : Rows(c, S(map, "Rows")).FirstOrDefault(x => L(x, "DocEntry") == r.Long("docEntry"));
+        return row == null ? null : new JsonObject { [S(map, "Table")] = new JsonArray(row.DeepClone()) };
+    }
+
     static JsonObject QueryRows(Company c, string queryID, Req r, int page, int size)
     {
         var q = Rows(c, "Queries").FirstOrDefault(x => S(x, "QueryID") == queryID);
@@ -481,9 +543,14 @@ public static class OaRoutes
         var args = r.Obj.Where(kv => kv.Value is JsonValue && !string.IsNullOrEmpty(kv.Value.ToString())).ToList();
         var rows = (q["Rows"] as JsonArray)?.OfType<JsonObject>().Where(row => args.All(a => row[a.Key] == null || row[a.Key].ToString().Contains(a.Value.ToString(), StringComparison.OrdinalIgnoreCase)))
             ?? Enumerable.Empty<JsonObject>();
-        var res = Page(rows.Select(x => Clone(x)), page, size);
-        res["Columns"] = Clone(q["Columns"]);
-        return res;
+        return Tables(queryID, Page(rows.Select(x => Clone(x)), page, size));
+    }
+
+    /// <summary>Query replies (ExecuteQueryBackNewModel) carry their rows as { name: rows }.</summary>
+    static JsonObject Tables(string name, JsonObject page)
+    {
+        page["Result"] = new JsonObject { [name] = page["Result"].DeepClone() };
+        return page;
     }
 
     static string Html(string title, IEnumerable<JsonObject> rows)
@@ -506,23 +573,28 @@ public static class OaRoutes
 
     static void Documents(WebApplication app)
     {
-        Co(app, "GET", "/api/Document/V1/Data/{formID}/{docEntry}", (r, c, u) => Document(c, r) is JsonObject d ? Ok(Clone(d["Data"])) : Fail("单据不存在"));
+        Co(app, "GET", "/api/Document/V1/Data/{formID}/{docEntry}", (r, c, u) =>
+            Document(c, r) is JsonObject d ? Ok(Clone(d["Data"])) : RowAsData(c, r) is JsonObject data ? Ok(data) : Fail("单据不存在"));
         Co(app, "POST", "/api/Document/V1/Add/{formID}", (r, c, u) =>
         {
             if (r.Body is not JsonObject data || !DataRows(data).Any()) return Fail("单据没有数据");
             var entry = Store.NewId();
             foreach (var row in DataRows(data).Take(1)) if (row.ContainsKey("DocEntry")) row["DocEntry"] = entry;
             c.T("Documents").Add(new JsonObject { ["FormID"] = r.Str("formID"), ["DocEntry"] = entry, ["UserSign"] = u.UserSign, ["Status"] = "O", ["CreateDate"] = NowText, ["Data"] = data.DeepClone() });
+            Publish(c, r.Str("formID"), entry, data, u);
             return Ok(entry);
         });
         Co(app, "POST", "/api/Document/V1/Update/{formID}/{docEntry}", (r, c, u) =>
         {
+            if (r.Body is not JsonObject data || !DataRows(data).Any()) return Fail("单据没有数据");
             var d = Document(c, r);
+            if (d == null && RowAsData(c, r) != null)
+                c.T("Documents").Add(d = new JsonObject { ["FormID"] = r.Str("formID"), ["DocEntry"] = r.Long("docEntry"), ["UserSign"] = u.UserSign, ["Status"] = "O", ["CreateDate"] = NowText });
             if (d == null) return Fail("单据不存在");
             if (S(d, "Status") != "O") return Fail("单据已取消,不能修改");
-            if (r.Body is not JsonObject data || !DataRows(data).Any()) return Fail("单据没有数据");
             d["Data"] = data.DeepClone();
             d["UpdateDate"] = NowText;
+            Publish(c, r.Str("formID"), L(d, "DocEntry"), data, u);
             return Ok(L(d, "DocEntry"));
         });
         // no check rules are configured here: a document with rows passes
@@ -548,13 +620,13 @@ public static class OaRoutes
             if (d == null) return Fail("审批不存在");
             return Ok(new JsonObject
             {
-                ["WorkFlowData"] = new JsonObject { ["TargetDoc"] = L(d, "TargetDoc") != 0 ? L(d, "TargetDoc") : L(d, "BaseEntry"), ["FormID"] = S(d, "FormID"), ["ApproveStatus"] = L(d, "ApproveStatus"), ["WorkFlowStatus"] = L(d, "WorkFlowStatus") },
-                ["DraftOrder"] = Clone(d["DataSource"]),
+                ["WorkFlowData"] = Clone(d),
+                ["DraftOrder"] = Clone(d["DraftOrder"] as JsonObject),
             });
         });
-        Co(app, "GET", "/api/Document/V1/Attachment/{uploadValue}", (r, c, u) =>
+        Co(app, "GET", "/api/Document/V1/Attachment/{uploadValue?}", (r, c, u) =>
             Ok(new JsonObject { ["Code"] = r.Str("uploadValue"), ["Files"] = Clone(Rows(c, "Attachments").FirstOrDefault(x => S(x, "Code") == r.Str("uploadValue"))?["Files"]) ?? new JsonArray() }));
-        Co(app, "POST", "/api/Document/V1/Attachment/{uploadValue}", (r, c, u) =>
+        Co(app, "POST", "/api/Document/V1/Attachment/{uploadValue?}", (r, c, u) =>
         {
             if (r.Body is not JsonArray files) return Fail("参数错误");
             var code = r.Str("uploadValue");
@@ -572,7 +644,7 @@ public static class OaRoutes
         {
             var a = Rows(c, "Alarms").FirstOrDefault(x => S(x, "AlarmCode") == r.Str("docEntry") || L(x, "DocEntry") == r.Long("docEntry"));
             if (a == null) return Fail("预警不存在");
-            return Page(((a["Rows"] as JsonArray)?.Select(x => Clone(x)) ?? Enumerable.Empty<JsonNode>()), r.Int("currentPage", 1), r.Int("pageSize", 20));
+            return Tables(S(a, "AlarmCode"), Page(((a["Rows"] as JsonArray)?.Select(x => Clone(x)) ?? Enumerable.Empty<JsonNode>()), r.Int("currentPage", 1), r.Int("pageSize", 20)));
         });
         Co(app, "GET", "/api/Report/V1/ReportID/{queryID}", (r, c, u) =>
             Rows(c, "Reports").FirstOrDefault(x => S(x, "QueryID") == r.Str("queryID")) is JsonObject rep ? Ok(S(rep, "ReportID")) : Fail("报表不存在"));
@@ -580,7 +652,7 @@ public static class OaRoutes
         {
             var q = QueryRows(c, r.Str("queryID"), r, r.Int("currentPage", 1), 50);
             if (L(q, "Code") != 0) return q;
-            var res = Ok(Html(S(Rows(c, "Reports").FirstOrDefault(x => S(x, "ReportID") == r.Str("reportID")), "Name") ?? r.Str("queryID"), (q["Result"] as JsonArray).OfType<JsonObject>()));
+            var res = Ok(Html(S(Rows(c, "Reports").FirstOrDefault(x => S(x, "ReportID") == r.Str("reportID")), "Name") ?? r.Str("queryID"), (q["Result"][r.Str("queryID")] as JsonArray).OfType<JsonObject>()));
             res["CurrentPage"] = q["CurrentPage"]?.DeepClone();
             res["TotalPage"] = q["TotalPage"]?.DeepClone();
             return res;
@@ -592,19 +664,13 @@ public static class OaRoutes
                 .Concat((d["Comments"] as JsonArray)?.OfType<JsonObject>().Select(m => new JsonObject { ["UserName"] = S(m, "UserName"), ["Content"] = S(m, "Content"), ["CreateDate"] = S(m, "CreateDate") }) ?? Enumerable.Empty<JsonObject>()))) : Fail("审批不存在"));
         Co(app, "GET", "/api/Report/V1/PrintTemplate/{formID}/{docEntry}", (r, c, u) =>
             Ok(new JsonArray(Rows(c, "Reports").Where(x => S(x, "FormID") == r.Str("formID")).Select(x => Clone(x)).ToArray())));
-        // the PDF is a single page listing the document's rows
-        app.MapGet("/api/Report/V1/DocumentToPdf/{reportID}/{formID}/{docEntry}", async (HttpContext ctx) =>
+        // ApiItemResult<byte[]>: a one-page PDF listing the document's rows
+        Co(app, "GET", "/api/Report/V1/DocumentToPdf/{reportID}/{formID}/{docEntry}", (r, c, u) =>
         {
-            var r = await ReadAsync(ctx);
-            lock (Store.Gate)
-            {
-                var c = r.S != null ? Store.Company(r.S.CompanyID) : null;
-                if (c == null) return Json(Relogin());
-                var d = Document(c, r);
-                if (d == null) return Json(Fail("单据不存在"));
-                var lines = DataRows(d["Data"] as JsonObject).Select(x => string.Join("  ", x.Select(kv => $"{kv.Key}={kv.Value}"))).Prepend($"{r.Str("formID")} {r.Str("docEntry")}");
-                return Results.Bytes(Pdf(lines), "application/pdf");
-            }
+            var d = Document(c, r);
+            if (d == null) return Fail("单据不存在");
+            var lines = DataRows(d["Data"] as JsonObject).Select(x => string.Join("  ", x.Select(kv => $"{kv.Key}={kv.Value}"))).Prepend($"{r.Str("formID")} {r.Str("docEntry")}");
+            return Ok(Convert.ToBase64String(Pdf(lines)));
         });
     }
 

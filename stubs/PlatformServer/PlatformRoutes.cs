@@ -72,13 +72,13 @@ public static class PlatformRoutes
         Api(app, "GET", "/api/Register/v1/GetCountryRegion", r => Ok(Clone(St.CountryRegions)));
 
         // P4 platform login: body PlatformUserLoginDataModel
-        Api(app, "POST", "/api/PlatformUser/V1/Login", r =>
+        Api(app, "POST", "/api/Platform/V1/Login", r =>
         {
             var u = FindByPhone(null, r.Str("LoginCode") ?? r.Str("MobilePhone"));
             if (u == null || !PasswordMatches(u.Password, r.Str("Password"))) return Fail("手机号或密码错误");
             return Ok(LoginResult(u, Store.NewSession(0, u.UserSign)));
         });
-        Api(app, "GET", "/api/PlatformUser/V1/Logout", r =>
+        Api(app, "POST", "/api/Platform/V1/Logout", r =>
         {
             if (r.S != null) St.Sessions.Remove(r.S.Token);
             return Ok();
@@ -153,7 +153,6 @@ public static class PlatformRoutes
         Api(app, "POST", "/api/PlatformUser/V1/ChangePassword", r => WithUser(r, u =>
         {
             if (!PasswordMatches(u.Password, r.Str("OldPassword"))) return Fail("原密码错误");
-            if (r.Str("ValidCode") is string vc && !string.IsNullOrEmpty(vc) && (!St.Sms.TryGetValue(vc, out var c) || c.Code != r.Str("SmsCode"))) return Fail("验证码错误");
             if (!ValidPassword(r.Str("Password"))) return Fail("密码不能为空");
             u.Password = r.Str("Password");
             return Ok();
@@ -213,13 +212,12 @@ public static class PlatformRoutes
             return Ok();
         }));
 
-        // P2 dashboard package check: body AES string as XML, reply XML. No packages are published here, so nothing is newer.
+        // P2 dashboard package check (sent without a token): body AES string as XML, reply XML. No packages are published here, so nothing is newer.
         app.MapPost("/OpenApi/CompanyManage/V1/SearchProductPackUpdate", async (HttpContext ctx) =>
         {
             var r = await ReadAsync(ctx);
-            var body = DecryptedBody(r);
-            var code = r.S == null ? -100 : body == null ? 1 : 0;
-            var xml = $"<ApiArrayResultOfDashboardResultModel><Code>{code}</Code><Msg>{(code == 0 ? "" : code == -100 ? "登录已失效,请重新登录" : "参数错误")}</Msg><Result /></ApiArrayResultOfDashboardResultModel>";
+            var code = DecryptedBody(r) == null ? 1 : 0;
+            var xml = $"<ApiArrayResultOfDashboardResultModel><Code>{code}</Code><Msg>{(code == 0 ? "" : "参数错误")}</Msg><Result /></ApiArrayResultOfDashboardResultModel>";
             return Results.Text(xml, "application/xml; charset=utf-8");
         });
 

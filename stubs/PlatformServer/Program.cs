@@ -144,7 +144,7 @@ public static class Program
     {
         ("YOUR_PLATFORM_AES_KEY", "YOUR_PLATFORM_AES_IV"),
         ("AES_KEY_PLACEHOLDER", "AES_IV_PLACEHOLDER"),
-        ("<PLATFORM_SECURITY_KEY>", "0001020304050607"),
+        ("<PLATFORM_SECURITY_KEY>", "<PLATFORM_SECURITY_IV>"),
         ("AES_KEY_PLACEHOLDER_32_CHARACTER", "0001020304050607"),
         ("<QR_CODE_AES_KEY>", "0001020304050607"),
     };
@@ -171,7 +171,7 @@ public static class Program
     }
 
     /// <summary>Decrypts a cipher text sent by the app with any of the key pairs its code passes; null when none fits.</summary>
-    public static string Decrypt(string cipher)
+    public static string Decrypt(string cipher, Func<string, bool> fits)
     {
         if (string.IsNullOrEmpty(cipher)) return null;
         byte[] data;
@@ -182,7 +182,7 @@ public static class Program
             {
                 using var aes = CreateAes(key, iv);
                 var text = Encoding.UTF8.GetString(aes.CreateDecryptor().TransformFinalBlock(data, 0, data.Length));
-                if (text.Length > 0 && !text.Any(c => char.IsControl(c) && c != '\r' && c != '\n' && c != '\t')) return text;
+                if (fits(text)) return text;
             }
             catch (CryptographicException) { }
         }
@@ -194,9 +194,12 @@ public static class Program
     {
         if (r.Body is JsonObject o) return o;
         var text = r.Body is JsonValue v && v.TryGetValue<string>(out var s) ? s : (r.Raw != null ? Encoding.UTF8.GetString(r.Raw) : null);
-        var plain = Decrypt(text);
-        if (plain == null) return null;
-        try { return JsonNode.Parse(plain) as JsonObject; } catch (JsonException) { return null; }
+        JsonObject body = null;
+        Decrypt(text, t =>
+        {
+            try { return (body = JsonNode.Parse(t) as JsonObject) != null; } catch (JsonException) { return false; }
+        });
+        return body;
     }
 
     public static string Md5(string s) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(s ?? ""))).ToLowerInvariant();
@@ -205,7 +208,7 @@ public static class Program
     public static bool PasswordMatches(string stored, string sent)
     {
         if (string.IsNullOrEmpty(sent) || stored == null) return false;
-        return sent == stored || sent.Equals(Md5(stored), StringComparison.OrdinalIgnoreCase) || Decrypt(sent) == stored;
+        return sent == stored || sent.Equals(Md5(stored), StringComparison.OrdinalIgnoreCase) || Decrypt(sent, t => t == stored) != null;
     }
 
     public static string NewKey() => Guid.NewGuid().ToString("N");

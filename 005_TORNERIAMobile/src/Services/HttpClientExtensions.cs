@@ -3,8 +3,6 @@ using TORNERIA.DataUtils.ApiRequest;
 using TORNERIA.Mobile.Core.Models.Storage;
 using TORNERIA.Mobile.Core.Services;
 using TORNERIA.Mobile.Core.Services.Config;
-using TORNERIA.Mobile.Core.Services.Portal.APP;
-using TORNERIA.Mobile.Services.DownloadMessageQuartzService;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,18 +2,15 @@ using Acr.UserDialogs;
 using Prism.Commands;
 using Prism.Events;
 using Prism.Navigation;
-using TORNERIA.EntityModel.Inspectioning;
 using TORNERIA.Mobile.Business.Material.Inventory;
 using TORNERIA.Mobile.Core.Models.Application;
 using TORNERIA.Mobile.Core.Models.Base;
 using TORNERIA.Mobile.Core.Models.MessageEvent.Config;
 using TORNERIA.Mobile.Core.Services;
-using TORNERIA.Mobile.Helper;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
-using static TORNERIA.Mobile.Core.Models.Enums.MessageEventEnums;
 
 namespace TORNERIA.Mobile.ViewModels
 {

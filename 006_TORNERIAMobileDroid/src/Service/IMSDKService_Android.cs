@@ -65,7 +65,7 @@ namespace TORNERIA.Mobile.Droid.Service
                 if (t != null)
                 {
                     var model = (TIMMessageModel)t;
-                    if (model.Type == MELLERIOEnum.Success)
+                    if (model.Type == MELLERIOEnum.CallBack_Success)
                     {
                         SetTIMOfflinePush();
                         return;
@@ -183,7 +183,7 @@ namespace TORNERIA.Mobile.Droid.Service
                 if (t != null)
                 {
                     var model = (TIMMessageModel)t;
-                    if (model.Type == MELLERIOEnum.Success)
+                    if (model.Type == MELLERIOEnum.CallBack_Success)
                     {
                         System.Console.WriteLine("设置推送成功");
                         return;
@@ -290,7 +290,7 @@ namespace TORNERIA.Mobile.Droid.Service
         {
             var model = new TIMMessageModel()
             {
-                Type = Core.Models.Enums.MELLERIOEnum.KickedOffLine
+                Type = Core.Models.Enums.MELLERIOEnum.Force_Offline
             };
 
             if (action != null)
@@ -303,7 +303,7 @@ namespace TORNERIA.Mobile.Droid.Service
         {
             var model = new TIMMessageModel()
             {
-                Type = Core.Models.Enums.MELLERIOEnum.SignExpired
+                Type = Core.Models.Enums.MELLERIOEnum.UserSig_Expired
             };
             if (action != null)
             {
@@ -343,7 +343,7 @@ namespace TORNERIA.Mobile.Droid.Service
 
             var timMessageModel = new TIMMessageModel()
             {
-                Type = MELLERIOEnum.OnRecvC2CCustomMessage,
+                Type = MELLERIOEnum.Recive_Message,
                 MessageInfo = pushlist
             };
             if (action != null)
@@ -363,7 +363,7 @@ namespace TORNERIA.Mobile.Droid.Service
 
             var timMessageModel = new TIMMessageModel()
             {
-                Type = MELLERIOEnum.OnRecvC2CCustomMessage,
+                Type = MELLERIOEnum.Recive_Message,
                 MessageInfo = pushlist
             };
 
@@ -397,7 +397,7 @@ namespace TORNERIA.Mobile.Droid.Service
         {
             var model = new TIMMessageModel()
             {
-                Type = MELLERIOEnum.Error,
+                Type = MELLERIOEnum.Login_Failed,
                 Code = p0,
                 Content = p1
             };
@@ -414,7 +414,7 @@ namespace TORNERIA.Mobile.Droid.Service
             {
                 var model = new TIMMessageModel()
                 {
-                    Type = MELLERIOEnum.Success
+                    Type = MELLERIOEnum.CallBack_Success
                 };
                 action(model);
             }

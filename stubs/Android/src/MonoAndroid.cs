@@ -266,6 +266,9 @@ namespace Android.App
         public void RunOnUiThread(Action action) => action();
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnResume() { }
+        // What the system calls to move the activity through its life: a host program starts the app with these.
+        public void PerformCreate(Bundle savedInstanceState) => OnCreate(savedInstanceState);
+        public void PerformResume() => OnResume();
         protected virtual void OnPause() { }
         protected virtual void OnStop() { }
         protected virtual void OnActivityResult(int requestCode, Result resultCode, Android.Content.Intent data) { }

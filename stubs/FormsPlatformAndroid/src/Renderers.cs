@@ -64,3 +64,13 @@ namespace Xamarin.Forms.Platform.Android
         public static global::Android.App.Activity GetActivity(this Context context) => context as global::Android.App.Activity;
     }
 }
+
+namespace Xamarin.Forms
+{
+    // Names the renderer of a Forms element; Forms.Init here draws nothing, so the pairs are only declared.
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    public sealed class ExportRendererAttribute : HandlerAttribute
+    {
+        public ExportRendererAttribute(Type handler, Type target) : base(handler, target) { }
+    }
+}

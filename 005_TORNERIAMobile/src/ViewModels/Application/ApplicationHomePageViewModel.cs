@@ -5,8 +5,6 @@ using System.Linq;
 using Prism.Events;
 using Prism.Navigation;
 using Prism.Services.Dialogs;
-using TORNERIA.EntityModel.Base;
-using TORNERIA.EntityModel.Business.Base;
 using TORNERIA.EntityModel.Business.OA.Read.Req;
 using TORNERIA.EntityModel.Enums.Config;
 using TORNERIA.EntityModel.Enums.OA;
@@ -25,7 +23,21 @@ using TORNERIA.Mobile.Core.Services.Application;
 using TORNERIA.Mobile.Core.Services.Config;
 using TORNERIA.Mobile.Core.Services.OA;
 using TORNERIA.Mobile.Core.Services.Sync;
-using TORNERIA.Mobile.Core.Views.Application;
+using TORNERIA.Mobile.Business.Views.OA;
+using TORNERIA.Mobile.Business.Views.OA.Approval;
+using TORNERIA.Mobile.Business.Views.OA.Contact;
+using TORNERIA.Mobile.Business.Views.OA.Customer;
+using TORNERIA.Mobile.Business.Views.OA.Project;
+using TORNERIA.Mobile.Business.Views.OAWrite.OutSign;
+using TORNERIA.Mobile.Views.Application.CrossWeb;
+using TORNERIA.Mobile.Views.Application.Knowledge;
+using TORNERIA.Mobile.Views.Application.LogA;
+using TORNERIA.Mobile.Views.Application.Manage;
+using TORNERIA.Mobile.Views.Application.OAReport;
+using TORNERIA.Mobile.Views.Application.ScoreExtend;
+using TORNERIA.Mobile.Views.Application.VistorReport;
+using TORNERIA.Mobile.Views.Application.WifiSign;
+using TORNERIA.Mobile.Views.Message.Alarm;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 
@@ -166,8 +178,8 @@ namespace TORNERIA.Mobile.ViewModels.Application
 
             //2.网络请求
             var tLoginAndFollowResult = await ApplicationService.GetTeamworkUserLayout(this._companyModel);
-            var success = tLoginAndFollowResult.success;
-            List<MobileMoudleItemModel> tAllMoudleModels = tLoginAndFollowResult.results;
+            var success = tLoginAndFollowResult.hasGet;
+            List<MobileMoudleItemModel> tAllMoudleModels = tLoginAndFollowResult.Item2;
             bool isAddOwnModel = false;
             // An empty or failed server reply keeps whatever the cache or the earlier load put in
             // the list.

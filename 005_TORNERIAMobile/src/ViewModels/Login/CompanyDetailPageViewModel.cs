@@ -86,7 +86,7 @@ namespace TORNERIA.Mobile.ViewModels.Login
                 return;
             }
             // Passes the deleted company's ID back when returning to the root page.
-            await AsyncGoBack(Company.ID, needGoBackForRoot: true);
+            await AsyncGoBack(Company.ID);
         }
 
         private async Task LogoffAsync()
@@ -94,7 +94,7 @@ namespace TORNERIA.Mobile.ViewModels.Login
             // Returns to the root page whatever the log-off result is.
             await CompanyService.Logoff(Company);
 
-            await AsyncGoBack(needGoBackForRoot: true);
+            await AsyncGoBack();
         }
 
         public bool IsLogin
@@ -138,7 +138,7 @@ namespace TORNERIA.Mobile.ViewModels.Login
             // Returns to the root page only once the returned company has a logged-in user.
             if (IsLogoff)
             {
-                await AsyncGoBack(needGoBackForRoot: true);
+                await AsyncGoBack();
             }
         }
 

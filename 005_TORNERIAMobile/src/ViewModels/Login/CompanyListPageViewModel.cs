@@ -97,7 +97,7 @@ namespace TORNERIA.Mobile.ViewModels.Login
         {
             // Reloads the list when the search page calls back.
             await AsyncNavigatonTo("SearchCompanyPage", "",
-                                                   otherParams: new CallBack((t) =>
+                                                   transCallBack: new CallBack((t) =>
                                                     {
                                                         Refresh(0);
                                                     })
@@ -110,7 +110,7 @@ namespace TORNERIA.Mobile.ViewModels.Login
             if (objCompany is CompanyModel company)
             {
                 await AsyncNavigatonTo("CompanyDetailPage", company,
-                                                                       otherParams: new CallBack((t) =>
+                                                                       transCallBack: new CallBack((t) =>
                                                                         {
                                                                             Refresh(0);
                                                                         })

@@ -225,10 +225,10 @@ namespace TORNERIA.Mobile.ViewModels.Login
             if (Device.RuntimePlatform == Device.Android && !isHadStoragePermission)
             {
                 PermissionsCheckHelper.StoragePermissionCheck(
-                    hadPermission: async () => {
+                    action: async () => {
                         isHadStoragePermission = true;
                         await LoginAsync();
-                    }, fail: async () => {
+                    }, failedAction: async () => {
                         if (EnvironmentService.IsXiaoMiPhone)
                         {
                             isHadStoragePermission = true;
@@ -315,7 +315,7 @@ namespace TORNERIA.Mobile.ViewModels.Login
 
         async Task SelectCountryAsync()
         {
-            await AsyncNavigatonTo("CountryRegionPage", "", isModal:false, hideNavigationBar:false, SAPNavigationService: true, callBack: t =>
+            await AsyncNavigatonTo("CountryRegionPage", "", false, transCallBack: t =>
             {
                 if (t is string result)
                 {

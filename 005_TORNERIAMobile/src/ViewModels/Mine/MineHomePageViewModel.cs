@@ -209,7 +209,7 @@ namespace TORNERIA.Mobile.ViewModels.Mine
                 return new Command(t =>
                 {
                     this.isToPersonInfoPage = true;
-                    this.AsyncTabPageNavigatonTo("PersonInfoPage");
+                    this.AsyncTabPageNavigatonTo("PersonInfoPage", null);
                 });
             }
         }
@@ -227,7 +227,7 @@ namespace TORNERIA.Mobile.ViewModels.Mine
                     {
                         case MineHomeCellTypeEnum.Setting:
                             {
-                                this.AsyncTabPageNavigatonTo("SettingHomePage");
+                                this.AsyncTabPageNavigatonTo("SettingHomePage", null);
                             }
                             break;
 
@@ -254,7 +254,7 @@ namespace TORNERIA.Mobile.ViewModels.Mine
 
                         case MineHomeCellTypeEnum.MyCompany:
                             {
-                                this.AsyncTabPageNavigatonTo("MyCompanyPage");
+                                this.AsyncTabPageNavigatonTo("MyCompanyPage", null);
                             }
                             break;
 
@@ -273,7 +273,7 @@ namespace TORNERIA.Mobile.ViewModels.Mine
 
                         case MineHomeCellTypeEnum.OmniDraft:
                             {
-                                this.AsyncTabPageNavigatonTo("DraftBoxPage");
+                                this.AsyncTabPageNavigatonTo("DraftBoxPage", null);
                             }
                             break;
                         default:

@@ -2,7 +2,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using TORNERIA.Mobile.Core;
 using TORNERIA.Mobile.Core.Converter;
-using TORNERIA.Mobile.Core.Converter.Application;
 using Acr.UserDialogs;
 using Xamarin.Essentials;
 using TORNERIA.Mobile.Core.Resource;

@@ -1,8 +1,6 @@
 using Prism.Navigation;
 using TORNERIA.EntityModel.Mobile;
-using TORNERIA.EntityModel.Mobile.Enterprise;
 using TORNERIA.Mobile.Core.Extensions;
-using TORNERIA.Mobile.Core.SelectItems;
 using TORNERIA.Mobile.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -8,18 +8,14 @@ using TORNERIA.Mobile.Core.Models.Storage;
 using TORNERIA.Mobile.Core.Extensions;
 using TORNERIA.Mobile.Core.Models.OA;
 using TORNERIA.Mobile.Core.Models.MobileDesign;
-using TORNERIA.Mobile.Core.Controls.View;
 using Xamarin.Forms;
 using System.IO;
 using TORNERIA.Mobile.Core.Resource;
 using TORNERIA.Mobile.Core.Models.Common;
-using TORNERIA.Mobile.Core.Models.Home.Circle;
 using Naxam.TopTabbedPage.Forms;
 using TORNERIA.Mobile.Core.Models.Application;
 using TORNERIA.EntityModel.Business.KnowledgeBase.DB;
-using TORNERIA.EntityModel.Enums.Application;
 using TORNERIA.EntityModel.Enums.Common;
-using TORNERIA.Mobile.Core.Models.Enum;
 using TORNERIA.Mobile.Core.Category;
 using TORNERIA.Mobile.Core.Helpers;
 

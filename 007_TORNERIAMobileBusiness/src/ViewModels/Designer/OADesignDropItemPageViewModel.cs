@@ -1,12 +1,9 @@
 using Prism.Navigation;
 using TORNERIA.EntityModel.Config;
 using TORNERIA.Mobile.Core.Models.Base;
-using TORNERIA.Mobile.Core.Models.Grouping;
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
-using TORNERIA.Mobile.Core.Models.Enum;
-using TORNERIA.Mobile.Core.Controls.View;
 using TORNERIA.Mobile.Core.Models.Common;
 using TORNERIA.Mobile.Core.Models.OA;
 

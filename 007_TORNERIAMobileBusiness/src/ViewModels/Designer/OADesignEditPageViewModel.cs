@@ -14,7 +14,6 @@ using TORNERIA.Mobile.Core.Resource;
 using TORNERIA.Mobile.Core.Models.Base;
 using TORNERIA.Mobile.Core.Models.AddressList;
 using Prism.Services.Dialogs;
-using TORNERIA.Mobile.Core.ViewModels.OA;
 using TORNERIA.Mobile.Core.Services.Config;
 using TORNERIA.Mobile.Core.Models.Storage;
 using Xamarin.Forms;
@@ -26,40 +25,32 @@ using TORNERIA.EntityModel.User;
 using System.IO;
 using TORNERIA.Mobile.Core.Models.Enums;
 using TORNERIA.Mobile.Core.Services.Sync;
-using TORNERIA.Mobile.Core.Models.Mobile;
-using TORNERIA.Mobile.Core.Interface;
-using TORNERIA.Mobile.Core.Models.OA.CRM;
-using TORNERIA.Mobile.Core.Models.OA.CRM.Minu;
-using TORNERIA.Mobile.Core.Models.Storage.Design;
 using TORNERIA.Mobile.Core.Services.Application;
-using TORNERIA.Mobile.Core.Models.Mobile.Design;
 using TORNERIA.EntityModel.Result;
-using TORNERIA.EntityModel.Base;
 using TORNERIA.EntityModel.Business.OA;
 using TORNERIA.EntityModel.Business.OA.OABase;
 using TORNERIA.EntityModel.Business.OA.Param;
 using TORNERIA.EntityModel.Business.Document;
 using TORNERIA.EntityModel.Param.Query;
 using TORNERIA.EntityModel.Param.FormatSearch;
-using TORNERIA.EntityModel.Param.WorkFlow;
-using TORNERIA.EntityModel.Param.Attachment;
-using TORNERIA.EntityModel.Param.OA;
 using TORNERIA.EntityModel.BaseData;
-using TORNERIA.EntityModel.User.Authority;
 using TORNERIA.EntityModel.Config;
 using TORNERIA.EntityModel.Mobile.Design;
-using TORNERIA.EntityModel.Business.Document.Commit;
 using TORNERIA.EntityModel.Enums.OA;
 using TORNERIA.EntityModel.Enums.Business;
 using TORNERIA.EntityModel.Enums.Config;
 using TORNERIA.EntityModel.Enums.Common;
 using TORNERIA.EntityModel.Business.WorkFlow;
 using TORNERIA.EntityModel.Business;
-using TORNERIA.EntityModel.Base.Config;
 using Xamarin.Essentials;
-using TORNERIA.Mobile.Core.Models.OA.CRM.MutiItem;
 
 using Xamarin.Forms.Xaml;
+using TORNERIA.Mobile.Business.Views.Designer;
+using TORNERIA.Mobile.Business.Views.Dialog;
+using TORNERIA.Mobile.Business.Views.OA.Customer;
+using TORNERIA.Mobile.Business.Views.OA.Project;
+using TORNERIA.Mobile.Business.Views.OAWrite;
+using TORNERIA.Mobile.Business.Views.OAWrite.Attached;
 
 namespace TORNERIA.Mobile.Business.ViewModels.Designer
 {
@@ -1177,7 +1168,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                             sModel = _userChooseCache[cKey];
                         }
                         sModel.BarButtonIndex = TabBarsButtonEnum.ButtonViewModelIndexForNext;
-                        await AsyncNavigatonTo(nameof(SelectCompanyStructPage), sModel, isAdjustHeight: true, callback: (callbackParms) =>
+                        await AsyncNavigatonTo(PageName.SelectCompanyStructPage, sModel, isAdjustHeight: true, callback: (callbackParms) =>
                         {
                             if (callbackParms is SelStructTransModel backModel)
                             {

@@ -234,7 +234,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
             if (string.IsNullOrEmpty(blurStr)) {
                 return oriDataSource;
             }
-            List<string> keysArr = _listBand.ColumnFieldList();
+            List<string> keysArr = TORNERIA.Mobile.Core.Models.MobileDesign.ListBandDataHandle.ColumnFieldList(_listBand);
             List<Dictionary<string, object>> result = new List<Dictionary<string, object>>();
             foreach (var item in oriDataSource)
             {

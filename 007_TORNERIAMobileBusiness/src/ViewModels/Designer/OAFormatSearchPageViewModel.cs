@@ -5,7 +5,6 @@ using TORNERIA.EntityModel.Param.FormatSearch;
 using TORNERIA.EntityModel.Param.Query;
 using TORNERIA.Mobile.Core.Helpers;
 using TORNERIA.Mobile.Core.Models;
-using TORNERIA.Mobile.Core.Models.Application.SegData;
 using TORNERIA.Mobile.Core.Models.Base;
 using TORNERIA.Mobile.Core.Models.MobileDesign;
 using TORNERIA.Mobile.Core.Models.OA;
@@ -18,6 +17,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Xamarin.Forms;
+using ListBandDataHandle = TORNERIA.Mobile.Core.Models.MobileDesign.ListBandDataHandle;
 
 namespace TORNERIA.Mobile.Business.ViewModels.Designer
 {

@@ -14,6 +14,7 @@ using TORNERIA.Mobile.Core.Services;
 using TORNERIA.Mobile.Core.Services.Config;
 using TORNERIA.Mobile.Core.Services.OA;
 using Device = Xamarin.Forms.Device;
+using UserModel = TORNERIA.Mobile.Core.Models.Storage.UserModel;
 using Prism.Navigation;
 using TORNERIA.EntityModel.Business.MasterData;
 using Xamarin.Forms;

@@ -21,7 +21,6 @@ using TORNERIA.EntityModel.Business.OA.Read.Rsp;
 using TORNERIA.EntityModel.Business.OA.OABase;
 using TORNERIA.EntityModel.Business.OA.Read.Req;
 using TORNERIA.EntityModel.Enums.OA;
-using TORNERIA.Mobile.Core.Services.Login;
 using TORNERIA.Mobile.Core.Models.Storage;
 using Xamarin.Forms;
 using TORNERIA.DataUtils.Utils;

@@ -291,7 +291,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
             {
                 config.Add(AppResource.Agree, () => GoToReplyPage(baseModel, OAReplyTypeEnum.ApproveAgree, AppResource.Agree));
                 config.Add(AppResource.Refuse, () => GoToReplyPage(baseModel, OAReplyTypeEnum.ApproveDisagree, AppResource.Refuse));
-                config.Add(AppResource.Transfer, () => GoToReplyPage(baseModel, OAReplyTypeEnum.ApproveTransfer, AppResource.Transfer));
+                config.Add("Transfer", () => GoToReplyPage(baseModel, OAReplyTypeEnum.ApproveTransfer, "Transfer"));
                 hasChoice = true;
             }
             else if (baseModel is OAJournalModel journalModel && journalModel.ExecUser == userSign)
@@ -384,18 +384,17 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
             {
                 return;
             }
-            var company = await CurCompanyAsync();
-            var isSucc = await OAService.OADeleteComment(company, code);
-            if (!isSucc)
-            {
-                return;
-            }
-            ToastHelper.ShowToastMessage(AppResource.Delete_Success);
             var (baseModel, _) = FindOriginalCellDataWithShortModel(inputModel.ShortCommentModel);
             if (baseModel == null)
             {
                 return;
             }
+            var company = await CurCompanyAsync();
+            if (!await OAService.OADeleteComment(company, baseModel.DocEntry, code))
+            {
+                return;
+            }
+            ToastHelper.ShowToastMessage(AppResource.Delete_Success);
             baseModel.Comments?.RemoveAll(c => c.Code == code);
             baseModel.ShortComments?.RemoveAll(c => c.Code == code);
             baseModel.ReplyCount = System.Math.Max(0, baseModel.ReplyCount - 1);
@@ -413,9 +412,9 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
                 return;
             }
             var company = await CurCompanyAsync();
+            // The server takes a second like back.
             var isPraise = !baseModel.MePraise;
-            var isSucc = await OAService.OAPraise(company, baseModel, isPraise);
-            if (!isSucc)
+            if (!await OAService.OAPraise(company, baseModel))
             {
                 return;
             }
@@ -433,7 +432,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
         });
 
         /// <summary>
-        /// The "more" dialog lists the actions; follow, remind and delete are carried out here.
+        /// The "more" dialog lists the actions; follow and delete are carried out here.
         /// </summary>
         public Command CellFooterMoreCommand => new Command(t =>
         {
@@ -452,9 +451,6 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
                 }
                 switch (model.Index)
                 {
-                    case 2:
-                        RemindAction(baseModel);
-                        break;
                     case 5:
                         ConcernAction(baseModel);
                         break;
@@ -502,25 +498,6 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
             PushUpdateNotice(baseModel);
         }
 
-        /// <summary>
-        /// The reminder dialog gives the offset; the reminder is created on the server.
-        /// </summary>
-        void RemindAction(OABaseModel baseModel)
-        {
-            _dialogService.ShowDialog("OAFooterNoticePage", new DialogParameters { { "OABaseModel", baseModel } }, async result =>
-            {
-                var notice = result?.Parameters?.GetValue<OANoticeItemModel>("DialogParameters");
-                if (notice == null)
-                {
-                    return;
-                }
-                var company = await CurCompanyAsync();
-                if (await OAService.OACreateNotice(company, baseModel, notice.Minutes))
-                {
-                    ToastHelper.ShowToastSuccess(AppResource.Remind);
-                }
-            });
-        }
         #endregion
 
         #region 附件

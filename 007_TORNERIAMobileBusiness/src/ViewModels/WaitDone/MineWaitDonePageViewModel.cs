@@ -11,7 +11,6 @@ using TORNERIA.Mobile.Core.Services.Config;
 using TORNERIA.Mobile.Core.Models.Mine;
 using TORNERIA.Mobile.Core.Models.Storage;
 using TORNERIA.Mobile.Core.Models.OA;
-using TORNERIA.Mobile.Core.Models.OA.Look;
 using TORNERIA.Mobile.Core.Models.Base;
 using Prism.Navigation;
 using Prism.Services.Dialogs;

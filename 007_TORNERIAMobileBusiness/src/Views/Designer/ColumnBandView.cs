@@ -260,7 +260,7 @@ namespace TORNERIA.Mobile.Business.Views.Designer
                     if(columnBand.Font != null)
                     {
                         captionSpan.TextColor = ObjectCategory.SAPColor(columnBand.Font.Color);
-                        title.HorizontalTextAlignment = columnBand.Font.Alignment;
+                        title.HorizontalTextAlignment = (TextAlignment)columnBand.Font.Alignment;
                         if (columnBand.Font.Size > 0)
                         {
                             captionSpan.FontSize = columnBand.Font.Size;
@@ -286,7 +286,7 @@ namespace TORNERIA.Mobile.Business.Views.Designer
                 {
                     // Alignment is set again here because it belongs to the label, not the span.
                     // It must apply even when there is no caption span.
-                    title.HorizontalTextAlignment = columnBand.Font.Alignment;
+                    title.HorizontalTextAlignment = (TextAlignment)columnBand.Font.Alignment;
                 }
                 title.FormattedText = formattedString;
                 return title;
@@ -307,7 +307,7 @@ namespace TORNERIA.Mobile.Business.Views.Designer
                 if(columnBand.Font != null)
                 {
                     title.TextColor = ObjectCategory.SAPColor(columnBand.Font.Color);
-                    title.HorizontalTextAlignment = columnBand.Font.Alignment;
+                    title.HorizontalTextAlignment = (TextAlignment)columnBand.Font.Alignment;
                     if (columnBand.Font.Size > 0)
                     {
                         title.FontSize = columnBand.Font.Size;
@@ -465,7 +465,7 @@ namespace TORNERIA.Mobile.Business.Views.Designer
                 if(columnBand.ValueFont != null)
                 {
                     entry.TextColor = ObjectCategory.SAPColor(columnBand.ValueFont.Color);
-                    entry.HorizontalTextAlignment = columnBand.ValueFont.Alignment;
+                    entry.HorizontalTextAlignment = (TextAlignment)columnBand.ValueFont.Alignment;
                     if(columnBand.ValueFont.Size > 0)
                     {
                         entry.FontSize = columnBand.ValueFont.Size;
@@ -554,7 +554,7 @@ namespace TORNERIA.Mobile.Business.Views.Designer
                 if(columnBand.ValueFont != null)
                 {
                     ncolor = columnBand.ValueFont.Color;
-                    textLabel.HorizontalTextAlignment = columnBand.ValueFont.Alignment;
+                    textLabel.HorizontalTextAlignment = (TextAlignment)columnBand.ValueFont.Alignment;
                     if(columnBand.ValueFont.Size > 0)
                     {
                         textLabel.FontSize = columnBand.ValueFont.Size;
@@ -605,7 +605,7 @@ namespace TORNERIA.Mobile.Business.Views.Designer
                 if(columnBand.ValueFont != null)
                 {
                     editor.TextColor = ObjectCategory.SAPColor(columnBand.ValueFont.Color);
-                    editor.TextAlignment = columnBand.ValueFont.Alignment;
+                    editor.TextAlignment = (TextAlignment)columnBand.ValueFont.Alignment;
                     if(columnBand.ValueFont.Size > 0)
                     {
                         editor.FontSize = columnBand.ValueFont.Size;

@@ -4,6 +4,7 @@ using TORNERIA.Mobile.Core.Models.MobileDesign;
 using TORNERIA.EntityModel.Mobile.Design;
 using TORNERIA.Mobile.Core.Category;
 using TORNERIA.Mobile.Core.Services;
+using FooterExpressModel = TORNERIA.Mobile.Core.Models.OA.FooterExpressModel;
 
 namespace TORNERIA.Mobile.Business.Views.Designer
 {
@@ -67,7 +68,7 @@ namespace TORNERIA.Mobile.Business.Views.Designer
                 if (bandModel.ExpressFont != null)
                 {
                     expressLabel.TextColor = ObjectCategory.SAPColor(bandModel.ExpressFont.Color);
-                    expressLabel.HorizontalTextAlignment = bandModel.ExpressFont.Alignment;
+                    expressLabel.HorizontalTextAlignment = (TextAlignment)bandModel.ExpressFont.Alignment;
                     // A size of zero or less keeps the platform default font size.
                     if (bandModel.ExpressFont.Size > 0)
                     {

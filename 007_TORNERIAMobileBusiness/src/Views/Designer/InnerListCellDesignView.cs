@@ -6,9 +6,8 @@ using TORNERIA.Mobile.Core.Services;
 using TORNERIA.EntityModel.Mobile.Design;
 using System.Collections.Generic;
 using System.Linq;
-using TORNERIA.Mobile.Core.Abstractions;
-using TORNERIA.Mobile.Core.Models.Mobile;
 using TORNERIA.DataUtils.Helper;
+using ListBandDataHandle = TORNERIA.Mobile.Core.Models.MobileDesign.ListBandDataHandle;
 
 namespace TORNERIA.Mobile.Business.Views.Designer
 {

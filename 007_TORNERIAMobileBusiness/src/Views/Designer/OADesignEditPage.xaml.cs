@@ -3,7 +3,6 @@ using Prism.Navigation;
 
 using TORNERIA.EntityModel.Mobile.Design;
 using TORNERIA.Mobile.Business.ViewModels.Designer;
-using TORNERIA.Mobile.Core.Base;
 using TORNERIA.Mobile.Core.Controls;
 using TORNERIA.Mobile.Core.Models.Base;
 using TORNERIA.Mobile.Core.Models.OA;

@@ -2,7 +2,6 @@ using Xamarin.Forms;
 using TORNERIA.EntityModel.Mobile.Design;
 using TORNERIA.Mobile.Core.Models.OA;
 using TORNERIA.Mobile.Core.Controls;
-using TORNERIA.Mobile.Core.Models.OA.Design;
 using TORNERIA.Mobile.Core.Category;
 
 namespace TORNERIA.Mobile.Business.Views.Designer
@@ -65,7 +64,7 @@ namespace TORNERIA.Mobile.Business.Views.Designer
 			if (containerBand.Font != null)
 			{
 				titleLb.TextColor = ObjectCategory.SAPColor(containerBand.Font.Color);
-				titleLb.HorizontalTextAlignment = containerBand.Font.Alignment;
+				titleLb.HorizontalTextAlignment = (TextAlignment)containerBand.Font.Alignment;
 				if (containerBand.Font.Size > 0)
 					titleLb.FontSize = containerBand.Font.Size;
 				if (containerBand.Font.Bold)
@@ -84,7 +83,7 @@ namespace TORNERIA.Mobile.Business.Views.Designer
 				if ((containerBand as DetailTableBand).ExpressFont != null)
 				{
 					contentLb.TextColor = new Color((containerBand as DetailTableBand).Font.Color);
-					contentLb.HorizontalTextAlignment = (containerBand as DetailTableBand).Font.Alignment;
+					contentLb.HorizontalTextAlignment = (TextAlignment)(containerBand as DetailTableBand).Font.Alignment;
 					if ((containerBand as DetailTableBand).Font.Size > 0)
 						contentLb.FontSize = (containerBand as DetailTableBand).Font.Size;
 					if ((containerBand as DetailTableBand).Font.Bold)

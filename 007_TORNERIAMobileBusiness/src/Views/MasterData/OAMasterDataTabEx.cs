@@ -309,38 +309,38 @@ namespace TORNERIA.Mobile.Business.Views.MasterData
             if (cpage is OABillListPage billListPage)
             {
                
-                billListPage.TabTransParams(this.PageConfig.TransParams, colInfos: null,this.WeakViewModel);
+                billListPage.TabTransParams(this.PageConfig.TransParams, navService: null,this.WeakViewModel);
                 return;
             }
 
             if (cpage is OAMasterSharePage masterSharePage)
             {
-                masterSharePage.TabTransParams(this.PageConfig.TransParams, colInfos: null,this.WeakViewModel);
+                masterSharePage.TabTransParams(this.PageConfig.TransParams, navService: null,this.WeakViewModel);
                 return;
             }
             if (cpage is OAContactListPage oAContactListPage)
             {
-                oAContactListPage.TabTransParams(this.PageConfig.TransParams, colInfos: null, this.WeakViewModel);
+                oAContactListPage.TabTransParams(this.PageConfig.TransParams, navService: null, this.WeakViewModel);
                 return;
             }
             if (cpage is OADesignListPage designListPage)
             {
-                designListPage.TabTransParams(this.PageConfig.TransParams, colInfos: null, this.WeakViewModel);
+                designListPage.TabTransParams(this.PageConfig.TransParams, navService: null, this.WeakViewModel);
                 return;
             }
             if (cpage is OADesignEditPage designEditPage)
             {
-                designEditPage.TabTransParams(this.PageConfig.TransParams, colInfos: null, this.WeakViewModel);
+                designEditPage.TabTransParams(this.PageConfig.TransParams, navService: null, this.WeakViewModel);
                 return;
             }
             if (cpage is OADesignTabPage designTabPage)
             {
-                designTabPage.TabTransParams(this.PageConfig.TransParams, colInfos: null, this.WeakViewModel);
+                designTabPage.TabTransParams(this.PageConfig.TransParams, navService: null, this.WeakViewModel);
                 return;
             }
             if (cpage is OAAbsoluteApprovePage oaAbsoluteApprovePage)
             {
-                oaAbsoluteApprovePage.TabTransParams(this.PageConfig.TransParams, colInfos: null, this.WeakViewModel);
+                oaAbsoluteApprovePage.TabTransParams(this.PageConfig.TransParams, navService: null, this.WeakViewModel);
                 return;
             }
 #if !A005 && !RELEASE_PROD

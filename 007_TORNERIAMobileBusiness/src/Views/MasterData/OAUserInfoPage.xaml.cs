@@ -5,7 +5,6 @@ using TORNERIA.Mobile.Core.Models;
 using TORNERIA.Mobile.Core.Models.Base;
 using TORNERIA.Mobile.Core.Resource;
 using TORNERIA.Mobile.Core.Services;
-using TORNERIA.Mobile.Core.Styles;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;

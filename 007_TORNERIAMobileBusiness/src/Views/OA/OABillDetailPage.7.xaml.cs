@@ -11,27 +11,11 @@ using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
 
-using TORNERIA.Mobile.Core.Prism;
-using TORNERIA.Mobile.Core.Enums;
-using TORNERIA.Mobile.Core.Common;
-using TORNERIA.Mobile.Core.Impl;
 using TORNERIA.Mobile.Core.Interfaces;
-using TORNERIA.Mobile.Core.Interfaces.Base;
-using TORNERIA.Mobile.Core.Interfaces.ISAPOA;
-using TORNERIA.Mobile.Core.LocalDataUtil;
-using TORNERIA.Mobile.Core.LocalDataUtil.Impl;
 using TORNERIA.Mobile.Core.Resource;
-using TORNERIA.Mobile.Core.Service;
-using TORNERIA.Mobile.Core.Service.Base;
-using TORNERIA.Mobile.Core.Utility;
 using TORNERIA.Mobile.Core.Views;
-using TORNERIA.Mobile.Core.Views.ISAPIM;
-using TORNERIA.Mobile.Core.WormBase.BaseClass;
-using TORNERIA.Mobile.Core.WebApi;
 
 using TORNERIA.Mobile.Business.ViewModels;
-using TORNERIA.Mobile.Business.ViewModels.Base;
-using TORNERIA.Mobile.Business.ViewModels.ISAPOA;
 
 namespace TORNERIA.Mobile.Business.Views.OA
 {

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TORNERIA.Mobile.Business.Views.OA
 {
-    [XamlFilePath("Views/OA/OABillListPage.xaml")]
     public partial class OABillListPage : ContentPage
     {
         public string PageTag { get; set; }

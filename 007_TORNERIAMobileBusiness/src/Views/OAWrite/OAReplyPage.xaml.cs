@@ -1,9 +1,7 @@
 using Plugin.FilePicker;
 using TORNERIA.Mobile.Core;
-using TORNERIA.Mobile.Core.Events;
 using TORNERIA.Mobile.Core.Helpers;
 using TORNERIA.Mobile.Core.Services;
-using TORNERIA.Mobile.Core.Utils;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,7 +1,6 @@
 using Prism.Events;
 using Prism.Ioc;
 using Prism.Navigation;
-using TORNERIA.Mobile.Core.Base;
 using TORNERIA.Mobile.Core.Controls;
 using TORNERIA.Mobile.Core.Helpers;
 using TORNERIA.Mobile.Core.Resource;

@@ -1,14 +1,7 @@
-using Prism.Forms.Navigation.Base;
 using Prism.Navigation;
-using Prism.Navigation.TabbedPage;
-using TORNERIA.Mobile.Core.Behaviors;
 using TORNERIA.Mobile.Core.Controls;
 using TORNERIA.Mobile.Core.Helpers;
 using TORNERIA.Mobile.Core.Resource;
-using TORNERIA.Mobile.Service.Interface.APIModel;
-using TORNERIA.Mobile.Service.Interface.APIModel.Enum;
-using TORNERIA.Mobile.Service.Interface.APIModel.MobilePhoneAPIClient;
-using TORNERIA.Mobile.ViewModels.OAWrite;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ItemTappedEventArgs = Xamarin.Forms.ItemTappedEventArgs;

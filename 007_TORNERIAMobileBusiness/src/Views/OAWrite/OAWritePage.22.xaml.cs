@@ -1,12 +1,9 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using TORNERIA.Mobile.Business.ViewModels.OAWrite;
-using TORNERIA.Mobile.Business.ViewModels.Main;
-using TORNERIA.Mobile.Core.Popup;
 using Prism.Ioc;
 using TORNERIA.Mobile.Core;
 using Acr.UserDialogs;
-using TORNERIA.Mobile.Business.Common;
 using Xamarin.Essentials;
 using TORNERIA.Mobile.Core.Helpers;
 

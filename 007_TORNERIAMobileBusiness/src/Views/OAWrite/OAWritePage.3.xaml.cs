@@ -3,10 +3,8 @@ using Prism.Commands;
 using Prism.Navigation;
 using Prism.Services;
 using TORNERIA.Mobile.Business.ViewModels.OAWrite;
-using TORNERIA.Mobile.Core.Common;
 using TORNERIA.Mobile.Core.Controls;
 using TORNERIA.Mobile.Core.Resource;
-using TORNERIA.Mobile.Core.Util;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -13,5 +13,8 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         EnterExcitCompany_Cell_type, //加入已有
         ChooseUser_Cell_type,
         OAWrite_Cell_Type,
+        AddCompanyCell,
+        CompanyCell,
+        TestCell,
     }
 }

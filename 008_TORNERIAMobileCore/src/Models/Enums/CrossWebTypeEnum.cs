@@ -17,5 +17,17 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         GPSAddress_Enum, //GPS附近地址
         URLReuest_Enum, //访问接口
         HUDNotice_Enum, //消息通知
+        // 网页消息 (005 CrossWebPage 的名称)
+        GetUserInfo,
+        ResponseUser,
+        PopPage,
+        ChooseImage,
+        ChooseAlbum,
+        TakePhoto,
+        ScanQR,
+        SingleLocate,
+        SingleReLocate,
+        RequestData,
+        ShowHints,
     }
 }

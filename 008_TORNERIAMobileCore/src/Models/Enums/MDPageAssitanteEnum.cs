@@ -7,5 +7,6 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         /// </summary>
         None = 1,
         SubTablePage,
+        DetailTable = SubTablePage,
     }
 }

@@ -13,5 +13,8 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         /// apart.
         /// </summary>
         CallBack_Success = 1,
+        // 005 的名称: 被踢下线, 收到公司推送
+        KICKED_OFFLINE = Force_Offline,
+        COMPANY_OFFLINE = Recive_Message,
     }
 }

@@ -21,5 +21,11 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         KUserCenterCellTypeLogout, //退出
         KUserCenterCellTypeMineConcern,//我的关注
         KUserCenterCellTypeUserGuide,
+        PublicWork,
+        MyCompany,
+        OmniDraft,
+        Setting,
+        LogOut,
+        PublishWaitDoApprove,
     }
 }

@@ -13,5 +13,9 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         Dept,
         User,
         Company,
+        All,
+        OABillApproved,
+        CUSTOMER = Customer,
+        BPartner = Customer,
     }
 }

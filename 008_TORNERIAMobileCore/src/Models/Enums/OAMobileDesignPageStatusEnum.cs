@@ -14,5 +14,21 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         Query,
         AlertList,
         QueryList,
+        Template,
+        // 005/007 的名称
+        New = Add,
+        NomoralCreate = Add,
+        CheckApproveHistory = Add,
+        View = Brows,
+        Check = Brows,
+        Default = Brows,
+        MessageEdit = Brows,
+        FormList = List,
+        ListBand = List,
+        CellMobileDesign = List,
+        Flow = List,
+        OADocType = List,
+        ErpreportStatistical = List,
+        MessageAlarm = AlertList,
     }
 }

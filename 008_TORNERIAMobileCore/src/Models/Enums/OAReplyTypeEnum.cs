@@ -10,6 +10,11 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         Agree,
         Refuse,
         Score,
-        Abstain
+        Abstain,
+        ApproveTransfer,
+        CreateOrder,
+        ApproveAgree = Agree,
+        ApproveDisagree = Refuse,
+        JournalScore = Score,
     }
 }

@@ -20,5 +20,12 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         Location,
         CallBack,
         Alert,
+        Image,
+        Custom,
+        At = AT,
+        Contact = Contacts,
+        Recoder = VoiceRecord,
+        Voice = VoiceToWord,
+        Tools = Add,
     }
 }

@@ -22,5 +22,14 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         Remark,
         ChangePassword,
         ClearCompanyCache,
+        Head,
+        NickerName,
+        Telephone,
+        LeaderName,
+        AssistantName,
+        Role,
+        ResetAccount,
+        MyBoss,
+        MyAssitant,
     }
 }

@@ -10,5 +10,7 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         Colleague,
         Dept,
         Role,
+        Staff,
+        Contact,
     }
 }

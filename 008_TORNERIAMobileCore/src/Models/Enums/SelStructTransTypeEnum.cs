@@ -17,5 +17,22 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         Sel_Users_ByUserModelList, //根据userModellist获取人员
         Dept_Sel, //选择部门
         Role_Sel, //选择组织
+        // 005/007 的名称
+        ContactList = Normal_Sel_Users,
+        Struct = Sel_Users_ByStruct,
+        Dept = Dept_Sel_Users,
+        Role = Role_Sel_Users,
+        ContactGroup = Contacts_Sel_Users,
+        RoleContactList = Role_Sel_Users_ByRoleID,
+        ContactGroupUserList = Sel_Users_ByUserSignList,
+        Department = Dept_Sel,
+        OA_Write_Department_Struct = Dept_Sel_Users,
+        AllUser = Normal_Sel_Users,
+        SelectUser = Normal_Sel_Users,
+        SingleUser = Normal_Sel_Users,
+        SingleColumnChoose = Normal_Sel_Users,
+        CusResponsible = Normal_Sel_Users,
+        UserOnlyType = Normal_Sel_Users,
+        Store = Normal_Sel_Users,
     }
 }

@@ -13,5 +13,9 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         About,
         CompanyInfo,
         UploadLog,
+        PrivacyPolicy = PrivatePolicy,
+        AccountCancellation = UngisterPhone,
+        ChangePassword = ChangeUserPassword,
+        UpdateLog = UploadLog,
     }
 }

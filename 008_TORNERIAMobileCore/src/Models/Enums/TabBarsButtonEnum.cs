@@ -12,5 +12,24 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         Excuting,//执行中
         Had_Closed,//已关闭
         Had_Cancelled,//已取消
+        Cproject_Excuting,
+        Cproject_Completed,
+        Cproject_Cancelled,
+        Button1,
+        Button2,
+        ByUserCode,
+        ByMobilePhone,
+        ByCompanyCode,
+        Other1,
+        ProjectTab,
+        TB_None,
+        send,
+        receive,
+        local,
+        sure,
+        // 005/007 的名称
+        Dept = SelStruct_Colleague_Enum,
+        AddressList = SelStruct_Colleague_Enum,
+        ButtonViewModelIndexForNext = SelStruct_Colleague_Enum,
     }
 }

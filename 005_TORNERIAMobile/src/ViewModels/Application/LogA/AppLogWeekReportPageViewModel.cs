@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Linq;
 using Prism.Navigation;
 using TORNERIA.EntityModel.Business.MasterData.Report;
 using TORNERIA.Mobile.Core.Models.Base;
@@ -15,7 +16,7 @@ namespace TORNERIA.Mobile.ViewModels.Application.LogA
     /// </summary>
     public class AppLogWeekReportPageViewModel : SAPCallBackBaseModel
     {
-        private const int PageSize = 20;
+        private const int PageSize = 7;
 
         private OAWeekReportParamsModel _paramsModel;
 
@@ -23,8 +24,6 @@ namespace TORNERIA.Mobile.ViewModels.Application.LogA
         /// Monday of the week shown.
         /// </summary>
         private DateTime _weekStart;
-
-        private int _currentPage = 1;
 
         public AppLogWeekReportPageViewModel(INavigationService navigationService) : base(navigationService)
         {
@@ -38,14 +37,11 @@ namespace TORNERIA.Mobile.ViewModels.Application.LogA
             if (parameters is OAWeekReportParamsModel model)
             {
                 _paramsModel = model;
-                StartWebRequest(true);
+                StartWebRequest();
             }
         }
 
-        /// <summary>
-        /// A new request starts at the first page of the week; otherwise the next page is added.
-        /// </summary>
-        private async void StartWebRequest(bool isNew)
+        private async void StartWebRequest()
         {
             CalendarStr = _weekStart.ToString("yyyy.MM.dd") + " - " + _weekStart.AddDays(6).ToString("MM.dd");
             if (_paramsModel?.Company == null)
@@ -53,22 +49,27 @@ namespace TORNERIA.Mobile.ViewModels.Application.LogA
                 IsRefreshingEx = false;
                 return;
             }
-            _currentPage = isNew ? 1 : _currentPage + 1;
             var postData = new UserWeekSummaryParamModel
             {
                 WeekDate = new DateTimeOffset(_weekStart),
-                CurrentPage = _currentPage,
+                CurrentPage = 1,
                 PageSize = PageSize
             };
             var result = await _paramsModel.Company.WeekSummaryReport(postData);
 
-            var rows = isNew || ContentArray == null ? new ObservableCollection<OAWeekReportCellModel>() : ContentArray;
-            if (result?.Result != null)
+            // The summary holds the days of the logged-in user's week: one row.
+            var rows = new ObservableCollection<OAWeekReportCellModel>();
+            var loginUser = _paramsModel.Company.LoginUser;
+            if (result?.Result != null && loginUser != null)
             {
-                foreach (var item in result.Result)
+                rows.Add(new OAWeekReportCellModel(new UserWeekSummaryModel
                 {
-                    rows.Add(new OAWeekReportCellModel(item));
-                }
+                    RowNum = 1,
+                    UserSign = loginUser.UserSign,
+                    UserName = loginUser.UserName,
+                    WeekCount = result.Result.Sum(d => d.Count),
+                    Items = result.Result
+                }));
             }
             ContentArray = rows;
             IsRefreshingEx = false;
@@ -98,17 +99,15 @@ namespace TORNERIA.Mobile.ViewModels.Application.LogA
         public Command PreWeekCommand => new Command(() =>
         {
             _weekStart = _weekStart.AddDays(-7);
-            StartWebRequest(true);
+            StartWebRequest();
         });
 
         public Command NextWeekCommand => new Command(() =>
         {
             _weekStart = _weekStart.AddDays(7);
-            StartWebRequest(true);
+            StartWebRequest();
         });
 
-        public Command DownRefreshCommand => new Command(() => StartWebRequest(true));
-
-        public Command UpRefreshCommand => new Command(() => StartWebRequest(false));
+        public Command DownRefreshCommand => new Command(() => StartWebRequest());
     }
 }

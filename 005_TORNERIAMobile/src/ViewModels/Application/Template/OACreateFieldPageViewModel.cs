@@ -10,7 +10,6 @@ using TORNERIA.Mobile.Core.Helpers;
 using TORNERIA.Mobile.Core.Models.Base;
 using TORNERIA.Mobile.Core.Resource;
 using TORNERIA.Mobile.Core.Services;
-using TORNERIA.Mobile.Core.Services.Base;
 using TORNERIA.Mobile.Core.Services.Config;
 using TORNERIA.Mobile.Core.Services.OA;
 using System;

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using Prism.Commands;
 using Prism.Navigation;
-using TORNERIA.EntityModel.Business.OA.Handler;
 using TORNERIA.EntityModel.Business.TeamWork.DB;
 using TORNERIA.EntityModel.Business.TeamWork.Handler;
-using TORNERIA.EntityModel.Business.TeamWork.Req;
 using TORNERIA.EntityModel.Business.TeamWork.Rsp;
 using TORNERIA.EntityModel.Enums.Config;
 using TORNERIA.EntityModel.Enums.TeamWork;
@@ -16,12 +14,10 @@ using TORNERIA.Mobile.Core.Models.AddressList;
 using TORNERIA.Mobile.Core.Models.Base;
 using TORNERIA.Mobile.Core.Models.Enums;
 using TORNERIA.Mobile.Core.Models.Storage;
-using TORNERIA.Mobile.Core.Models.TeamWork;
 using TORNERIA.Mobile.Core.Resource;
 using TORNERIA.Mobile.Core.Services.Application;
 using TORNERIA.Mobile.Core.Services.Config;
 using TORNERIA.Mobile.Core.Services.OA;
-using TORNERIA.Mobile.Core.Services.TeamWork;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using ZXing.Net.Mobile.Forms;
@@ -168,10 +164,10 @@ namespace TORNERIA.Mobile.ViewModels.Application.Template
         }
 
         /// <summary>
-        /// The getter exposes _templateModel typed as TemplateDbModel, and assigning any value only
+        /// The getter exposes _templateModel typed as TemplateRspModel, and assigning any value only
         /// triggers a refresh notification.
         /// </summary>
-        public TemplateDbModel TemplateModel
+        public TemplateRspModel TemplateModel
         {
             get { return _templateModel; }
             set { RaisePropertyChanged("TemplateModel"); }
@@ -268,7 +264,7 @@ namespace TORNERIA.Mobile.ViewModels.Application.Template
         {
             get => new Command(async (t) =>
             {
-                await AsyncNavigatonTo("OATemplateIconPage", _templateModel.ImageUrl, false, showNavBar: true, callBack: (t) =>
+                await AsyncNavigatonTo("OATemplateIconPage", _templateModel.ImageUrl, false, transCallBack: (t) =>
                 {
                     if (t is string iconUrl)
                     {
@@ -294,7 +290,7 @@ namespace TORNERIA.Mobile.ViewModels.Application.Template
                 {
                     // The field page returns a separate object. The original is looked up by
                     // reference and swapped at the same index, so field order is kept.
-                    await AsyncNavigatonTo("OACreateFieldPage", fModel, false, showNavBar: true, callBack: (c) =>
+                    await AsyncNavigatonTo("OACreateFieldPage", fModel, false, transCallBack: (c) =>
                     {
                         if (c is TemplateFieldModel backFModel)
                         {
@@ -328,7 +324,7 @@ namespace TORNERIA.Mobile.ViewModels.Application.Template
             {
                 transModel.OriChoosedModelInfoDic = _chooseUserInfoDic;
             }
-            await AsyncNavigatonTo("SelectCompanyStructPage", transModel, false, showNavBar: true, callBack: (callbackParms) =>
+            await AsyncNavigatonTo("SelectCompanyStructPage", transModel, false, transCallBack: (callbackParms) =>
             {
                 if (callbackParms is SelStructTransModel backModel)
                 {
@@ -366,7 +362,7 @@ namespace TORNERIA.Mobile.ViewModels.Application.Template
                             TemplateUserDbModel userRelationModel = new TemplateUserDbModel
                             {
                                 ObjName = item.Name,
-                                ObjType = item.CCType,
+                                ObjType = (int)item.CCType,
                                 ObjValue = item.CCValue
                             };
                             relationList.Add(userRelationModel);

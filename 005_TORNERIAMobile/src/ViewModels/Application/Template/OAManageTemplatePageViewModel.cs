@@ -17,7 +17,6 @@ using TORNERIA.Mobile.Core.Services;
 using TORNERIA.Mobile.Core.Services.Application;
 using TORNERIA.Mobile.Core.Services.Config;
 using TORNERIA.Mobile.Core.Services.OA;
-using TORNERIA.Mobile.Core.Services.TeamWork;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using System.Collections.ObjectModel;
@@ -313,7 +312,7 @@ namespace TORNERIA.Mobile.ViewModels.Application.Template
                     var findModel = GetOriModelWithModuleCode(item.ModuleCode);
                     // findModel carries a TemplateID, so the create page loads the template
                     // details from the server.
-                    await AsyncNavigatonTo("OACreateTemplatePage", findModel, false, showNavBar: true, callBack: async (t) =>
+                    await AsyncNavigatonTo("OACreateTemplatePage", findModel, false, transCallBack: async (t) =>
                     {
                         if (t != null && t is TemplateRspModel)
                         {
@@ -371,7 +370,7 @@ namespace TORNERIA.Mobile.ViewModels.Application.Template
             });
         }
 
-        public async void GoToCreateTemplatePage(TemplateDbModel tModel = null)
+        public async void GoToCreateTemplatePage(TemplateRspModel tModel = null)
         {
             // Only admins may create templates.
             if (!_companyModel.LoginUser.IsAdmin)
@@ -386,7 +385,7 @@ namespace TORNERIA.Mobile.ViewModels.Application.Template
                 TemplateID = 0
             } : tModel;
 
-            await AsyncNavigatonTo("OACreateTemplatePage", showModel, false, showNavBar: true, callBack: (t) =>
+            await AsyncNavigatonTo("OACreateTemplatePage", showModel, false, transCallBack: (t) =>
              {
                  if (t != null)
                  {

@@ -1,6 +1,5 @@
 using System;
 using Prism.Navigation;
-using TORNERIA.EntityModel.Base;
 using TORNERIA.EntityModel.Business.WifiSign.Req;
 using TORNERIA.Mobile.Core.Category;
 using TORNERIA.Mobile.Core.Helpers;

@@ -127,8 +127,8 @@ namespace TORNERIA.Mobile.ViewModels.Application.WifiSign
 
                         // The status list holds pairs of label and colour, so status n reads
                         // entries 2n and 2n+1; a status outside the list throws.
-                        curModel.WorkStatus = _wifiSignStatusBtnList[signItem.Status* 2];
-                        curModel.WorkStatusColor = _wifiSignStatusBtnList[signItem.Status * 2 + 1];
+                        curModel.WorkStatus = _wifiSignStatusBtnList[(int)signItem.Status * 2];
+                        curModel.WorkStatusColor = _wifiSignStatusBtnList[(int)signItem.Status * 2 + 1];
                         curModel.ShowWifiImage = !string.IsNullOrEmpty(signItem.ImageUrl);
                         curModel.WifiImageURL = signItem.ImageUrl;
                         curModel.ShowWifiIcon = !string.IsNullOrEmpty(signItem.WifiName);

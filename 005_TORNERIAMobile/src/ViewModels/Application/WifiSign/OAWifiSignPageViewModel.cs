@@ -14,7 +14,7 @@ using TORNERIA.Mobile.Core.Resource;
 using TORNERIA.Mobile.Core.Services.Application;
 using TORNERIA.Mobile.Core.Services.Config;
 using TORNERIA.Mobile.Core.Services.OA;
-using TORNERIA.Mobile.Services;
+using TORNERIA.Mobile.Core.Services;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 

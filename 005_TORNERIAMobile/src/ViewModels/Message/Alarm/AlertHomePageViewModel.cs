@@ -4,7 +4,6 @@ using TORNERIA.EntityModel.Business.Message.Rsp;
 using TORNERIA.EntityModel.Enums.Message;
 using TORNERIA.EntityModel.Mobile.Design;
 using TORNERIA.Mobile.Core.Category;
-using TORNERIA.Mobile.Core.Enums;
 using TORNERIA.Mobile.Core.Helpers;
 using TORNERIA.Mobile.Core.Models.Base;
 using TORNERIA.Mobile.Core.Models.Enums;

@@ -8,7 +8,6 @@ using TORNERIA.EntityModel.Configuration;
 using TORNERIA.EntityModel.Enums.Message;
 using TORNERIA.EntityModel.Mobile.Design;
 using TORNERIA.Mobile.Core.Category;
-using TORNERIA.Mobile.Core.Enums;
 using TORNERIA.Mobile.Core.Helpers;
 using TORNERIA.Mobile.Core.Models.Base;
 using TORNERIA.Mobile.Core.Models.Enums;

@@ -108,7 +108,7 @@ namespace TORNERIA.Mobile.ViewModels.Mine.Draft
                             if (designParamsModel != null)
                             {
                                 designParamsModel.DraftID = model.ID;
-                                NavToMobileDesignPage(designParamsModel,doValue:ProjectType.SAP);
+                                NavToMobileDesignPage(designParamsModel,projectType:ProjectType.SAP);
                             }
                             break;
                         default:

@@ -1,12 +1,10 @@
 using Prism;
 using Prism.Commands;
 using Prism.Ioc;
-using Prism.Plugin.Popups;
 using Prism.Services;
 using TORNERIA.Mobile.Business;
 using TORNERIA.Mobile.Business.Services.Implements;
 using TORNERIA.Mobile.ViewModels.Application;
-using TORNERIA.Mobile.Views.Application.SchoolNew;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -4,7 +4,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using TORNERIA.Mobile.Core.Controls;
 using TORNERIA.Mobile.Core.Resource;
-using TORNERIA.Mobile.Core.Utils.Log;
 
 namespace TORNERIA.Mobile.Views.Application.WifiSign
 {

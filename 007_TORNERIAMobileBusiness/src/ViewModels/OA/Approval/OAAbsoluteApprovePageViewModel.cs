@@ -3,7 +3,6 @@ using Prism.Navigation;
 using Prism.Services.Dialogs;
 using TORNERIA.EntityModel.Enums.OA;
 using TORNERIA.Mobile.Core;
-using TORNERIA.Mobile.Core.Events.OA;
 using TORNERIA.Mobile.Core.Models.OA;
 using TORNERIA.Mobile.Core.Services.OA;
 using TORNERIA.Mobile.Core.Resource;

@@ -5,7 +5,6 @@ using TORNERIA.EntityModel.Business.OA;
 using TORNERIA.EntityModel.Business.OA.Comment.DB;
 using TORNERIA.EntityModel.Business.OA.Comment.Handler;
 using TORNERIA.EntityModel.Business.OA.OABase;
-using TORNERIA.EntityModel.Business.OA.Order;
 using TORNERIA.EntityModel.Enums.OA;
 using TORNERIA.Mobile.Core.Helpers;
 using TORNERIA.Mobile.Core.Models.Base;

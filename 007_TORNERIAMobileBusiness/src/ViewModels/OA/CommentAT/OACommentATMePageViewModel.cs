@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using TORNERIA.Mobile.Core.Models.OA;
 using TORNERIA.EntityModel.Business.OA.OABase;
 using TORNERIA.Mobile.Core.Models.Base;
-using TORNERIA.EntityModel.Business.OA.Order;
 using TORNERIA.Mobile.Core.Services.OA;
 using TORNERIA.Mobile.Core.Models.Storage;
 using TORNERIA.Mobile.Core.Services.Config;

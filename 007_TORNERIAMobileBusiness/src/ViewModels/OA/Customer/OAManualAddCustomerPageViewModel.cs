@@ -12,7 +12,6 @@ using Prism.Services.Dialogs;
 using TORNERIA.DataUtils.Helper;
 using TORNERIA.EntityModel.BaseData;
 using TORNERIA.EntityModel.Business.Document;
-using TORNERIA.EntityModel.Config.App.CustomField;
 using TORNERIA.EntityModel.Enums.Common;
 using TORNERIA.EntityModel.Enums.Config;
 using TORNERIA.Mobile.Core.Helpers;

@@ -22,7 +22,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
     public class OAPhoneContactsPageViewModel:SAPCallBackBaseModel
     {
 		readonly ObservableCollection<SAPGroupArrayModel> _contentArray = new ObservableCollection<SAPGroupArrayModel>();
-		private IList<Contact> _oriContactList;
+		private IList<Plugin.ContactService.Shared.Contact> _oriContactList;
 
         string comePageName = "";
 
@@ -74,7 +74,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
 
 			Dictionary<string, List<AddressListUserModel>> tempSectionDict = new Dictionary<string, List<AddressListUserModel>>();
 
-			foreach (Contact item in _oriContactList)
+			foreach (Plugin.ContactService.Shared.Contact item in _oriContactList)
 			{
 				// 符合筛选条件的
 

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Prism.Commands;
 using Prism.Navigation;
 using Prism.Services.Dialogs;
+using TORNERIA.EntityModel.Business.OA;
 using TORNERIA.EntityModel.Business.OA.OABase;
 using TORNERIA.EntityModel.Enums.Approve;
 using TORNERIA.EntityModel.Enums.OA;

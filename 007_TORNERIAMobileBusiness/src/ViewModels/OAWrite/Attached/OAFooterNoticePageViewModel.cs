@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Prism.Commands;
 using Prism.Navigation;
 using Prism.Services.Dialogs;
-using TORNERIA.Mobile.Core.FormsExtention;
 using TORNERIA.Mobile.Core.Models.OA;
 using TORNERIA.Mobile.Core.Resource;
 using TORNERIA.Mobile.Core.ViewModels;

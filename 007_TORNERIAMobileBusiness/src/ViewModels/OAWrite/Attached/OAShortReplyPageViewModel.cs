@@ -55,6 +55,8 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite.Attached
 
         public DelegateCommand CloseCommand { get; private set; }
 
+        public event Action<IDialogParameters> RequestClose;
+
         void BackAction(int status)
         {
             if (status == 2)

@@ -4,7 +4,6 @@ using TORNERIA.Mobile.Core.ViewModels;
 using Prism.Navigation;
 using TORNERIA.Mobile.Core.Models.Base;
 using TORNERIA.Mobile.Business.ViewModels.OA.Approval;
-using TORNERIA.Mobile.Core.Models.User;
 
 namespace TORNERIA.Mobile.Business.Views.OA.Approval
 {

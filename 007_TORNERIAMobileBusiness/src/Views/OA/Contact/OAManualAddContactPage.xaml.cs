@@ -4,20 +4,12 @@ using Plugin.Media.Abstractions;
 using Prism.Navigation;
 using TORNERIA.DataUtils;
 using TORNERIA.EntityModel.Enums;
-using TORNERIA.EntityModel.SP.Oa;
-using TORNERIA.Mobile.Business.Models;
-using TORNERIA.Mobile.Business.Services;
-using TORNERIA.Mobile.Business.Services.OA;
-using NavigationParameters = TORNERIA.Mobile.Core.CompatPrism.NavigationParameters;
 using TORNERIA.Mobile.Business.ViewModels.OA.Contact;
 using TORNERIA.Mobile.Business.ViewModels.OA.Customer;
 using TORNERIA.Mobile.Business.Views.OA.Customer;
 using TORNERIA.Mobile.Core.Controls;
-using TORNERIA.Mobile.Core.Utils;
 using TORNERIA.Mobile.Core.ViewModels;
-using TORNERIA.Mobile.Core.ViewModels.OA;
 using TORNERIA.EntityModel;
-using TORNERIA.EntityModel.Param.Oa;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -26,7 +18,6 @@ using TORNERIA.Mobile.Core.Models;
 using Plugin.FilePicker;
 using Plugin.FilePicker.Abstractions;
 using TORNERIA.Mobile.Core;
-using TORNERIA.Mobile.Core.Enumeration;
 
 namespace TORNERIA.Mobile.Business.Views.OA.Contact
 {
