@@ -12,6 +12,7 @@ using TORNERIA.EntityModel.Business.OA.Comment.DB;
 using TORNERIA.EntityModel.Business.OA.Comment.Handler;
 using TORNERIA.EntityModel.Business.OA.OABase;
 using TORNERIA.EntityModel.Business.OA.Param;
+using TORNERIA.EntityModel.Business.WorkFlow;
 using TORNERIA.EntityModel.Enums.Approve;
 using TORNERIA.EntityModel.Enums.Common;
 using TORNERIA.EntityModel.Enums.OA;
