@@ -19,6 +19,7 @@ namespace AndroidHost
     {
         class Target
         {
+            public bool Low;
             public string Text;
             public Action Tap;
             public Action Hold;
@@ -160,7 +161,7 @@ namespace AndroidHost
 
         Target Find(string text, Func<Target, bool> can)
         {
-            var targets = _targets.Where(can).ToList();
+            var targets = _targets.Where(can).OrderBy(t => t.Low).ToList();
             return targets.FirstOrDefault(t => t.Text == text)
                 ?? targets.FirstOrDefault(t => string.Equals(t.Text, text, StringComparison.OrdinalIgnoreCase))
                 ?? targets.FirstOrDefault(t => t.Text.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
@@ -230,23 +231,7 @@ namespace AndroidHost
 
             if (page is ContentPage contentPage && contentPage.Content != null)
             {
-                var overlay = PrismDialog(contentPage);
-                if (overlay == null)
-                {
-                    Walk(contentPage.Content, null, null);
-                }
-                else
-                {
-                    int before = _targets.Count;
-                    for (int i = 0; i < overlay.Children.Count - 2; i++)
-                    {
-                        Walk(overlay.Children[i], null, null);
-                    }
-                    _targets.RemoveRange(before, _targets.Count - before);
-                    _fields.Clear();
-                    Line("--- dialog ---");
-                    Walk(overlay.Children.Last(), null, null);
-                }
+                Walk(contentPage.Content, null, null);
             }
 
             if (_menu != null)
@@ -300,6 +285,12 @@ namespace AndroidHost
             return page is ContentPage contentPage && contentPage.Content is AbsoluteLayout layout && layout.Children.Count >= 2
                 && layout.Children[layout.Children.Count - 2] is BoxView && layout.Children.Last().BindingContext is IDialogAware
                 ? layout : null;
+        }
+
+        static string TextOf(Element element)
+        {
+            var label = element as Label;
+            return label?.FormattedText != null ? string.Concat(label.FormattedText.Spans.Select(s => s.Text)) : label?.Text;
         }
 
         static string ItemText(MenuItem item)
@@ -368,7 +359,7 @@ namespace AndroidHost
             {
                 case Label label:
                     var spans = label.FormattedText?.Spans.ToList();
-                    var text = spans != null ? string.Concat(spans.Select(s => s.Text)) : label.Text;
+                    var text = TextOf(label);
                     Put(text, row);
                     Add(text, tap, hold);
                     foreach (var span in spans ?? new List<Span>())
@@ -417,6 +408,12 @@ namespace AndroidHost
                     break;
                 case CheckBox checkBox:
                     Put(checkBox.IsChecked ? "[x]" : "[ ]", row);
+                    if (checkBox.IsEnabled && checkBox.Parent is ILayoutController box)
+                    {
+                        // Named by the text beside it; a tap on that text itself, where it has its own handler, comes first.
+                        var next = box.Children.SkipWhile(c => c != checkBox).Skip(1).FirstOrDefault();
+                        _targets.Add(new Target { Low = true, Text = TextOf(next) ?? "[ ]", Tap = () => checkBox.IsChecked = !checkBox.IsChecked });
+                    }
                     break;
                 case WebView web:
                     Put($"[web {(web.Source as UrlWebViewSource)?.Url}]", row);
@@ -426,6 +423,21 @@ namespace AndroidHost
                     break;
                 case ItemsView items:
                     WalkItems(items);
+                    break;
+                case AbsoluteLayout layout:
+                    int targetsBefore = _targets.Count, fieldsBefore = _fields.Count;
+                    foreach (var child in layout.Children.ToList())
+                    {
+                        // A child over the whole layout (a mask, an overlay) takes the taps meant for the ones under it.
+                        if (child != layout.Children[0] && child.IsVisible && !child.InputTransparent
+                            && AbsoluteLayout.GetLayoutFlags(child) == AbsoluteLayoutFlags.All && AbsoluteLayout.GetLayoutBounds(child) == new Rectangle(0, 0, 1, 1))
+                        {
+                            _targets.RemoveRange(targetsBefore, _targets.Count - targetsBefore);
+                            _fields.RemoveRange(fieldsBefore, _fields.Count - fieldsBefore);
+                            Line(child.BindingContext is IDialogAware || child is BoxView ? "--- dialog ---" : "--- over it ---");
+                        }
+                        Walk(child, row, tap, hold);
+                    }
                     break;
                 case ILayoutController layout:
                     foreach (var child in layout.Children.ToList())

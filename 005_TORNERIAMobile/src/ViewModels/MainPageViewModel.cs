@@ -2,7 +2,6 @@ using Acr.UserDialogs;
 using Prism.Commands;
 using Prism.Events;
 using Prism.Navigation;
-using TORNERIA.Mobile.Business.Material.Inventory;
 using TORNERIA.Mobile.Core.Models.Application;
 using TORNERIA.Mobile.Core.Models.Base;
 using TORNERIA.Mobile.Core.Models.MessageEvent.Config;

@@ -378,12 +378,7 @@ namespace TORNERIA.Mobile.Core.Resource {
                 return ResourceManager.GetString("Choose_Users", resourceCulture);
             }
         }
-        
-        public static string ChooseCompanyOrDept {
-            get {
-                return ResourceManager.GetString("ChooseCompanyOrDept", resourceCulture);
-            }
-        }
+
         
         public static string ClearCache {
             get {
@@ -2418,12 +2413,7 @@ namespace TORNERIA.Mobile.Core.Resource {
                 return ResourceManager.GetString("Time", resourceCulture);
             }
         }
-        
-        public static string Title {
-            get {
-                return ResourceManager.GetString("Title", resourceCulture);
-            }
-        }
+
         
         public static string Title_AddCompany {
             get {

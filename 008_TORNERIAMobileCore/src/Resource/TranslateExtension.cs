@@ -26,19 +26,6 @@ namespace TORNERIA.Mobile.Core.Resource
     }
 
     /// <summary>
-    /// {Resource:Lang Key}: same lookup as Translate.
-    /// </summary>
-    [ContentProperty("Text")]
-    public class LangExtension : TranslateExtension
-    {
-    }
-
-    public static class AppColorResource
-    {
-        public static Color NormalTextcolor => Color.FromHex("#333333");
-    }
-
-    /// <summary>
     /// Shared cell resources merged into pages.
     /// </summary>
     public class SAPNormalCellResourceDictionary : ResourceDictionary

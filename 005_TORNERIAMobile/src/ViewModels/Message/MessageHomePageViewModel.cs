@@ -15,8 +15,6 @@ using TORNERIA.EntityModel.Enums.Message;
 using TORNERIA.EntityModel.Enums.OA;
 using TORNERIA.EntityModel.Result;
 using TORNERIA.EntityModel.User;
-using TORNERIA.Mobile.Business.ViewCommunication.OA;
-using TORNERIA.Mobile.Business.Views.Main.Platform;
 using TORNERIA.Mobile.Core.Helpers;
 using TORNERIA.Mobile.Core.Models.Application;
 using TORNERIA.Mobile.Core.Models.Base;

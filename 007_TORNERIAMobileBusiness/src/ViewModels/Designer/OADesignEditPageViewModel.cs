@@ -1081,7 +1081,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                             pModel.QueryParamModel = pA;
                             
 
-                            await AsyncNavigatonTo(nameof(OAFormatSearchPage), pModel, isAdjustHeight: true, callback: (t) =>
+                            await AsyncNavigatonTo(nameof(OAFormatSearchPage), pModel, transCallBack: (t) =>
                             {
                                 FormatSearchCallBack(t);
                             });
@@ -1127,7 +1127,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
 
                             
 
-                            await AsyncNavigatonTo(nameof(OAFormatSearchPage), pModel, isAdjustHeight: true, callback: (t) =>
+                            await AsyncNavigatonTo(nameof(OAFormatSearchPage), pModel, transCallBack: (t) =>
                             {
                                 if (t is List<Dictionary<string, object>> cArray)
                                 {
@@ -1142,7 +1142,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                                 DisValue = columnModel.Caption,
                                 ControlModel = oaColumnBandModel.ControlModel
                             };
-                            await AsyncNavigatonTo(nameof(OADesignDropItemPage), pModel, isAdjustHeight: true, callback: (t) =>
+                            await AsyncNavigatonTo(nameof(OADesignDropItemPage), pModel, transCallBack: (t) =>
                             {
 
                                 CallBackUpdate(acbmTableName, acbmFieldName, acbmIndex, t);
@@ -1168,7 +1168,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                             sModel = _userChooseCache[cKey];
                         }
                         sModel.BarButtonIndex = TabBarsButtonEnum.ButtonViewModelIndexForNext;
-                        await AsyncNavigatonTo(PageName.SelectCompanyStructPage, sModel, isAdjustHeight: true, callback: (callbackParms) =>
+                        await AsyncNavigatonTo(PageName.SelectCompanyStructPage, sModel, transCallBack: (callbackParms) =>
                         {
                             if (callbackParms is SelStructTransModel backModel)
                             {
@@ -1195,7 +1195,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                             type = MasterDataSourceFilter.CUSTOMER;
                         }
                         OACRMParamsModel model = new OACRMParamsModel() { IsSelModel = true, Company = _paramsModel.CompanyModel, AssignFilterType = $"{type:D}",IsMultiChoose= columnModel.ChooseValue.Multiple,IsOriDataToBack=true };
-                        await AsyncNavigatonTo(nameof(OACustomerListPage), model, isAdjustHeight: true, callback: (t) =>
+                        await AsyncNavigatonTo(nameof(OACustomerListPage), model, transCallBack: (t) =>
                         {
                             if (t is List<OACustomerModel> backArray)
                             {
@@ -1219,7 +1219,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                             cardCode = OADesignHandDataHandle.FindFormatQueryDataWithFieldName(_paramsModel, oaColumnBandModel.TableName, "CardCode", oaColumnBandModel.Index);
                         }
                         OACRMParamsModel model = new OACRMParamsModel() { IsSelModel = true, Company = _paramsModel.CompanyModel,CardCode = cardCode, AssignFilterType = $"{type:D}",IsMultiChoose = columnModel.ChooseValue.Multiple,IsOriDataToBack = true };
-                        await AsyncNavigatonTo(nameof(OASelProjectPage), model, isAdjustHeight: true, callback: (t) =>
+                        await AsyncNavigatonTo(nameof(OASelProjectPage), model, transCallBack: (t) =>
                         {
                             if (t is List<OAProjectModel> backArray)
                             {
@@ -1233,7 +1233,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                 case ChooseValueType.ExpType:
                     {
                         OAExpenseParamsModel model = new OAExpenseParamsModel { CompanyModel = _paramsModel.CompanyModel, IsMultiChoose = columnModel.ChooseValue.Multiple };
-                        await AsyncNavigatonTo(nameof(OAExpenseChoosePage), model, isAdjustHeight: true, callback: (t) =>
+                        await AsyncNavigatonTo(nameof(OAExpenseChoosePage), model, transCallBack: (t) =>
                         {
                             if (t is List<ExpTypeModel> backArray)
                             {
@@ -1431,7 +1431,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                             QueryID = qModel.QueryID,
                             Title = Title
                         };
-                        await AsyncNavigatonTo(nameof(OADesignURLPage), pModel, isAdjustHeight: true);
+                        await AsyncNavigatonTo(nameof(OADesignURLPage), pModel);
                     }
 
                 }
@@ -1907,7 +1907,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
             model.OAIconUrl = _paramsModel.OAIconUrl;
             model.NeedScore = _paramsModel.ProjectModel.NeedScore;
             model.UseFormIDGetProject = _paramsModel.UseFormIDGetProject;
-            await AsyncNavigatonTo(nameof(OAWritePage), model, callback: (t) => { });
+            await AsyncNavigatonTo(nameof(OAWritePage), model, transCallBack: (t) => { });
         }
 
         async void JumpToApprovePage(List<DocApproveTemplateModel> templateList)
@@ -1952,7 +1952,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
             model.ProjectCode = _paramsModel.ProjectCode;
             model.OAIconUrl = _paramsModel.OAIconUrl;
             model.UseFormIDGetProject = _paramsModel.UseFormIDGetProject;
-            await AsyncNavigatonTo(nameof(OAWritePage), model, callback: (t) => { });
+            await AsyncNavigatonTo(nameof(OAWritePage), model, transCallBack: (t) => { });
         }
 
         /// <summary>
@@ -2126,7 +2126,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                 }
             }
             var pModel = new OAFileChooseTransModel() {CompanyModel = _paramsModel.CompanyModel,IsMultiChoose = true,ChooseFiles = chooseFiles };
-            await AsyncNavigatonTo(nameof(OAFileChoosePage), pModel, callback: (t) =>
+            await AsyncNavigatonTo(nameof(OAFileChoosePage), pModel, transCallBack: (t) =>
             {
                 UpdateChoosedAttachmentFile(t, uploadValue, attachmentKey);
             });
@@ -2238,7 +2238,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                 AttachmentList = attachmentValue,
                 TransType = _paramsModel.ProjectModel?.ObjCode
             };
-            await AsyncNavigatonTo(nameof(OADesignAttachmentListPage), pModel, callback: (t) =>
+            await AsyncNavigatonTo(nameof(OADesignAttachmentListPage), pModel, transCallBack: (t) =>
             {
                 UpdateChoosedAttachmentFile(t, uploadValue, attachmentKey, true);
             });
@@ -2404,7 +2404,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                 ShowTitleView = false,
                 HiddenTitleViewWhenTap = false,
             };
-            await AsyncNavigatonTo(nameof(OAShowImagePage), pModel, isPresent: true);
+            await AsyncNavigatonTo(nameof(OAShowImagePage), pModel, useModalNavigation: true);
         }
         #endregion
         /// <summary>

@@ -481,7 +481,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                         SearchModels = _paramsModel.SearchModels,
                         DocEntry = curDocEntry
                     };
-                    NavToMobileDesignPage(tmpParams, addNavTitle: navToWindowTitle);
+                    NavToMobileDesignPage(tmpParams, navigationName: navToWindowTitle);
                 }
                     break;
                 case NavType.Query: {

@@ -408,7 +408,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.MasterData
                         Title = AppResource.Responsible
                     };
                     responsibleTm.BarButtonIndex = TabBarsButtonEnum.AddressList;
-                    await AsyncNavigatonTo("SelectCompanyStructPage", responsibleTm, callbackAction: _callbackParms =>
+                    await AsyncNavigatonTo("SelectCompanyStructPage", responsibleTm, transCallBack: _callbackParms =>
                     {
                         if (_callbackParms is SelStructTransModel chooseModel)
                         {
@@ -431,7 +431,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.MasterData
                         Title = AppResource.Union_Follower
                     };
                     relationTm.BarButtonIndex = TabBarsButtonEnum.AddressList;
-                    await AsyncNavigatonTo("SelectCompanyStructPage", relationTm, callbackAction: _callbackParms =>
+                    await AsyncNavigatonTo("SelectCompanyStructPage", relationTm, transCallBack: _callbackParms =>
                     {
                         if (_callbackParms is SelStructTransModel chooseModel)
                         {

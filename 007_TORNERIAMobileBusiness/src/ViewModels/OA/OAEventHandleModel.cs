@@ -238,7 +238,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
 
         async void GoToReplyPage(OABaseModel baseModel, OAReplyTypeEnum replyType, string title, CommentDBModel baseComment = null)
         {
-            var writeModel = new OAWriteModel(baseModel) { Title = title, ReplyType = replyType };
+            var writeModel = new OAWriteModel(baseModel) { Title = title, CompanyID = _paramsModel?.Company?.ID ?? 0, ReplyType = replyType };
             if (baseComment != null)
             {
                 writeModel.replyModel.BaseCode = baseComment.Code;
@@ -349,26 +349,19 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
                 {
                     return;
                 }
-                var comment = new CommentDBModel()
-                {
-                    OrderType = baseModel.OrderType,
-                    DocEntry = baseModel.DocEntry,
-                    FormID = baseModel.FormID,
-                    TemplateID = baseModel.TemplateID,
-                    OrderCreateUser = baseModel.UserSign,
-                    Content = model.Content,
-                    At = model.At,
-                    BaseCode = cell.ShortCommentModel.Code,
-                    BaseUserSign = model.BaseUserSign,
-                    BaseUserName = model.BaseUserName,
-                    UserSign = company?.LoginUser == null ? 0 : company.LoginUser.UserSign,
-                    UserName = company?.LoginUser?.UserName,
-                    CreateDate = System.DateTime.Now
-                };
+                var writeModel = new OAWriteModel(baseModel) { CompanyID = company?.ID ?? 0, ReplyType = OAReplyTypeEnum.Comment };
+                var comment = writeModel.replyModel;
+                comment.Content = model.Content;
+                comment.At = model.At ?? comment.At;
+                comment.BaseCode = cell.ShortCommentModel.Code;
+                comment.BaseUserSign = model.BaseUserSign;
+                comment.BaseUserName = model.BaseUserName;
+                writeModel.ConfigCommentPostInfoData();
                 var (isSucc, codeResult) = await OAService.AddOaComment(company, comment);
                 if (isSucc)
                 {
                     comment.Code = codeResult.Result;
+                    writeModel.UpdateCommentModelSelf(comment);
                     AddCommentToModel(baseModel, comment);
                 }
             });
@@ -432,7 +425,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
         });
 
         /// <summary>
-        /// The "more" dialog lists the actions; follow and delete are carried out here.
+        /// The "more" dialog lists the actions; new task, follow and delete are carried out here.
         /// </summary>
         public Command CellFooterMoreCommand => new Command(t =>
         {
@@ -451,6 +444,9 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
                 }
                 switch (model.Index)
                 {
+                    case 1:
+                        NewTaskAction(baseModel);
+                        break;
                     case 5:
                         ConcernAction(baseModel);
                         break;
@@ -460,6 +456,19 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
                 }
             });
         });
+
+        /// <summary>
+        /// A new task that starts from the item's text.
+        /// </summary>
+        async void NewTaskAction(OABaseModel baseModel)
+        {
+            var taskModel = new OAWriteModel(new OATaskModel { OrderType = OAOrderType.Task, Content = baseModel.Content, BaseEntry = baseModel.DocEntry })
+            {
+                Title = AppResource.CreateTask,
+                CompanyID = _paramsModel?.Company?.ID ?? 0
+            };
+            await AsyncNavigatonTo("OAWritePage", taskModel);
+        }
 
         async void ConcernAction(OABaseModel baseModel)
         {

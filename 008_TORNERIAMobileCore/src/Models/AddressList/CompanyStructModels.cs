@@ -67,9 +67,12 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
         {
         }
 
+        /// <summary>
+        /// Without a template name the row uses the address book's "companyUserCell".
+        /// </summary>
         public AddressListUserModel(UserModel userModel, string templateName = null)
         {
-            TemplateName = templateName;
+            TemplateName = templateName ?? "companyUserCell";
             if (userModel == null)
                 return;
             CompanyID = userModel.CompanyID;

@@ -999,7 +999,7 @@ namespace TORNERIA.Mobile.Core.Models.OA
         /// <param name="pModel"></param>
         /// <param name="type">0保存 1审批</param>
         /// <returns></returns>
-        public static Dictionary<string, List<Dictionary<string, object>>> WebCheckDataSourceValid(this OADesignParamsModel pModel, int type)
+        public static Dictionary<string, List<Dictionary<string, object>>> WebCheckDataSourceValid(this OADesignParamsModel pModel, int type = 0)
         {
             //存储校验字段名称集合
             List<string> validFields = new List<string>();

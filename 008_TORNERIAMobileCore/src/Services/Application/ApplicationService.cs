@@ -218,7 +218,7 @@ namespace TORNERIA.Mobile.Core.Services.Application
         /// 从服务端获取Teamwork层级
         /// </summary>
         /// <returns></returns>
-        public static async Task<(bool hasGet, List<MobileMoudleItemModel>)> GetTeamworkUserLayout(this CompanyModel companyModel)
+        public static async Task<(bool hasGet, List<MobileMoudleItemModel> moudleList)> GetTeamworkUserLayout(this CompanyModel companyModel)
         {
             // On success the server result overwrites the local layout cache that the other layout
             // methods read.

@@ -324,9 +324,9 @@ namespace TORNERIA.Mobile.Core.Services.OA
             return await company.CallApiAsync<ApiItemResult<ApproveWorkFlowDataModel>>(ApiType.ApproveWorkFlowData, Args(("docEntry", docEntry)));
         }
 
-        public static async Task<ApiItemResult<AttachmentFolderModel>> GetMobileDesignAttachmentAsync(CompanyModel company, string uploadValue)
+        public static async Task<ApiItemResult<MobileDesignAttachmentModel>> GetMobileDesignAttachmentAsync(CompanyModel company, string uploadValue)
         {
-            return await company.CallApiAsync<ApiItemResult<AttachmentFolderModel>>(ApiType.GetMDAttachmentList, Args(("uploadValue", uploadValue)));
+            return await company.CallApiAsync<ApiItemResult<MobileDesignAttachmentModel>>(ApiType.GetMDAttachmentList, Args(("uploadValue", uploadValue)));
         }
 
         /// <summary>

@@ -19,6 +19,15 @@ namespace TORNERIA.Mobile.Core.Services.OA
     }
 
     /// <summary>
+    /// An attachment group of a designer field: its code and files.
+    /// </summary>
+    public class MobileDesignAttachmentModel
+    {
+        public string Code { get; set; }
+        public List<TORNERIA.EntityModel.Business.Document.AttachmentItemModel> Files { get; set; }
+    }
+
+    /// <summary>
     /// The approval of a document, or the document's draft.
     /// </summary>
     public class ApproveWorkFlowDataModel

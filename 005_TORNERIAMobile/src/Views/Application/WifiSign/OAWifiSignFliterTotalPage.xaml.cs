@@ -3,7 +3,6 @@ using Prism.Commands;
 using Prism.Ioc;
 using Prism.Services;
 using TORNERIA.Mobile.Business;
-using TORNERIA.Mobile.Business.Services.Implements;
 using TORNERIA.Mobile.ViewModels.Application;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -492,7 +492,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Project
 					return;
 				}
 
-				await AsyncNavigatonTo("OAAddProjectPage", this._paramsModel.Company, callBack: (t0) => { });
+				await AsyncNavigatonTo("OAAddProjectPage", this._paramsModel.Company, transCallBack: (t0) => { });
 			});
 
 		public Command ConfirmBtnCommand => new Command((t) => { GoBack(); });
