@@ -130,7 +130,12 @@ namespace TORNERIA.Mobile
             containerRegistry.RegisterForNavigation<Business.Views.Designer.OAFormatSearchPage>();
             containerRegistry.RegisterForNavigation<Business.Views.Designer.OADesignDropItemPage>();
             containerRegistry.RegisterForNavigation<Business.Views.Designer.OAPDFShowPage>();
+            containerRegistry.RegisterForNavigation<Business.Views.Designer.OADesignPopChoosePage>();
+            containerRegistry.RegisterForNavigation<Business.Views.Designer.OADesignTabPage>();
+            containerRegistry.RegisterForNavigation<Business.Views.Designer.OADesignAttachmentListPage>();
+            containerRegistry.RegisterForNavigation<Business.Views.Designer.OAExpenseChoosePage>();
             containerRegistry.RegisterForNavigation<Business.Views.OAWrite.OAWritePage>();
+            containerRegistry.RegisterForNavigation<Business.Views.OAWrite.OAReplyPage>();
             containerRegistry.RegisterForNavigation<Business.Views.OAWrite.OutSign.OAOutSignPage>();
             containerRegistry.RegisterForNavigation<Business.Views.OAWrite.Attached.OAApproveSectionUserPage>();
             containerRegistry.RegisterForNavigation<Business.Views.OAWrite.Attached.OAFileChoosePage>();
@@ -147,6 +152,8 @@ namespace TORNERIA.Mobile
             containerRegistry.RegisterDialog<Business.Views.Dialog.SAPPopChooseDialogPage, Business.ViewModels.Dialog.SAPPopChooseDialogPageViewModel>();
             containerRegistry.RegisterDialog<Business.Views.Dialog.DateTimePickerDialogPage, Business.ViewModels.Dialog.DateTimePickerDialogPageViewModel>();
             containerRegistry.RegisterDialog<Business.Views.OAWrite.Attached.OATaskNoticePage, Business.ViewModels.OAWrite.Attached.OATaskNoticePageViewModel>();
+            containerRegistry.RegisterDialog<Business.Views.OAWrite.Attached.OAShortReplyPage, Business.ViewModels.OAWrite.Attached.OAShortReplyPageViewModel>();
+            containerRegistry.RegisterDialog<Business.Views.OAWrite.Attached.OAFooterMorePage, Business.ViewModels.OAWrite.Attached.OAFooterMorePageViewModel>();
         }
     }
 }

@@ -1,16 +1,12 @@
-// Starts the app as Android starts it (MainActivity.OnCreate, OnResume), then reads commands from standard input:
-// show | tap TEXT | hold TEXT | type FIELD TEXT | back | quit  (FIELD may be quoted: type "User name" alice).
+// Starts the app as Android starts it, then reads commands from standard input and prints the screen after each:
+// show | tap TEXT | hold TEXT | type FIELD TEXT | back | quit   (a FIELD with spaces is quoted: type "User name" alice)
 using System;
 using System.Reflection;
 using System.Text;
 using AndroidHost;
 
 Console.InputEncoding = Console.OutputEncoding = Encoding.UTF8;
-var activity = new TORNERIA.Mobile.Droid.MainActivity();
-typeof(Android.App.Activity).GetMethod("OnCreate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(activity, new object[] { null });
-typeof(Android.App.Activity).GetMethod("OnResume", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(activity, null);
-
-var screen = new Screen();
+var screen = Screen.StartApp();
 Console.Write(screen.Show());
 string line;
 while ((line = Console.ReadLine()) != null)
@@ -39,6 +35,6 @@ while ((line = Console.ReadLine()) != null)
     }
     catch (Exception ex)
     {
-        Console.WriteLine($"! {(ex is TargetInvocationException ? ex.InnerException : ex).Message}");
+        Console.WriteLine("! " + (ex is TargetInvocationException ? ex.InnerException : ex).Message);
     }
 }

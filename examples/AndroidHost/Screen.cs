@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
@@ -61,8 +62,29 @@ namespace AndroidHost
 
         int _toastsShown;
 
-        /// <summary>The screen once nothing changes any more (same text for 300 ms).</summary>
+        /// <summary>Starts the app as Android does: creates MainActivity, then OnCreate (no saved state) and OnResume.</summary>
+        public static Screen StartApp()
+        {
+            var activity = new TORNERIA.Mobile.Droid.MainActivity();
+            var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            typeof(Android.App.Activity).GetMethod("OnCreate", flags).Invoke(activity, new object[] { null });
+            typeof(Android.App.Activity).GetMethod("OnResume", flags).Invoke(activity, null);
+            return new Screen();
+        }
+
+        /// <summary>The screen once nothing changes any more (same text for 300 ms), then the toasts shown since the last Show.</summary>
         public string Show()
+        {
+            var screen = Settle();
+            lock (Toasts)
+            {
+                var toasts = Toasts.Skip(_toastsShown).ToList();
+                _toastsShown = Toasts.Count;
+                return screen + string.Concat(toasts.Select(t => "(toast) " + t + "\n"));
+            }
+        }
+
+        string Settle()
         {
             var watch = System.Diagnostics.Stopwatch.StartNew();
             string last = Render();
@@ -77,18 +99,13 @@ namespace AndroidHost
                     stableSince = watch.Elapsed;
                 }
             }
-            lock (Toasts)
-            {
-                var toasts = Toasts.Skip(_toastsShown).ToList();
-                _toastsShown = Toasts.Count;
-                return last + string.Concat(toasts.Select(t => "(toast) " + t + "\n"));
-            }
+            return last;
         }
 
         /// <summary>Taps the button, toolbar item, tab, row, tappable label or image, menu or dialog button showing text.</summary>
         public string Tap(string text)
         {
-            Show();
+            Settle();
             var target = Find(text, t => t.Tap != null) ?? throw new InvalidOperationException($"nothing to tap shows \"{text}\"");
             _menu = null;
             target.Tap();
@@ -98,7 +115,7 @@ namespace AndroidHost
         /// <summary>Long-presses what shows text: its long-press command, or the row's menu.</summary>
         public string Hold(string text)
         {
-            Show();
+            Settle();
             var target = Find(text, t => t.Hold != null) ?? throw new InvalidOperationException($"nothing to long-press shows \"{text}\"");
             target.Hold();
             return Show();
@@ -107,7 +124,7 @@ namespace AndroidHost
         /// <summary>Types text into the entry, editor or search bar named field (placeholder, AutomationId or label before it).</summary>
         public string Type(string field, string text)
         {
-            Show();
+            Settle();
             var found = _fields.FirstOrDefault(f => f.Names.Contains(field))
                 ?? _fields.FirstOrDefault(f => f.Names.Any(n => n.IndexOf(field, StringComparison.OrdinalIgnoreCase) >= 0))
                 ?? throw new InvalidOperationException($"no field \"{field}\" to type into");
@@ -136,13 +153,6 @@ namespace AndroidHost
             else if (_menu != null)
             {
                 _menu = null;
-            }
-            else if (PrismDialog(PageUtilities.GetCurrentPage(main)) is AbsoluteLayout overlay)
-            {
-                foreach (var tap in overlay.Children[overlay.Children.Count - 2].GestureRecognizers.OfType<TapGestureRecognizer>())
-                {
-                    tap.SendTapped((View)overlay.Children[overlay.Children.Count - 2]);
-                }
             }
             else if (main?.Navigation.ModalStack.Count > 0)
             {
@@ -176,7 +186,7 @@ namespace AndroidHost
                 {
                     return RenderOnce();
                 }
-                catch (InvalidOperationException) when (attempt < 5)
+                catch (Exception) when (attempt < 5)
                 {
                     // A collection changed under the walk (async work going on): look again.
                     Thread.Sleep(20);
@@ -277,14 +287,6 @@ namespace AndroidHost
                 Line($"[{text}]");
                 Add(text, tap);
             }
-        }
-
-        /// <summary>The AbsoluteLayout (former content, mask, dialog view) Prism's dialog service puts over the page.</summary>
-        static AbsoluteLayout PrismDialog(Page page)
-        {
-            return page is ContentPage contentPage && contentPage.Content is AbsoluteLayout layout && layout.Children.Count >= 2
-                && layout.Children[layout.Children.Count - 2] is BoxView && layout.Children.Last().BindingContext is IDialogAware
-                ? layout : null;
         }
 
         static string TextOf(Element element)

@@ -45,10 +45,10 @@ namespace TORNERIA.Mobile.Core.Services.OA
         /// </summary>
         public static string GetAttachThumbURLWithFileID(CompanyModel company, string fileID, int width, int height)
         {
-            var url = GetAttachURLWithFileID(company, fileID);
-            if (string.IsNullOrEmpty(url) || fileID.Contains("http"))
-                return url;
-            return $"{url}?width={width}&height={height}";
+            if (string.IsNullOrEmpty(fileID) || company == null || fileID.Contains("http") || fileID.StartsWith("url:"))
+                return GetAttachURLWithFileID(company, fileID);
+            var server = string.IsNullOrEmpty(company.LoginUser?.DownloadServer) ? company.DownLoadServer : company.LoginUser.DownloadServer;
+            return $"{(server ?? string.Empty).TrimEnd('/')}/api/File/v1/thumb/{company.ID}/{fileID}/{width}/{height}";
         }
 
         /// <summary>
