@@ -387,7 +387,7 @@ namespace AndroidHost
                     Add(buttonName, imageButton.IsEnabled ? () => ((IButtonController)imageButton).SendClicked() : (Action)null, hold);
                     break;
                 case Image image:
-                    if (imageButtonLike(image))
+                    if (tap != null || hold != null)
                     {
                         var imageName = ImageName(image, image.Source);
                         Put($"[{imageName}]", row);
@@ -448,8 +448,6 @@ namespace AndroidHost
                     }
                     break;
             }
-
-            bool imageButtonLike(Image image) => image.GestureRecognizers.Count > 0 || image.GetValue(Vapolia.Lib.Ui.Gesture.LongPressCommandProperty) != null;
         }
 
         void WalkList(ListView list)

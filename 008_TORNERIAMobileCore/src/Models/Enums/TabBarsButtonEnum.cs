@@ -15,8 +15,6 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         Cproject_Excuting,
         Cproject_Completed,
         Cproject_Cancelled,
-        Button1,
-        Button2,
         ByUserCode,
         ByMobilePhone,
         ByCompanyCode,
@@ -28,6 +26,8 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         local,
         sure,
         // 005/007 的名称
+        Button1 = SelStruct_Normal_Enum, // 知识库两个页签按序号取值
+        Button2 = SelStruct_Colleague_Enum,
         Dept = SelStruct_Colleague_Enum,
         AddressList = SelStruct_Colleague_Enum,
         ButtonViewModelIndexForNext = SelStruct_Colleague_Enum,
