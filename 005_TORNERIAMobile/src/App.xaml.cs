@@ -27,6 +27,8 @@ namespace TORNERIA.Mobile
             InitializeComponent();
 
             EnvironmentService.Init();
+            // The named clients include the stored companies' servers, read from the database that Init opens.
+            Container.Resolve<IContainerRegistry>().RegisterInstance(new ServiceCollection().AddHttpClientExtensions().BuildServiceProvider().GetRequiredService<IHttpClientFactory>());
 
             // A stored platform user goes straight to the tabs, anyone else logs in first.
             if (AppSettingService.IsLogin)
@@ -47,7 +49,6 @@ namespace TORNERIA.Mobile
 
         protected override void RegisterTypes(IContainerRegistry containerRegistry)
         {
-            containerRegistry.RegisterInstance(new ServiceCollection().AddHttpClientExtensions().BuildServiceProvider().GetRequiredService<IHttpClientFactory>());
             containerRegistry.RegisterSingleton<IPageBehaviorFactory, CustomPageBehaviorFactory>();
 
             containerRegistry.RegisterForNavigation<NavigationPage>();

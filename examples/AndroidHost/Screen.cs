@@ -1,7 +1,9 @@
 // The phone's screen and finger for the running app: renders the page on top as text and raises what a tap,
 // a long press, typing or the back button raise on the phone.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -49,6 +51,9 @@ namespace AndroidHost
         /// <summary>Every toast shown so far, oldest first.</summary>
         public static List<string> Toasts { get; } = new List<string>();
 
+        /// <summary>HTTP requests of the app under way (by request id), with their start.</summary>
+        static readonly ConcurrentDictionary<object, DateTime> Requests = new ConcurrentDictionary<object, DateTime>();
+
         static Screen()
         {
             Android.Widget.Toast.Shown += text =>
@@ -58,6 +63,38 @@ namespace AndroidHost
                     Toasts.Add(text);
                 }
             };
+            // HttpClient reports each request's start and end here.
+            DiagnosticListener.AllListeners.Subscribe(new Observer<DiagnosticListener>(listener =>
+            {
+                if (listener.Name == "HttpHandlerDiagnosticListener")
+                {
+                    listener.Subscribe(new Observer<KeyValuePair<string, object>>(e =>
+                    {
+                        var id = e.Value?.GetType().GetProperty("LoggingRequestId")?.GetValue(e.Value);
+                        if (id == null)
+                        {
+                            return;
+                        }
+                        if (e.Key == "System.Net.Http.Request")
+                        {
+                            Requests[id] = DateTime.UtcNow;
+                        }
+                        else if (e.Key == "System.Net.Http.Response")
+                        {
+                            Requests.TryRemove(id, out _);
+                        }
+                    }));
+                }
+            }));
+        }
+
+        class Observer<T> : IObserver<T>
+        {
+            readonly Action<T> _next;
+            public Observer(Action<T> next) => _next = next;
+            public void OnNext(T value) => _next(value);
+            public void OnCompleted() { }
+            public void OnError(Exception error) { }
         }
 
         int _toastsShown;
@@ -84,12 +121,25 @@ namespace AndroidHost
             }
         }
 
+        /// <summary>Shows the screen once it holds text (or after Timeout, as it is then).</summary>
+        public string WaitFor(string text)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.Elapsed < Timeout && !Render().Contains(text))
+            {
+                Thread.Sleep(50);
+            }
+            return Show();
+        }
+
+        /// <summary>Waits until the screen stays the same for 300 ms with no request of the last 10 s under way.</summary>
         string Settle()
         {
-            var watch = System.Diagnostics.Stopwatch.StartNew();
+            var watch = Stopwatch.StartNew();
             string last = Render();
             var stableSince = watch.Elapsed;
-            while (watch.Elapsed < Timeout && watch.Elapsed - stableSince < TimeSpan.FromMilliseconds(300))
+            while (watch.Elapsed < Timeout && (watch.Elapsed - stableSince < TimeSpan.FromMilliseconds(300)
+                || Requests.Values.Any(start => DateTime.UtcNow - start < TimeSpan.FromSeconds(10))))
             {
                 Thread.Sleep(50);
                 var now = Render();
@@ -387,7 +437,8 @@ namespace AndroidHost
                     Add(buttonName, imageButton.IsEnabled ? () => ((IButtonController)imageButton).SendClicked() : (Action)null, hold);
                     break;
                 case Image image:
-                    if (tap != null || hold != null)
+                    // Shown where a tap on it does something of its own, or outside list rows.
+                    if (image.GestureRecognizers.Count > 0 || row == null && (tap != null || hold != null))
                     {
                         var imageName = ImageName(image, image.Source);
                         Put($"[{imageName}]", row);
@@ -404,7 +455,7 @@ namespace AndroidHost
                         _fields.Add(new Field { View = input, Names = new[] { placeholder, input.AutomationId, _lastLabel }.Where(n => !string.IsNullOrEmpty(n)).ToArray() });
                     }
                     break;
-                case Switch toggle:
+                case Xamarin.Forms.Switch toggle:
                     Put($"[switch {(toggle.IsToggled ? "on" : "off")}] {_lastLabel}", row);
                     Add(_lastLabel, toggle.IsEnabled ? () => toggle.IsToggled = !toggle.IsToggled : (Action)null);
                     break;
@@ -516,7 +567,10 @@ namespace AndroidHost
                         break;
                 }
                 var text = string.Join(" | ", parts.Where(p => !string.IsNullOrEmpty(p)));
-                Line(mark + text);
+                if (text != "" || tap != null)
+                {
+                    Line(mark + text);
+                }
                 Add(text, tap, hold);
             }
         }

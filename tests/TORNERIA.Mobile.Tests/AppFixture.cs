@@ -95,6 +95,22 @@ namespace TORNERIA.Mobile.Tests
             return screen;
         }
 
+        /// <summary> Starts the app with the seeded platform user logged in to the seeded company (J8 through Mine -> MineCompany) </summary>
+        public Screen StartWithCompany(string account = "admin", string password = "123456")
+        {
+            var screen = StartLoggedIn();
+            screen.Tap("Mine");
+            if (screen.Tap("MineCompany").Contains("[Login]"))
+            {
+                screen.Tap("Login");
+                screen.Type("PleaseInputAccountCode", account);
+                screen.Type("PleaseInputPwd", password);
+                screen.Tap("Login");
+            }
+            screen.Back();
+            return screen;
+        }
+
         public void Dispose()
         {
             try { _server.Kill(true); } catch (InvalidOperationException) { }

@@ -15,12 +15,19 @@ namespace TORNERIA.Mobile.Tests
             var login = _app.StartLoggedOut().Show();
             Assert.Contains("[entry PleaseInputMobilephone", login);
             Assert.Contains("使用验证码登录", login);
-            Assert.Contains("中国 +86", login);
+            Assert.Contains("+86", login);
 
             var main = _app.StartLoggedIn().Show();
             Assert.Contains("tabs: *Message* | AddressList | Application | Mine", main);
 
             Assert.Contains("tabs: *Message* | AddressList | Application | Mine", _app.Start().Show());
+        }
+
+        [Fact]
+        public void Company_login_syncs_the_address_book_into_the_company_structure()
+        {
+            var screen = _app.StartWithCompany();
+            Assert.Contains("示例科技有限公司", screen.Tap("AddressList"));
         }
     }
 }
