@@ -288,8 +288,8 @@ public static class CompanyRoutes
         });
         Co(app, "POST", "/api/CompanyUser/V1/ChangePassword", (r, c, u) =>
         {
-            var x = c.User(r.Int("UserSign", u.UserSign));
-            if (x == null) return Fail("用户不存在");
+            // The signed-in user's own password: after a forced change the app sends the platform user's UserSign.
+            var x = u;
             if (!PasswordMatches(x.Password, r.Str("OldPassword"))) return Fail("原密码错误");
             if (string.IsNullOrEmpty(r.Str("NewPassword") ?? r.Str("Password"))) return Fail("密码不能为空");
             x.Password = r.Str("NewPassword") ?? r.Str("Password");

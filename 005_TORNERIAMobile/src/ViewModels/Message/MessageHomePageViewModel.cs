@@ -813,9 +813,10 @@ namespace TORNERIA.Mobile.ViewModels.Message
         {
             MessagingCenter.Unsubscribe<object, string>(this, AppResource.LoginOut);
             MessagingCenter.Unsubscribe<object, string>(this, "MessagePageOpenScanPageResult");
+            MessagingCenter.Unsubscribe<object, string>(this, "ForceToChangePassword");
             
             AppSettingService.AppSetting.PlatformLoginUser = null;
-            AppSettingService.Logoff();
+            await AppSettingService.Logoff();
             
             _imSDKService.LoginOut();
             
