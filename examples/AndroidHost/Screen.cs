@@ -132,7 +132,10 @@ namespace AndroidHost
             return Show();
         }
 
-        /// <summary>Waits until the screen stays the same for 300 ms with no request of the last 10 s under way.</summary>
+        /// <summary>
+        /// Waits until the screen stays the same for 300 ms while the app is idle: no HTTP request of the last 10 s
+        /// under way and, besides the rendering, under a fifth of a processor in use.
+        /// </summary>
         string Settle()
         {
             var watch = Stopwatch.StartNew();
@@ -141,15 +144,27 @@ namespace AndroidHost
             while (watch.Elapsed < Timeout && (watch.Elapsed - stableSince < TimeSpan.FromMilliseconds(300)
                 || Requests.Values.Any(start => DateTime.UtcNow - start < TimeSpan.FromSeconds(10))))
             {
+                var cpu = ProcessorTime();
+                var start = watch.Elapsed;
                 Thread.Sleep(50);
+                var rendering = watch.Elapsed;
                 var now = Render();
-                if (now != last)
+                var busy = ProcessorTime() - cpu - (watch.Elapsed - rendering) > (watch.Elapsed - start) / 5;
+                if (now != last || busy)
                 {
                     last = now;
                     stableSince = watch.Elapsed;
                 }
             }
             return last;
+        }
+
+        static TimeSpan ProcessorTime()
+        {
+            using (var process = Process.GetCurrentProcess())
+            {
+                return process.TotalProcessorTime;
+            }
         }
 
         /// <summary>Taps the button, toolbar item, tab, row, tappable label or image, menu or dialog button showing text.</summary>
