@@ -1,0 +1,153 @@
+using System;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
+using System.Text.Json.Nodes;
+using Xunit;
+
+namespace TORNERIA.Mobile.Tests
+{
+    /// <summary>
+    /// Messages (J13-J17) and CRM master data (J46-J50). Messages arise on the server when a colleague on another phone
+    /// writes a document; that colleague is played by plain calls to the server with his own company session.
+    /// </summary>
+    [Collection("app")]
+    public class MessageCrmJobTests
+    {
+        private readonly AppFixture _app;
+
+        public MessageCrmJobTests(AppFixture app) => _app = app;
+
+        /// <summary> The app with admin logged in to the company; a first start that was not settled yet is started again </summary>
+        private AndroidHost.Screen Company()
+        {
+            try
+            {
+                return _app.StartWithCompany();
+            }
+            catch (InvalidOperationException)
+            {
+                return _app.StartWithCompany();
+            }
+        }
+
+        private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 6);
+
+        /// <summary> The company user's call to the server from his own phone: log in, then one call with the session token </summary>
+        private JsonNode As(string account, string method, string path, object body = null)
+        {
+            using var http = new HttpClient { BaseAddress = new Uri(_app.Url) };
+            var login = Send(http, HttpMethod.Post, "/api/UserLogin/V1/Login", new { UserCode = account, Password = "123456", CompanyID = 1 });
+            http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (string)login["Result"]["Token"]);
+            return Send(http, new HttpMethod(method), path, body);
+        }
+
+        private static JsonNode Send(HttpClient http, HttpMethod method, string path, object body)
+        {
+            var request = new HttpRequestMessage(method, path);
+            if (body != null)
+            {
+                request.Content = new StringContent(System.Text.Json.JsonSerializer.Serialize(body), Encoding.UTF8, "application/json");
+            }
+            var reply = JsonNode.Parse(http.Send(request).Content.ReadAsStringAsync().Result);
+            Assert.Equal(0, (int)reply["Code"]);
+            return reply;
+        }
+
+        /// <summary> Zhang sends admin a work notice: a document written with admin as its CC user </summary>
+        private string NoticeFromZhang(string text)
+        {
+            As("zhang", "POST", "/api/OA/V1/Create", new { OrderType = 0, FormName = text, Content = text, CCUsers = new[] { new { UserSign = 1 } } });
+            return "张三: " + text;
+        }
+
+        [Fact]
+        public void J13_message_list_shows_a_new_notice_unread_a_tap_marks_it_read_and_delete_removes_the_title()
+        {
+            var screen = Company();
+            var text = NoticeFromZhang(Unique("周会通知"));
+
+            var list = screen.Tap("Message");
+            var row = list.Split('\n').First(l => l.Contains(text));
+            Assert.Contains("工作通知", row);
+            Assert.EndsWith("| 1", row);
+
+            screen.Tap(text);
+            screen.Back();
+            Assert.DoesNotContain(text + " | 1", screen.Show());
+
+            screen.Hold(text);
+            screen.Tap("Delete");
+            var done = screen.Tap("Ok");
+            Assert.DoesNotContain(text, done);
+            Assert.Contains("(toast) Delete Success", done);
+            Assert.DoesNotContain(text, screen.Tap("Mine") + screen.Tap("Message"));
+        }
+
+        [Fact]
+        public void J14_a_notice_opens_its_messages_and_one_can_be_deleted()
+        {
+            var screen = Company();
+            var subject = Unique("放假通知");
+            var text = NoticeFromZhang(subject);
+
+            screen.Tap("Message");
+            var notice = screen.Tap(text);
+            Assert.Contains("工作通知", notice);
+            Assert.Contains($"{subject} | ", notice);
+
+            screen.Hold(subject);
+            screen.Tap("Delete");
+            var done = screen.Tap("Ok");
+            Assert.DoesNotContain(subject, done);
+            Assert.Contains("(toast) Delete Success", done);
+            screen.Back();
+        }
+
+        [Fact]
+        public void J17_approval_and_forum_messages_open_their_tab_pages()
+        {
+            var screen = Company();
+            var form = Unique("请假单");
+            As("zhang", "POST", "/api/OA/V1/CreateApprove", new { FormName = form, Content = form + "三天", CurrApproveUser = new[] { new { UserSign = 1 } } });
+            var post = Unique("论坛帖");
+            As("zhang", "POST", "/api/OA/V1/Create", new { OrderType = 21, FormName = post, Content = post });
+
+            screen.Tap("Message");
+            var approvals = screen.Tap("张三提交的审批待您处理");
+            Assert.Contains("Wait Mine Approval", approvals);
+            Assert.Contains($"张三 | {form} | ", approvals);
+            Assert.Contains(form + "三天", approvals);
+            screen.Back();
+
+            var forum = screen.Tap("张三: " + post);
+            Assert.Contains("BBS", forum);
+            Assert.Contains("Had Read", forum);
+            screen.Back();
+        }
+
+        [Fact]
+        public void J47_a_customer_added_by_hand_is_stored_and_listed()
+        {
+            var screen = Company();
+            var name = Unique("新客户");
+            screen.Tap("Application");
+            screen.Tap("客户管理");
+            screen.Tap("right_bar_add_icon.png");
+            screen.Tap("ManualAddCustomer");
+            screen.Type("Customer ShortName", name);
+            screen.Type("Customer FullName", name + "有限公司");
+            screen.Type("Telephone", "021-5550001");
+            Assert.Contains("(toast) UploadSuccess", screen.Tap("Confirm"));
+
+            if (screen.WaitFor("[search").Contains("AddCustomer"))
+            {
+                screen.Back();
+            }
+            var found = screen.Type("Search", name);
+            Assert.Contains($"{name} | 管理员 | {name}有限公司", found);
+            Assert.DoesNotContain("上海华东贸易有限公司", found);
+        }
+    }
+}
