@@ -333,7 +333,7 @@ public static class OaRoutes
         // ---- I17 follow ----
         Co(app, "POST", "/api/OA/V1/Concern/{concern}", (r, c, u) =>
         {
-            var code = r.Str("ObjCode") ?? r.Str("CardCode") ?? r.Str("DocEntry") ?? r.Str("Code");
+            var code = r.Str("ObjCode") ?? r.Str("DocCode") ?? r.Str("CardCode") ?? r.Str("DocEntry") ?? r.Str("Code");
             if (string.IsNullOrEmpty(code)) return Fail("参数错误");
             var list = c.T("Concerns");
             foreach (var x in Rows(c, "Concerns").Where(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == code).ToList()) list.Remove(x);
@@ -468,7 +468,7 @@ public static class OaRoutes
             var res = p.DeepClone().AsObject();
             res["Contacts"] = new JsonArray(Rows(c, "Contacts").Where(x => S(x, "CardCode") == S(p, "CardCode")).Select(x => Clone(x)).ToArray());
             res["OwnerName"] = c.User(L(p, "OwnerCode"))?.UserName;
-            res["MeConcern"] = Rows(c, "Concerns").Any(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == S(p, "CardCode"));
+            res["IsConcern"] = Rows(c, "Concerns").Any(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == S(p, "CardCode"));
             return Ok(res);
         });
         Co(app, "GET", "/api/MasterData/V1/ContactHome/{code}", (r, c, u) =>

@@ -19,17 +19,33 @@ namespace TORNERIA.Mobile.Tests
 
         public MessageCrmJobTests(AppFixture app) => _app = app;
 
-        /// <summary> The app with admin logged in to the company; a first start that was not settled yet is started again </summary>
+        /// <summary>
+        /// The app with admin logged in to the company. A start that finds the seeded platform user logged in keeps him (a log-out
+        /// and log-in again is slow); a first start that was not settled yet is started again.
+        /// </summary>
         private AndroidHost.Screen Company()
         {
-            try
+            var screen = _app.Start();
+            if (!screen.Show().Contains("tabs:") || !screen.Tap("Mine").Contains("管理员"))
             {
-                return _app.StartWithCompany();
+                try
+                {
+                    return _app.StartWithCompany();
+                }
+                catch (InvalidOperationException)
+                {
+                    return _app.StartWithCompany();
+                }
             }
-            catch (InvalidOperationException)
+            if (screen.Tap("MineCompany").Contains("[Login]"))
             {
-                return _app.StartWithCompany();
+                screen.Tap("Login");
+                screen.Type("PleaseInputAccountCode", "admin");
+                screen.Type("PleaseInputPwd", "123456");
+                screen.Tap("Login");
             }
+            screen.Back();
+            return screen;
         }
 
         private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -148,6 +164,64 @@ namespace TORNERIA.Mobile.Tests
             var found = screen.Type("Search", name);
             Assert.Contains($"{name} | 管理员 | {name}有限公司", found);
             Assert.DoesNotContain("上海华东贸易有限公司", found);
+        }
+
+        [Fact]
+        public void J46_customer_list_shows_the_customers_a_search_narrows_it_and_the_scope_can_be_chosen()
+        {
+            var screen = Company();
+            screen.Tap("Application");
+            var list = screen.Tap("客户管理");
+            Assert.Contains("张三 | 上海华东贸易有限公司 | 上海市浦东新区世纪大道1号", list);
+            Assert.Contains("管理员 | 北京京北科技有限公司", list);
+
+            var found = screen.Type("Search", "京北");
+            Assert.Contains("北京京北科技有限公司", found);
+            Assert.DoesNotContain("上海华东贸易有限公司", found);
+
+            screen.Tap("application_down_icon.png");
+            Assert.StartsWith("==  ==\nMine Responsible\n", screen.Tap("Mine Responsible"));
+        }
+
+        [Fact]
+        public void J48_contact_list_opens_a_contacts_master_data()
+        {
+            var screen = Company();
+            screen.Tap("Application");
+            Assert.Contains("- 陈经理 | ", screen.Tap("联系人管理"));
+            var master = screen.Tap("陈经理");
+            Assert.Contains("Contact\n", master);
+            Assert.Contains("陈经理\n+ Concern", master);
+        }
+
+        [Fact]
+        public void J49_project_list_shows_its_states_and_opens_a_projects_master_data()
+        {
+            var screen = Company();
+            screen.Tap("Application");
+            var list = screen.Tap("项目管理");
+            Assert.Contains("- Excuting\n- Had Closed\n- Had Cancelled", list);
+            Assert.Contains("华东区域推广 | PRJ01", list);
+            var master = screen.Tap("华东区域推广");
+            Assert.Contains("Project\n", master);
+            Assert.Contains("华东区域推广", master);
+        }
+
+        [Fact]
+        public void J50_following_a_customer_is_stored_and_can_be_taken_back()
+        {
+            var screen = Company();
+            screen.Tap("Application");
+            screen.Tap("客户管理");
+            Assert.Contains("+ Concern", screen.Tap("上海华东贸易有限公司"));
+
+            var followed = screen.Tap("+ Concern");
+            Assert.Contains("(toast) Concern Success", followed);
+            Assert.Contains("Cancel Concern", followed);
+            Assert.True((bool)As("admin", "GET", "/api/MasterData/V1/BPartnerHome/C0001")["Result"]["IsConcern"]);
+
+            Assert.Contains("+ Concern", screen.Tap("Cancel Concern"));
+            Assert.False((bool)As("admin", "GET", "/api/MasterData/V1/BPartnerHome/C0001")["Result"]["IsConcern"]);
         }
     }
 }
