@@ -35,10 +35,13 @@ public static class OaRoutes
         return list.Distinct().ToList();
     }
 
-    /// <summary>Adds one message row per recipient (table Messages); the title type comes from table MessageTypes by OrderType.</summary>
-    public static void Notify(Company c, IEnumerable<int> to, JsonObject d, string text)
+    /// <summary>
+    /// Adds one message row per recipient (table Messages); the title type comes from table MessageTypes by OrderType,
+    /// or by the kind given (-1 a comment on one's document, -2 an @ in a comment).
+    /// </summary>
+    public static void Notify(Company c, IEnumerable<int> to, JsonObject d, string text, long? kind = null)
     {
-        var orderType = L(d, "OrderType");
+        var orderType = kind ?? L(d, "OrderType");
         var mt = Rows(c, "MessageTypes").FirstOrDefault(x => L(x, "OrderType") == orderType) ?? Rows(c, "MessageTypes").FirstOrDefault(x => L(x, "OrderType") == 0);
         foreach (var s in to.Distinct())
         {
@@ -201,10 +204,9 @@ public static class OaRoutes
             if (d == null) return Fail("单据不存在");
             if (string.IsNullOrWhiteSpace(r.Str("Content")) && r.Node("Files") is not JsonArray { Count: > 0 }) return Fail("回复内容不能为空");
             var m = Comment(c, u, d, r.Obj, null);
-            var to = new List<int> { (int)L(d, "UserSign") };
-            foreach (var a in (r.Node("At") as JsonArray)?.OfType<JsonObject>() ?? Enumerable.Empty<JsonObject>())
-                if (int.TryParse(S(a, "AtValue") ?? S(a, "UserSign") ?? S(a, "AtKey"), out var s)) to.Add(s);
-            Notify(c, to.Where(s => s != u.UserSign), d, $"{u.UserName}回复: {S(m, "Content")}");
+            var at = AtUsers(m).Where(s => s > 0 && s != u.UserSign).ToList();
+            Notify(c, new[] { (int)L(d, "UserSign") }.Where(s => s != u.UserSign && !at.Contains(s)), d, $"{u.UserName}回复: {S(m, "Content")}", -1);
+            Notify(c, at, d, $"{u.UserName}回复: {S(m, "Content")}", -2);
             return Ok(L(m, "Code"));
         });
         Co(app, "POST", "/api/OA/V1/JournalScore/{score}", (r, c, u) =>

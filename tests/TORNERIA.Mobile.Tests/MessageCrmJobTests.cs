@@ -28,13 +28,15 @@ namespace TORNERIA.Mobile.Tests
             var screen = _app.Start();
             if (!screen.Show().Contains("tabs:") || !screen.Tap("Mine").Contains("管理员"))
             {
-                try
+                for (var tries = 1; ; tries++)
                 {
-                    return _app.StartWithCompany();
-                }
-                catch (InvalidOperationException)
-                {
-                    return _app.StartWithCompany();
+                    try
+                    {
+                        return _app.StartWithCompany();
+                    }
+                    catch (InvalidOperationException) when (tries < 3)
+                    {
+                    }
                 }
             }
             if (screen.Tap("MineCompany").Contains("[Login]"))
@@ -118,6 +120,22 @@ namespace TORNERIA.Mobile.Tests
             var done = screen.Tap("Ok");
             Assert.DoesNotContain(subject, done);
             Assert.Contains("(toast) Delete Success", done);
+            screen.Back();
+        }
+
+        [Fact]
+        public void J16_a_comment_on_my_post_arrives_as_a_comment_message_that_lists_it()
+        {
+            var screen = Company();
+            var post = Unique("周报");
+            var docEntry = (long)As("admin", "POST", "/api/OA/V1/Create", new { OrderType = 0, FormName = post, Content = post, CCUsers = new[] { new { UserSign = 2 } } })["Result"];
+            var reply = Unique("收到，已阅");
+            As("zhang", "POST", "/api/OA/V1/AddComment", new { DocEntry = docEntry, Content = reply });
+
+            screen.Tap("Message");
+            var comments = screen.Tap("张三回复: " + reply);
+            Assert.Contains("评论", comments);
+            Assert.Contains(reply, comments);
             screen.Back();
         }
 
