@@ -15,7 +15,7 @@ namespace TORNERIA.DataUtils
             var config = new LoggingConfiguration();
             var file = new FileTarget("file")
             {
-                FileName = "${basedir}/logs/${level}_${shortdate}.log",
+                FileName = "${specialfolder:folder=LocalApplicationData}/logs/${level}_${shortdate}.log",
                 Layout = "${longdate} ${message}${onexception:${newline}${exception:format=tostring}}",
                 Encoding = System.Text.Encoding.UTF8
             };

@@ -122,7 +122,7 @@ public static class DocumentRoutes
             }
         }
         var r = await ReadAsync(ctx);
-        if (files.Count == 0 && r.Raw != null) files.Add((Unbase64(ctx.Request.Headers["FileName"].ToString()), r.Raw));
+        if (files.Count == 0 && (r.Raw != null || ctx.Request.Headers.ContainsKey("FileName"))) files.Add((Unbase64(ctx.Request.Headers["FileName"].ToString()), r.Raw ?? Array.Empty<byte>()));
         lock (Store.Gate)
         {
             if (r.S == null) return Json(Relogin());

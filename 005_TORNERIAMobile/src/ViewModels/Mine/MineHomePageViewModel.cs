@@ -209,7 +209,7 @@ namespace TORNERIA.Mobile.ViewModels.Mine
                 return new Command(t =>
                 {
                     this.isToPersonInfoPage = true;
-                    this.AsyncTabPageNavigatonTo("PersonInfoPage", null);
+                    this.AsyncTabPageNavigatonTo("PersonInfoPage", "");
                 });
             }
         }
@@ -227,7 +227,7 @@ namespace TORNERIA.Mobile.ViewModels.Mine
                     {
                         case MineHomeCellTypeEnum.Setting:
                             {
-                                this.AsyncTabPageNavigatonTo("SettingHomePage", null);
+                                this.AsyncTabPageNavigatonTo("SettingHomePage", "");
                             }
                             break;
 
