@@ -64,6 +64,8 @@ namespace TORNERIA.Mobile.Tests
         public Screen Start()
         {
             Environment.SetEnvironmentVariable("TORNERIA_DOCUMENT_URL", Url);
+            // A phone starts the app in a new process: the previous start's message subscribers end with it.
+            typeof(Xamarin.Forms.MessagingCenter).GetMethod("ClearSubscribers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
             return Screen.StartApp();
         }
 
@@ -92,6 +94,7 @@ namespace TORNERIA.Mobile.Tests
             screen.Type("PleaseInputMobilephone", phone);
             screen.Type("PleaseInputPwd", password);
             screen.Tap("Login");
+            screen.WaitFor("tabs:");
             return screen;
         }
 
