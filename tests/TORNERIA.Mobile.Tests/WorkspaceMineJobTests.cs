@@ -179,5 +179,53 @@ namespace TORNERIA.Mobile.Tests
             Has(screen.Tap("Setting"), "上传日志", "About");
             Has(screen.Tap("上传日志") + screen.Show(), "(toast) 上传成功");
         }
+
+        [Fact]
+        public void Profile_edit_saves_the_company_qq_on_the_server_and_a_new_visit_shows_it()
+        {
+            var screen = StartWithCompany();
+            screen.Tap("Mine");
+            TapOn(All<UserHeadImageEx>(Current).First());
+            Has(screen.Show(), "示例科技有限公司", "QQ", "10001");
+
+            var qq = DateTime.Now.Ticks.ToString().Substring(8);
+            screen.Type("PleaseInputQQ", qq);
+            // the keyboard closes: the entry loses focus, as its Android renderer reports
+            var entry = All<EntryEx>(Current).Single(e => e.Text == qq);
+            entry.FoucsAction(false);
+            screen.Show();
+
+            screen = StartWithCompany();
+            screen.Tap("Mine");
+            TapOn(All<UserHeadImageEx>(Current).First());
+            Has(screen.Show(), "示例科技有限公司");
+            Assert.Contains(All<EntryEx>(Current), e => e.Text == qq);
+        }
+
+        [Fact]
+        public void Drafts_lists_the_user_drafts_deletes_one_from_its_menu_and_empties_the_rest()
+        {
+            var screen = StartWithCompany();
+            var first = "草稿一" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var second = "草稿二" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            foreach (var content in new[] { first, second })
+            {
+                TORNERIA.Mobile.Core.Models.Storage.DraftModel.InsertOrReplaceDraft(new TORNERIA.Mobile.Core.Models.Storage.DraftModel
+                {
+                    CompanyID = 1, Title = "任务", Content = content, PageName = "OAWritePage", Json = "{}",
+                }).Wait();
+            }
+
+            screen.Tap("Mine");
+            Has(screen.Tap("Drafts"), first, second);
+            screen.Hold(first);
+            var list = screen.Tap("Delete");
+            Assert.DoesNotContain(first, list);
+            Has(list, second);
+
+            var empty = screen.Tap("Empty");
+            Assert.DoesNotContain(second, empty);
+            Has(empty, "Temporary No Data");
+        }
     }
 }
