@@ -227,5 +227,24 @@ namespace TORNERIA.Mobile.Tests
             Assert.DoesNotContain(second, empty);
             Has(empty, "Temporary No Data");
         }
+
+        [Fact]
+        public void My_work_lists_the_user_documents_and_finds_one_by_search()
+        {
+            var screen = StartWithCompany();
+            var content = "工作" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var company = TORNERIA.Mobile.Core.Services.Config.CompanyService.GetCompanyAsync(1).Result;
+            var created = TORNERIA.Mobile.Core.Services.OA.OAService.CreateOA(company, new TORNERIA.EntityModel.Business.OA.OABase.OABaseModel
+            {
+                OrderType = TORNERIA.EntityModel.Enums.OA.OAOrderType.Task, Content = content,
+            }).Result;
+            Assert.True(created.Item1);
+
+            screen.Tap("Mine");
+            Has(screen.Tap("Work"), "PendingApproval", content);
+            var found = screen.Type("Search", content);
+            Has(found, content);
+            Assert.Empty(found.Split('\n').Where(l => l.StartsWith("- ") && l.Contains("工作") && !l.Contains(content)));
+        }
     }
 }
