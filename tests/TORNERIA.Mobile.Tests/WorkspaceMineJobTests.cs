@@ -179,5 +179,72 @@ namespace TORNERIA.Mobile.Tests
             Has(screen.Tap("Setting"), "上传日志", "About");
             Has(screen.Tap("上传日志") + screen.Show(), "(toast) 上传成功");
         }
+
+        [Fact]
+        public void Profile_edit_saves_the_company_qq_on_the_server_and_a_new_visit_shows_it()
+        {
+            var screen = StartWithCompany();
+            screen.Tap("Mine");
+            TapOn(All<UserHeadImageEx>(Current).First());
+            Has(screen.Show(), "示例科技有限公司", "QQ", "10001");
+
+            var qq = DateTime.Now.Ticks.ToString().Substring(8);
+            screen.Type("PleaseInputQQ", qq);
+            // the keyboard closes: the entry loses focus, as its Android renderer reports
+            var entry = All<EntryEx>(Current).Single(e => e.Text == qq);
+            entry.FoucsAction(false);
+            screen.Show();
+
+            screen = StartWithCompany();
+            screen.Tap("Mine");
+            TapOn(All<UserHeadImageEx>(Current).First());
+            Has(screen.Show(), "示例科技有限公司");
+            Assert.Contains(All<EntryEx>(Current), e => e.Text == qq);
+        }
+
+        [Fact]
+        public void Drafts_lists_the_user_drafts_deletes_one_from_its_menu_and_empties_the_rest()
+        {
+            var screen = StartWithCompany();
+            var first = "草稿一" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var second = "草稿二" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            foreach (var content in new[] { first, second })
+            {
+                TORNERIA.Mobile.Core.Models.Storage.DraftModel.InsertOrReplaceDraft(new TORNERIA.Mobile.Core.Models.Storage.DraftModel
+                {
+                    CompanyID = 1, Title = "任务", Content = content, PageName = "OAWritePage", Json = "{}",
+                }).Wait();
+            }
+
+            screen.Tap("Mine");
+            Has(screen.Tap("Drafts"), first, second);
+            screen.Hold(first);
+            var list = screen.Tap("Delete");
+            Assert.DoesNotContain(first, list);
+            Has(list, second);
+
+            var empty = screen.Tap("Empty");
+            Assert.DoesNotContain(second, empty);
+            Has(empty, "Temporary No Data");
+        }
+
+        [Fact]
+        public void My_work_lists_the_user_documents_and_finds_one_by_search()
+        {
+            var screen = StartWithCompany();
+            var content = "工作" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var company = TORNERIA.Mobile.Core.Services.Config.CompanyService.GetCompanyAsync(1).Result;
+            var created = TORNERIA.Mobile.Core.Services.OA.OAService.CreateOA(company, new TORNERIA.EntityModel.Business.OA.OABase.OABaseModel
+            {
+                OrderType = TORNERIA.EntityModel.Enums.OA.OAOrderType.Task, Content = content,
+            }).Result;
+            Assert.True(created.Item1);
+
+            screen.Tap("Mine");
+            Has(screen.Tap("Work"), "PendingApproval", content);
+            var found = screen.Type("Search", content);
+            Has(found, content);
+            Assert.Empty(found.Split('\n').Where(l => l.StartsWith("- ") && l.Contains("工作") && !l.Contains(content)));
+        }
     }
 }
