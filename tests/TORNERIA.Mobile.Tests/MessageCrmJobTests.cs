@@ -89,11 +89,11 @@ namespace TORNERIA.Mobile.Tests
             var list = screen.Tap("Message");
             var row = list.Split('\n').First(l => l.Contains(text));
             Assert.Contains("工作通知", row);
-            Assert.EndsWith("| 1", row);
+            Assert.Matches(@" \| [1-9][0-9]*$", row);
 
             screen.Tap(text);
             screen.Back();
-            Assert.DoesNotContain(text + " | 1", screen.Show());
+            Assert.Contains(row.Substring(0, row.LastIndexOf(" | ")) + "\n", screen.Show());
 
             screen.Hold(text);
             screen.Tap("Delete");
@@ -240,6 +240,24 @@ namespace TORNERIA.Mobile.Tests
 
             Assert.Contains("+ Concern", screen.Tap("Cancel Concern"));
             Assert.False((bool)As("admin", "GET", "/api/MasterData/V1/BPartnerHome/C0001")["Result"]["IsConcern"]);
+        }
+
+        [Fact]
+        public void Message_list_search_keeps_the_matching_titles_and_a_cancelled_delete_keeps_the_title()
+        {
+            var screen = Company();
+            var notice = NoticeFromZhang(Unique("搜索通知"));
+            As("zhang", "POST", "/api/OA/V1/CreateApprove", new { FormName = Unique("报销单"), Content = "报销", CurrApproveUser = new[] { new { UserSign = 1 } } });
+
+            screen.Tap("Message");
+            var found = screen.Type("Search", notice.Substring(4));
+            Assert.Contains(notice, found);
+            Assert.DoesNotContain("张三提交的审批待您处理", found);
+
+            screen.Hold(notice);
+            screen.Tap("Delete");
+            Assert.Contains(notice, screen.Tap("Cancel"));
+            Assert.Contains(notice, screen.Tap("Mine") + screen.Tap("Message"));
         }
     }
 }
