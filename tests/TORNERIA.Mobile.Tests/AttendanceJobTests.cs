@@ -63,12 +63,18 @@ namespace TORNERIA.Mobile.Tests
 
         private static MatchCollection Records(string screen) => RecordRow.Matches(screen);
 
-        /// <summary> Taps the footer punch button and closes the success popup </summary>
+        /// <summary> Taps the footer punch button, closes the success popup and waits for the reloaded list to hold the new record </summary>
         private static string Punch(Screen screen)
         {
+            var count = Records(screen.Show()).Count;
             var shown = screen.Tap("wifi_sign_bule");
             Assert.Contains("Punch Success", shown);
-            return screen.Tap("我知道了");
+            screen.Tap("我知道了");
+            for (var i = 0; i < 50 && Records(screen.Render()).Count == count; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+            }
+            return screen.Show();
         }
 
         [Fact]
@@ -112,8 +118,9 @@ namespace TORNERIA.Mobile.Tests
                 Punch(screen);
             }
             Punch(screen);
-            var records = Records(screen.Show());
-            Assert.True(records.Count >= 2);
+            var shown = screen.Show();
+            var records = Records(shown);
+            Assert.True(records.Count >= 2, shown);
             foreach (Match record in records)
             {
                 var at = TimeSpan.Parse(record.Groups[2].Value);
@@ -194,6 +201,50 @@ namespace TORNERIA.Mobile.Tests
                 Assert.Contains(firstWeekday.ToString("yyyy-MM-dd") + " ", user);
                 Assert.Contains("| 总部考勤组 |", user);
             }
+        }
+
+        [Fact]
+        public void Out_sign_needs_content_and_once_published_shows_in_my_sent_list()
+        {
+            var screen = StartWithCompany();
+            screen.Tap("Application");
+            Assert.Contains("Send To", screen.Tap("外出签到"));
+            Assert.Contains("(toast) Please Input Must", screen.Tap("Publish"));
+
+            var content = "外出拜访" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            screen.Type("Please Input", content);
+            Assert.Contains("(toast) Create Success Notice", screen.Tap("Publish"));
+
+            screen = StartWithCompany();
+            screen.Tap("Application");
+            screen.Tap("外出签到");
+            var sent = screen.Tap("LookSee");
+            Assert.Contains("Mine Send", sent);
+            Assert.Contains("- " + content, sent);
+        }
+
+        [Fact]
+        public void Visitor_report_and_summary_modules_open_their_pages()
+        {
+            var screen = StartWithCompany();
+            screen.Tap("Application");
+            Assert.StartsWith("==  ==\nVistore Report\n", screen.Tap("拜访报告"));
+            screen.Back();
+            Assert.StartsWith("==  ==\nApproval\n", screen.Tap("总结"));
+        }
+
+        [Fact]
+        public void Forum_lists_the_posts_in_its_unread_and_read_tabs_and_opens_one()
+        {
+            var screen = StartWithCompany();
+            screen.Tap("Application");
+            var forum = screen.Tap("论坛");
+            Assert.Contains("- Un Read\n- Had Read\n", forum);
+            Assert.Contains("论坛：周五羽毛球活动报名", forum);
+
+            var detail = screen.Tap("论坛：周五羽毛球活动报名");
+            Assert.Contains("AllCompany", detail);
+            Assert.Contains("[Comment(0)] | [Praise(0)]", detail);
         }
     }
 }
