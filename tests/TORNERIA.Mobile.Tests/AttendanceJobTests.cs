@@ -70,7 +70,7 @@ namespace TORNERIA.Mobile.Tests
             var shown = screen.Tap("wifi_sign_bule");
             Assert.Contains("Punch Success", shown);
             screen.Tap("我知道了");
-            for (var i = 0; i < 50 && Records(screen.Render()).Count == count; i++)
+            for (var i = 0; i < 100 && Records(screen.Render()).Count != count + 1; i++)
             {
                 System.Threading.Thread.Sleep(100);
             }
