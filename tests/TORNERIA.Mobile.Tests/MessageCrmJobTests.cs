@@ -124,6 +124,23 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void J15_an_equipment_alarm_opens_the_alert_list_where_a_tap_marks_it_read()
+        {
+            var screen = Company();
+            screen.Tap("Message");
+            var alerts = screen.Tap("1号注塑机温度超过80℃");
+            Assert.StartsWith("==  ==\nAlert\n", alerts);
+            Assert.Contains("- 未读 | ", alerts);
+
+            Assert.Contains("- 已读 | ", screen.Tap("1号注塑机温度超过80℃"));
+            Assert.True((bool)As("admin", "POST", "/api/Message/V1/GroupList", new { MessageType = 101, IsGetNew = true })["Result"][0]["IsRead"]);
+
+            var home = screen.Back();
+            Assert.Contains("设备预警 | ", home);
+            Assert.DoesNotContain("1号注塑机温度超过80℃ | 1", home);
+        }
+
+        [Fact]
         public void J16_a_comment_on_my_post_arrives_as_a_comment_message_that_lists_it()
         {
             var screen = Company();

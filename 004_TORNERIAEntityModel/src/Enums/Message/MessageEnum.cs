@@ -156,7 +156,7 @@ public enum MessageType : short
     CustomerComment = 107,
     Default = 108,
     DemoSecret = 109,
-    EquipmentAlert = 110,
+    EquipmentAlert = ALARM,
     Notice = 111,
     OA任务 = 112,
     OA分享 = 113,
