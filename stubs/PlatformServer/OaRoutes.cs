@@ -513,7 +513,16 @@ public static class OaRoutes
     }
 
     // ---- I24-I40 designer documents (a DataSet as JSON: { table: [ {field: value} ] }), queries and reports ----
-    static JsonObject Document(Company c, Req r) => Rows(c, "Documents").FirstOrDefault(x => S(x, "FormID") == r.Str("formID") && L(x, "DocEntry") == r.Long("docEntry"));
+    static JsonObject Document(Company c, Req r) => Rows(c, "Documents").FirstOrDefault(x => S(x, "FormID") == r.Str("formID") && L(x, "DocEntry") == Entry(c, r));
+
+    /// <summary>The document number of the route; master-data pages name their row by its code (CardCode, Code, ProjectCode) instead.</summary>
+    static long Entry(Company c, Req r)
+    {
+        if (long.TryParse(r.Str("docEntry"), out var entry)) return entry;
+        var map = Rows(c, "FormTables").FirstOrDefault(x => S(x, "FormID") == r.Str("formID"));
+        var row = map == null ? null : Rows(c, S(map, "Rows")).FirstOrDefault(x => new[] { "CardCode", "Code", "ProjectCode" }.Any(k => S(x, k) == r.Str("docEntry")));
+        return L(row, "DocEntry");
+    }
 
     /// <summary>Master-data forms (table FormTables: FormID, Table, Rows): a saved document's first master row is also the customer/contact/project row.</summary>
     static void Publish(Company c, string formID, long docEntry, JsonObject data, CUser u)
@@ -533,7 +542,7 @@ public static class OaRoutes
     static JsonObject RowAsData(Company c, Req r)
     {
         var map = Rows(c, "FormTables").FirstOrDefault(x => S(x, "FormID") == r.Str("formID"));
-        var row = map == null ? null : Rows(c, S(map, "Rows")).FirstOrDefault(x => L(x, "DocEntry") == r.Long("docEntry"));
+        var row = map == null ? null : Rows(c, S(map, "Rows")).FirstOrDefault(x => L(x, "DocEntry") == Entry(c, r));
         return row == null ? null : new JsonObject { [S(map, "Table")] = new JsonArray(row.DeepClone()) };
     }
 
@@ -591,7 +600,7 @@ public static class OaRoutes
             if (r.Body is not JsonObject data || !DataRows(data).Any()) return Fail("单据没有数据");
             var d = Document(c, r);
             if (d == null && RowAsData(c, r) != null)
-                c.T("Documents").Add(d = new JsonObject { ["FormID"] = r.Str("formID"), ["DocEntry"] = r.Long("docEntry"), ["UserSign"] = u.UserSign, ["Status"] = "O", ["CreateDate"] = NowText });
+                c.T("Documents").Add(d = new JsonObject { ["FormID"] = r.Str("formID"), ["DocEntry"] = Entry(c, r), ["UserSign"] = u.UserSign, ["Status"] = "O", ["CreateDate"] = NowText });
             if (d == null) return Fail("单据不存在");
             if (S(d, "Status") != "O") return Fail("单据已取消,不能修改");
             d["Data"] = data.DeepClone();

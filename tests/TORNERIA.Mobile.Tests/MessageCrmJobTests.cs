@@ -219,6 +219,24 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void J47_a_customers_detail_shows_its_data_and_an_edit_is_stored()
+        {
+            var screen = Company();
+            screen.Tap("Application");
+            screen.Tap("客户管理");
+            screen.Tap("北京京北科技有限公司");
+            var detail = screen.Tap("详细");
+            Assert.Contains("Customer FullName\n[entry : 北京京北科技有限公司](read-only)", detail);
+            Assert.Contains("Telephone\n[entry : 010-", detail);
+
+            screen.Tap("Edit");
+            var phone = "010-" + new Random().Next(1000000, 9999999);
+            screen.Type("Telephone", phone);
+            Assert.Contains("(toast) Update Success", screen.Tap("Confirm"));
+            Assert.Equal(phone, (string)As("admin", "GET", "/api/MasterData/V1/BPartnerHome/C0002")["Result"]["Tel"]);
+        }
+
+        [Fact]
         public void J48_contact_list_opens_a_contacts_master_data()
         {
             var screen = Company();
