@@ -124,6 +124,23 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void J15_an_equipment_alarm_opens_the_alert_list_where_a_tap_marks_it_read()
+        {
+            var screen = Company();
+            screen.Tap("Message");
+            var alerts = screen.Tap("1号注塑机温度超过80℃");
+            Assert.StartsWith("==  ==\nAlert\n", alerts);
+            Assert.Contains("- 未读 | ", alerts);
+
+            Assert.Contains("- 已读 | ", screen.Tap("1号注塑机温度超过80℃"));
+            Assert.True((bool)As("admin", "POST", "/api/Message/V1/GroupList", new { MessageType = 101, IsGetNew = true })["Result"][0]["IsRead"]);
+
+            var home = screen.Back();
+            Assert.Contains("设备预警 | ", home);
+            Assert.DoesNotContain("1号注塑机温度超过80℃ | 1", home);
+        }
+
+        [Fact]
         public void J16_a_comment_on_my_post_arrives_as_a_comment_message_that_lists_it()
         {
             var screen = Company();
@@ -199,6 +216,24 @@ namespace TORNERIA.Mobile.Tests
 
             screen.Tap("application_down_icon.png");
             Assert.StartsWith("==  ==\nMine Responsible\n", screen.Tap("Mine Responsible"));
+        }
+
+        [Fact]
+        public void J47_a_customers_detail_shows_its_data_and_an_edit_is_stored()
+        {
+            var screen = Company();
+            screen.Tap("Application");
+            screen.Tap("客户管理");
+            screen.Tap("北京京北科技有限公司");
+            var detail = screen.Tap("详细");
+            Assert.Contains("Customer FullName\n[entry : 北京京北科技有限公司](read-only)", detail);
+            Assert.Contains("Telephone\n[entry : 010-", detail);
+
+            screen.Tap("Edit");
+            var phone = "010-" + new Random().Next(1000000, 9999999);
+            screen.Type("Telephone", phone);
+            Assert.Contains("(toast) Update Success", screen.Tap("Confirm"));
+            Assert.Equal(phone, (string)As("admin", "GET", "/api/MasterData/V1/BPartnerHome/C0002")["Result"]["Tel"]);
         }
 
         [Fact]
