@@ -318,9 +318,11 @@ public static class CompanyRoutes
         });
         Co(app, "GET", "/api/TeamWork/V1/ModuleListUnused", (r, c, u) =>
         {
-            var used = Codes(Layout(c, u));
-            // a module in use lists the templates left out of the layout
-            return Ok(new JsonArray(Rows(c, "Modules").Select(x => used.Contains(S(x, "ModuleCode")) ? WithTemplates(c, x, used) : Clone(x)).ToArray()));
+            // an OA module in use lists the templates (code Mobile_5_{TemplateID}, as the app names them) left out of the layout
+            var inUse = Layout(c, u).OfType<JsonObject>().ToList();
+            return Ok(new JsonArray(Rows(c, "Modules").Select(x => inUse.FirstOrDefault(m => S(m, "ModuleCode") == S(x, "ModuleCode")
+                || L(x, "ModuleType") == 2 && L(m, "ModuleType") == 2 && L(m, "OAOrderType") == L(x, "OAOrderType")) is JsonObject lm
+                ? WithTemplates(c, x, Codes(new JsonArray(Clone(lm)))) : Clone(x)).ToArray()));
         });
         Co(app, "GET", "/api/TeamWork/V1/AllIcon", (r, c, u) => Ok(new JsonArray(Rows(c, "Icons").Select(x => Clone(x)).ToArray())));
 
@@ -370,10 +372,10 @@ public static class CompanyRoutes
     {
         var x = Clone(m).AsObject();
         if (L(m, "ModuleType") == 2 && (m["SubItems"] as JsonArray)?.Count is null or 0)
-            x["SubItems"] = new JsonArray(Rows(c, "Templates").Where(t => L(t, "OrderType") == L(m, "OAOrderType") && !(without?.Contains("T" + L(t, "TemplateID")) ?? false))
+            x["SubItems"] = new JsonArray(Rows(c, "Templates").Where(t => L(t, "OrderType") == L(m, "OAOrderType") && !(without?.Contains("Mobile_5_" + L(t, "TemplateID")) ?? false))
                 .Select(t => (JsonNode)new JsonObject
                 {
-                    ["ModuleCode"] = "T" + L(t, "TemplateID"), ["ModuleName"] = S(t, "Name"), ["ModuleType"] = 2, ["OAOrderType"] = L(t, "OrderType"),
+                    ["ModuleCode"] = "Mobile_5_" + L(t, "TemplateID"), ["ModuleName"] = S(t, "Name"), ["ModuleType"] = 5, ["OAOrderType"] = L(t, "OrderType"),
                     ["TemplateID"] = L(t, "TemplateID"), ["FormID"] = S(t, "FormID") ?? "", ["ImageUrl"] = S(t, "ImageUrl") ?? "", ["SystemModule"] = false,
                 }).ToArray());
         return x;

@@ -26,7 +26,7 @@ namespace TORNERIA.Mobile.Tests
             Assert.Contains("Approvaler | 管理员", zhang);
             Assert.DoesNotContain("icon_oa_footer_approve.png", zhang);
 
-            var s = _app.StartWithCompany();
+            var s = StartAsAdmin();
             OpenBill(s, "Mine Recive", text);
             Assert.Contains("[Agree]", s.Tap("icon_oa_footer_approve.png"));
             s.Tap("Agree");
@@ -44,7 +44,7 @@ namespace TORNERIA.Mobile.Tests
         {
             var text = NewText("refuse");
             CreateApproval(text);
-            var s = _app.StartWithCompany();
+            var s = StartAsAdmin();
             OpenBill(s, "Mine Recive", text);
             s.Tap("icon_oa_footer_approve.png");
             s.Tap("Refuse");
@@ -62,7 +62,7 @@ namespace TORNERIA.Mobile.Tests
         {
             var text = NewText("talk");
             CreateApproval(text);
-            var s = _app.StartWithCompany();
+            var s = StartAsAdmin();
             OpenBill(s, "Mine Recive", text);
             Assert.Contains("[Praise(1)]", s.Tap("Tap Prasie"));
             s.Tap("icon_oa_footer_approve.png");
@@ -81,7 +81,7 @@ namespace TORNERIA.Mobile.Tests
         {
             var text = NewText("list");
             CreateApproval(text);
-            var s = _app.StartWithCompany();
+            var s = StartAsAdmin();
             s.Tap("Application");
             s.Tap("审批");
             TapTile(s, "Mine Recive");
@@ -93,6 +93,46 @@ namespace TORNERIA.Mobile.Tests
         }
 
         private static string NewText(string what) => what + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
+
+        [Fact]
+        public void Weekly_report_log_shows_the_week_of_each_user_and_moves_by_week()
+        {
+            var s = StartAsZhang();
+            s.Tap("Application");
+            s.Tap("日志");
+            TapTile(s, "Week Report Log");
+            var monday = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
+            var week = s.Show();
+            Assert.Contains($"{monday:yyyy.MM.dd} - {monday.AddDays(6):MM.dd}", week);
+            Assert.Contains("【张三】本周共 0 笔", week);
+            var before = s.Tap("agenda_prevmonth.png");
+            Assert.Contains($"{monday.AddDays(-7):yyyy.MM.dd} - {monday.AddDays(-1):MM.dd}", before);
+        }
+
+        [Fact]
+        public void User_stops_and_starts_a_template_but_only_an_admin_adds_one()
+        {
+            var s = StartAsZhang();
+            s.Tap("Application");
+            s.Tap("审批");
+            var manage = s.Tap("Manage");
+            Assert.Contains("- 费用报销 | Template Had Start", manage);
+            Assert.Contains("Manage Template", s.Tap("right_bar_add_icon.png"));
+            Assert.DoesNotContain("Template Name", s.Show());
+
+            s.Hold("费用报销");
+            s.Tap("Template Stop");
+            Assert.Contains("- 费用报销 | Template Had Stop", s.WaitFor("Had Stop"));
+            s.Back();
+            Assert.DoesNotContain("费用报销", Tiles());
+
+            s.Tap("Manage");
+            s.Hold("费用报销");
+            s.Tap("Template Start");
+            Assert.Contains("- 费用报销 | Template Had Start", s.WaitFor("费用报销 | Template Had Start"));
+            s.Back();
+            Assert.Contains("费用报销", Tiles());
+        }
 
         /// <summary> zhang writes a leave approval (J27), approver admin by the leave template </summary>
         private void CreateApproval(string text)
@@ -116,9 +156,14 @@ namespace TORNERIA.Mobile.Tests
         }
 
         /// <summary> 13900000002 logged in to the seeded company as zhang (J7 by account the first time, then J8) </summary>
-        private Screen StartAsZhang()
+        private Screen StartAsZhang() => StartAs("13900000002", "zhang");
+
+        /// <summary> The seeded admin as AppFixture.StartWithCompany, waiting for the main page after the platform login </summary>
+        private Screen StartAsAdmin() => StartAs("13900000001", "admin");
+
+        private Screen StartAs(string phone, string account)
         {
-            var s = _app.StartLoggedIn("13900000002");
+            var s = _app.StartLoggedIn(phone);
             s.WaitFor("tabs:");
             s.Tap("Mine");
             var company = s.Tap("MineCompany");
@@ -127,7 +172,7 @@ namespace TORNERIA.Mobile.Tests
                 s.Tap("right_bar_add_icon.png");
                 s.WaitFor("PleaseInputServerAddress");
                 s.Type("PleaseInputServerAddress", _app.Url);
-                s.Type("PleaseInputAccountCode", "zhang");
+                s.Type("PleaseInputAccountCode", account);
                 s.Tap("Ok");
                 s.Back();
                 s.Back();
@@ -136,7 +181,7 @@ namespace TORNERIA.Mobile.Tests
             if (company.Contains("[Login]"))
             {
                 s.Tap("Login");
-                s.Type("PleaseInputAccountCode", "zhang");
+                s.Type("PleaseInputAccountCode", account);
                 s.Type("PleaseInputPwd", "123456");
                 s.Tap("Login");
             }
@@ -158,6 +203,21 @@ namespace TORNERIA.Mobile.Tests
             cell.Parent = view;
             var tap = cell.GestureRecognizers.OfType<TapGestureRecognizer>().First();
             tap.Command.Execute(tap.CommandParameter);
+        }
+
+        /// <summary> Taps the last tappable place showing the image (the host taps the first of places that look alike) </summary>
+        private static string TapLast(Screen s, string image)
+        {
+            s.Show();
+            var page = (ContentPage)PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
+            var view = Views(page.Content).Where(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()
+                && Views(v).OfType<Image>().Any(i => (i.Source as FileImageSource)?.File == image)).Last();
+            view.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(view);
+            var g = view.GestureRecognizers.OfType<TapGestureRecognizer>().First();
+            return $"{view.GetType()} {view.BindingContext} {g.Command} {g.CommandParameter}\n" + s.Show();
+
+            static System.Collections.Generic.IEnumerable<View> Views(Element e) =>
+                (e is View v ? new[] { v } : Enumerable.Empty<View>()).Concat((e as ILayoutController)?.Children.SelectMany(Views) ?? Enumerable.Empty<View>());
         }
 
         private static (CollectionView View, IEnumerable[] Items) Grouped()
