@@ -319,7 +319,8 @@ public static class CompanyRoutes
         Co(app, "GET", "/api/TeamWork/V1/ModuleListUnused", (r, c, u) =>
         {
             var used = Codes(Layout(c, u));
-            return Ok(new JsonArray(Rows(c, "Modules").Where(x => !used.Contains(S(x, "ModuleCode"))).Select(x => Clone(x)).ToArray()));
+            // a module in use lists the templates left out of the layout
+            return Ok(new JsonArray(Rows(c, "Modules").Select(x => used.Contains(S(x, "ModuleCode")) ? WithTemplates(c, x, used) : Clone(x)).ToArray()));
         });
         Co(app, "GET", "/api/TeamWork/V1/AllIcon", (r, c, u) => Ok(new JsonArray(Rows(c, "Icons").Select(x => Clone(x)).ToArray())));
 
@@ -362,7 +363,21 @@ public static class CompanyRoutes
         Attendance.Map(app);
     }
 
-    static JsonArray Layout(Company c, CUser u) => u.Layout ?? new JsonArray(Rows(c, "Modules").Where(x => B(x, "Default")).Select(x => Clone(x)).ToArray());
+    static JsonArray Layout(Company c, CUser u) => u.Layout ?? new JsonArray(Rows(c, "Modules").Where(x => B(x, "Default")).Select(x => WithTemplates(c, x, null)).ToArray());
+
+    /// <summary>An OA module with its templates (table Templates, same order type) as sub-items, but for the codes left out.</summary>
+    static JsonNode WithTemplates(Company c, JsonObject m, HashSet<string> without)
+    {
+        var x = Clone(m).AsObject();
+        if (L(m, "ModuleType") == 2 && (m["SubItems"] as JsonArray)?.Count is null or 0)
+            x["SubItems"] = new JsonArray(Rows(c, "Templates").Where(t => L(t, "OrderType") == L(m, "OAOrderType") && !(without?.Contains("T" + L(t, "TemplateID")) ?? false))
+                .Select(t => (JsonNode)new JsonObject
+                {
+                    ["ModuleCode"] = "T" + L(t, "TemplateID"), ["ModuleName"] = S(t, "Name"), ["ModuleType"] = 2, ["OAOrderType"] = L(t, "OrderType"),
+                    ["TemplateID"] = L(t, "TemplateID"), ["FormID"] = S(t, "FormID") ?? "", ["ImageUrl"] = S(t, "ImageUrl") ?? "", ["SystemModule"] = false,
+                }).ToArray());
+        return x;
+    }
 
     static HashSet<string> Codes(JsonArray a) => a.OfType<JsonObject>().SelectMany(x => new[] { x }.Concat((x["SubItems"] as JsonArray)?.OfType<JsonObject>() ?? Enumerable.Empty<JsonObject>())).Select(x => S(x, "ModuleCode")).ToHashSet();
 

@@ -318,14 +318,16 @@ public static class OaRoutes
         // ---- I9-I11 approval templates and approvers ----
         Co(app, "POST", "/api/OA/V1/ApproveTemplateList", (r, c, u) =>
         {
+            // the one template of the form, or of the form of the OA template (TemplateID) written on
             var form = r.Str("FormID");
-            return Ok(new JsonArray(Rows(c, "ApproveTemplates").Where(t => string.IsNullOrEmpty(form) || S(t, "FormID") == form || string.IsNullOrEmpty(S(t, "FormID"))).Select(t =>
+            var tplForm = S(Rows(c, "Templates").FirstOrDefault(x => L(x, "TemplateID") == r.Long("TemplateID") && r.Long("TemplateID") > 0), "FormID");
+            return Ok(Rows(c, "ApproveTemplates").Where(t => string.IsNullOrEmpty(form) || S(t, "FormID") == form || S(t, "FormID") == tplForm || string.IsNullOrEmpty(S(t, "FormID"))).Select(t =>
             {
                 var x = t.DeepClone().AsObject();
                 x["ApproveUser"] = new JsonArray(((t["ApproveUser"] as JsonArray)?.Select(n => (int)L(n, "UserSign")) ?? Enumerable.Empty<int>())
                     .Select(s => (JsonNode)new JsonObject { ["UserSign"] = s, ["UserName"] = c.User(s)?.UserName, ["IconUrl"] = c.User(s)?.IconUrl }).ToArray());
                 return (JsonNode)x;
-            }).ToArray()));
+            }).FirstOrDefault());
         });
         Co(app, "GET", "/api/OA/V1/CanAddNextStageApproveUser/{approveID}", (r, c, u) => Doc(c, r.Long("approveID")) is JsonObject d ? Ok(WaitsFor(d, u)) : Fail("审批不存在"));
         Co(app, "GET", "/api/OA/V1/ApproveNeedSelectUser/{approveID}", (r, c, u) =>

@@ -1,0 +1,169 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using AndroidHost;
+using Prism.Common;
+using TORNERIA.EntityModel.Mobile;
+using Xamarin.Forms;
+using Xunit;
+
+namespace TORNERIA.Mobile.Tests
+{
+    [Collection("app")]
+    public class OAWriteJobTests
+    {
+        private readonly AppFixture _app;
+
+        public OAWriteJobTests(AppFixture app) => _app = app;
+
+        [Fact]
+        public void Approval_task_and_journal_homes_show_their_tiles_and_the_company_templates()
+        {
+            var s = Start();
+            s.Tap("Application");
+            Assert.Contains("Approval", s.Tap("审批"));
+            Assert.Equal(new[] { "Wait Mine Approval", "Mine Approval", "Mine Send", "Mine Recive", "请假申请", "费用报销" }, Tiles());
+            s.Back();
+            s.Tap("任务");
+            Assert.Contains("Mine Excute", Tiles());
+            Assert.Contains("工作任务", Tiles());
+            s.Back();
+            s.Tap("日志");
+            Assert.Contains("All Log", Tiles());
+            Assert.Contains("工作日志", Tiles());
+        }
+
+        [Fact]
+        public void Approval_from_a_template_needs_text_and_required_fields_then_is_created_and_listed_as_sent()
+        {
+            var text = NewText("taxi");
+            var s = Start();
+            s.Tap("Application");
+            s.Tap("审批");
+            TapTile(s, "费用报销");
+            var form = s.Show();
+            Assert.Contains("金额", form);
+            Assert.Contains("[entry Please Choose: 管理员、李四](read-only)", form);
+
+            Assert.Contains("(toast) Please Input Must", s.Tap("Publish"));
+            s.Type("Please Input", text);
+            Assert.Contains("(toast) Please Input金额", s.Tap("Publish"));
+            s.Type("Must Input", "120");
+            Assert.Contains("(toast) Create Success Notice", s.Tap("Publish"));
+            s.WaitFor("[Manage]");
+
+            TapTile(s, "Mine Send");
+            Assert.Contains(text, s.WaitFor(text));
+            s.Back();
+            s.Back();
+            s.Tap("Mine");
+            Assert.DoesNotContain(text, s.Tap("Drafts"));
+        }
+
+        [Fact]
+        public void Leaving_an_unsent_form_keeps_a_draft_that_reopens_with_its_text_and_goes_once_sent()
+        {
+            var text = NewText("draft");
+            var s = Start();
+            s.Tap("Application");
+            s.Tap("审批");
+            TapTile(s, "费用报销");
+            s.Type("Please Input", text);
+            s.Back();
+            s.Back();
+            s.Tap("Mine");
+            Assert.Contains(text, s.Tap("Drafts"));
+
+            Assert.Contains("[editor Please Input: " + text + "]", s.Tap(text));
+            s.Type("Must Input", "7");
+            Assert.Contains("(toast) Create Success Notice", s.Tap("Publish"));
+            Assert.DoesNotContain(text, s.WaitFor("[Empty]"));
+        }
+
+        [Fact]
+        public void Task_is_refused_without_an_executor()
+        {
+            var s = Start();
+            s.Tap("Application");
+            s.Tap("任务");
+            TapTile(s, "工作任务");
+            var form = s.Show();
+            Assert.Contains("Excutor", form);
+            Assert.Contains("Task Finished Time", form);
+            s.Type("Please Input", NewText("task"));
+            Assert.Contains("(toast) Please ChooseExcutor", s.Tap("Publish"));
+            s.Back();
+        }
+
+        [Fact]
+        public void Journal_is_created_from_today_work_and_tomorrow_plan()
+        {
+            var text = NewText("tests");
+            var s = Start();
+            s.Tap("Application");
+            s.Tap("日志");
+            TapTile(s, "工作日志");
+            Assert.Contains("(toast) Please Input Must", s.Tap("Publish"));
+            s.Type("Log Today Work", text);
+            s.Type("Log Tomorrow Plan", "merge " + text);
+            Assert.Contains("(toast) Create Success Notice", s.Tap("Publish"));
+            s.WaitFor("[Manage]");
+
+            TapTile(s, "All Log");
+            var list = s.WaitFor(text);
+            Assert.Contains("Log Today Work:" + text, list);
+            Assert.Contains("Log Tomorrow Plan:merge " + text, list);
+        }
+
+        private static string NewText(string what) => what + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
+
+        /// <summary> The seeded admin logged in to the seeded company (J2, J8), on the main page </summary>
+        private Screen Start()
+        {
+            var s = _app.Start();
+            if (!s.Show().Contains("tabs:") || !s.Tap("Mine").Contains("管理员"))
+            {
+                s = _app.StartLoggedIn();
+                s.WaitFor("tabs:");
+                s.Tap("Mine");
+            }
+            if (s.Tap("MineCompany").Contains("[Login]"))
+            {
+                s.Tap("Login");
+                s.Type("PleaseInputAccountCode", "admin");
+                s.Type("PleaseInputPwd", "123456");
+                s.Tap("Login");
+                s.WaitFor("[ExitLogin]");
+            }
+            s.Back();
+            return s;
+        }
+
+        /// <summary> The tiles of the grouped collection on the page on top (the host shows only the groups of a grouped collection) </summary>
+        private static string[] Tiles() => Grouped().Items.SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().Select(m => m.ModuleName).ToArray();
+
+        /// <summary> Taps a tile of the grouped collection as a finger does: the tile's own tap gesture </summary>
+        private static void TapTile(Screen s, string name)
+        {
+            s.Show();
+            var (view, items) = Grouped();
+            var item = items.SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().First(m => m.ModuleName == name);
+            var cell = (View)view.ItemTemplate.CreateContent();
+            cell.BindingContext = item;
+            cell.Parent = view;
+            var tap = cell.GestureRecognizers.OfType<TapGestureRecognizer>().First();
+            tap.Command.Execute(tap.CommandParameter);
+        }
+
+        private static (CollectionView View, IEnumerable[] Items) Grouped()
+        {
+            var page = (ContentPage)PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
+            var view = Find(page.Content);
+            return (view, view.ItemsSource.Cast<IEnumerable>().ToArray());
+
+            static CollectionView Find(Element e) => e is CollectionView { IsGrouped: true } c ? c
+                : (e as ILayoutController)?.Children.Select(Find).FirstOrDefault(x => x != null);
+        }
+    }
+}
