@@ -1,0 +1,233 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using AndroidHost;
+using Prism.Common;
+using TORNERIA.EntityModel.Mobile;
+using Xamarin.Forms;
+using Xunit;
+
+namespace TORNERIA.Mobile.Tests
+{
+    [Collection("app")]
+    public class OAApproveJobTests
+    {
+        private readonly AppFixture _app;
+
+        public OAApproveJobTests(AppFixture app) => _app = app;
+
+        [Fact]
+        public void Only_the_current_approver_approves_and_the_agreement_reaches_the_writer()
+        {
+            var text = NewText("leave");
+            CreateApproval(text);
+            var zhang = OpenBill(StartAsZhang(), "Mine Send", text);
+            Assert.Contains("Approvaler | 管理员", zhang);
+            Assert.DoesNotContain("icon_oa_footer_approve.png", zhang);
+
+            var s = StartAsAdmin();
+            OpenBill(s, "Mine Recive", text);
+            Assert.Contains("[Agree]", s.Tap("icon_oa_footer_approve.png"));
+            s.Tap("Agree");
+            s.Type("PleaseFillInTheDescription", "agreed " + text);
+            Assert.Contains("Commit Sucessful", s.Tap("Publish"));
+            var detail = s.WaitFor("Comment(1)");
+            Assert.Contains("管理员 | Delete | agreed " + text, detail);
+            Assert.DoesNotContain("icon_oa_footer_approve.png", detail);
+
+            Assert.Contains("agreed " + text, OpenBill(StartAsZhang(), "Mine Send", text));
+        }
+
+        [Fact]
+        public void Approver_refuses_only_with_a_reason()
+        {
+            var text = NewText("refuse");
+            CreateApproval(text);
+            var s = StartAsAdmin();
+            OpenBill(s, "Mine Recive", text);
+            s.Tap("icon_oa_footer_approve.png");
+            s.Tap("Refuse");
+            s.Type("RejectionReason", "");
+            Assert.Contains("PleaseFillInTheRejectionReason Required", s.Tap("Publish"));
+            s.Type("RejectionReason", "no " + text);
+            s.Tap("Publish");
+            var detail = s.WaitFor("Comment(1)");
+            Assert.Contains("no " + text, detail);
+            Assert.DoesNotContain("icon_oa_footer_approve.png", detail);
+        }
+
+        [Fact]
+        public void Reader_likes_comments_and_deletes_the_own_comment()
+        {
+            var text = NewText("talk");
+            CreateApproval(text);
+            var s = StartAsAdmin();
+            OpenBill(s, "Mine Recive", text);
+            Assert.Contains("[Praise(1)]", s.Tap("Tap Prasie"));
+            s.Tap("icon_oa_footer_approve.png");
+            s.Tap("Comment");
+            s.Type("Let Me Say", "note " + text);
+            s.Tap("Publish");
+            Assert.Contains("note " + text, s.WaitFor("Comment(1)"));
+            Assert.Contains("--- Confirm", s.Tap("Delete"));
+            var detail = s.Tap("Ok");
+            Assert.DoesNotContain("note " + text, detail);
+            Assert.Contains("[Comment(0)]", detail);
+        }
+
+        [Fact]
+        public void Received_approvals_list_by_status_tabs_with_a_department_filter()
+        {
+            var text = NewText("list");
+            CreateApproval(text);
+            var s = StartAsAdmin();
+            s.Tap("Application");
+            s.Tap("审批");
+            TapTile(s, "Mine Recive");
+            var list = s.Show();
+            Assert.Contains("- UnDecide\n- Had Approval\n- Had Refuse", list);
+            Assert.Contains(text, list);
+            Assert.Contains("Dept", s.Tap("Fliter"));
+            Assert.Contains("[Confirm]", s.Show());
+        }
+
+        private static string NewText(string what) => what + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
+
+        [Fact]
+        public void Weekly_report_log_shows_the_week_of_each_user_and_moves_by_week()
+        {
+            var s = StartAsZhang();
+            s.Tap("Application");
+            s.Tap("日志");
+            TapTile(s, "Week Report Log");
+            var monday = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
+            var week = s.Show();
+            Assert.Contains($"{monday:yyyy.MM.dd} - {monday.AddDays(6):MM.dd}", week);
+            Assert.Contains("【张三】本周共 0 笔", week);
+            var before = s.Tap("agenda_prevmonth.png");
+            Assert.Contains($"{monday.AddDays(-7):yyyy.MM.dd} - {monday.AddDays(-1):MM.dd}", before);
+        }
+
+        [Fact]
+        public void User_stops_and_starts_a_template_but_only_an_admin_adds_one()
+        {
+            var s = StartAsZhang();
+            s.Tap("Application");
+            s.Tap("审批");
+            var manage = s.Tap("Manage");
+            Assert.Contains("- 费用报销 | Template Had Start", manage);
+            Assert.Contains("Manage Template", s.Tap("right_bar_add_icon.png"));
+            Assert.DoesNotContain("Template Name", s.Show());
+
+            s.Hold("费用报销");
+            s.Tap("Template Stop");
+            Assert.Contains("- 费用报销 | Template Had Stop", s.WaitFor("Had Stop"));
+            s.Back();
+            Assert.DoesNotContain("费用报销", Tiles());
+
+            s.Tap("Manage");
+            s.Hold("费用报销");
+            s.Tap("Template Start");
+            Assert.Contains("- 费用报销 | Template Had Start", s.WaitFor("费用报销 | Template Had Start"));
+            s.Back();
+            Assert.Contains("费用报销", Tiles());
+        }
+
+        /// <summary> zhang writes a leave approval (J27), approver admin by the leave template </summary>
+        private void CreateApproval(string text)
+        {
+            var s = StartAsZhang();
+            s.Tap("Application");
+            s.Tap("审批");
+            TapTile(s, "请假申请");
+            s.Type("Please Input", text);
+            Assert.Contains("Create Success Notice", s.Tap("Publish"));
+            Assert.Contains("[Manage]", s.WaitFor("[Manage]"));
+        }
+
+        /// <summary> Application -> 审批 -> a list tile -> the bill showing text </summary>
+        private static string OpenBill(Screen s, string tile, string text)
+        {
+            s.Tap("Application");
+            s.Tap("审批");
+            TapTile(s, tile);
+            return s.Tap(text);
+        }
+
+        /// <summary> 13900000002 logged in to the seeded company as zhang (J7 by account the first time, then J8) </summary>
+        private Screen StartAsZhang() => StartAs("13900000002", "zhang");
+
+        /// <summary> The seeded admin as AppFixture.StartWithCompany, waiting for the main page after the platform login </summary>
+        private Screen StartAsAdmin() => StartAs("13900000001", "admin");
+
+        private Screen StartAs(string phone, string account)
+        {
+            var s = _app.StartLoggedIn(phone);
+            s.WaitFor("tabs:");
+            s.Tap("Mine");
+            var company = s.Tap("MineCompany");
+            if (!company.Contains("[Login]") && !company.Contains("[ExitLogin]"))
+            {
+                s.Tap("right_bar_add_icon.png");
+                s.WaitFor("PleaseInputServerAddress");
+                s.Type("PleaseInputServerAddress", _app.Url);
+                s.Type("PleaseInputAccountCode", account);
+                s.Tap("Ok");
+                s.Back();
+                s.Back();
+                company = s.Tap("MineCompany");
+            }
+            if (company.Contains("[Login]"))
+            {
+                s.Tap("Login");
+                s.Type("PleaseInputAccountCode", account);
+                s.Type("PleaseInputPwd", "123456");
+                s.Tap("Login");
+            }
+            s.Back();
+            return s;
+        }
+
+        /// <summary> The tiles of the grouped collection on the page on top (the host shows a grouped collection's groups only) </summary>
+        private static string[] Tiles() => Grouped().Items.SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().Select(m => m.ModuleName).ToArray();
+
+        /// <summary> Taps the tile of a grouped collection as a finger does: the tile's own tap gesture </summary>
+        private static void TapTile(Screen s, string name)
+        {
+            s.Show();
+            var (view, items) = Grouped();
+            var item = items.SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().First(m => m.ModuleName == name);
+            var cell = (View)view.ItemTemplate.CreateContent();
+            cell.BindingContext = item;
+            cell.Parent = view;
+            var tap = cell.GestureRecognizers.OfType<TapGestureRecognizer>().First();
+            tap.Command.Execute(tap.CommandParameter);
+        }
+
+        /// <summary> Taps the last tappable place showing the image (the host taps the first of places that look alike) </summary>
+        private static string TapLast(Screen s, string image)
+        {
+            s.Show();
+            var page = (ContentPage)PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
+            var view = Views(page.Content).Where(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()
+                && Views(v).OfType<Image>().Any(i => (i.Source as FileImageSource)?.File == image)).Last();
+            view.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(view);
+            var g = view.GestureRecognizers.OfType<TapGestureRecognizer>().First();
+            return $"{view.GetType()} {view.BindingContext} {g.Command} {g.CommandParameter}\n" + s.Show();
+
+            static System.Collections.Generic.IEnumerable<View> Views(Element e) =>
+                (e is View v ? new[] { v } : Enumerable.Empty<View>()).Concat((e as ILayoutController)?.Children.SelectMany(Views) ?? Enumerable.Empty<View>());
+        }
+
+        private static (CollectionView View, IEnumerable[] Items) Grouped()
+        {
+            var page = (ContentPage)PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
+            var view = Find(page.Content);
+            return (view, view.ItemsSource.Cast<IEnumerable>().ToArray());
+
+            static CollectionView Find(Element e) => e is CollectionView { IsGrouped: true } c ? c
+                : (e as ILayoutController)?.Children.Select(Find).FirstOrDefault(x => x != null);
+        }
+    }
+}
