@@ -82,18 +82,28 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void Task_is_refused_without_an_executor()
+        public void Task_needs_an_executor_picked_from_the_colleagues_then_is_created_and_listed_as_sent()
         {
+            var text = NewText("printer");
             var s = Start();
             s.Tap("Application");
             s.Tap("任务");
             TapTile(s, "工作任务");
-            var form = s.Show();
-            Assert.Contains("Excutor", form);
-            Assert.Contains("Task Finished Time", form);
-            s.Type("Please Input", NewText("task"));
+            s.Type("Please Input", text);
+            s.Tap("Important");
             Assert.Contains("(toast) Please ChooseExcutor", s.Tap("Publish"));
-            s.Back();
+
+            s.Tap("Excutor");
+            Assert.Contains("张三 | 销售部", s.Tap("Colleague"));
+            s.Tap("张三");
+            Assert.Contains("[entry Please Choose: 张三](read-only)", s.Tap("Confirm"));
+            Assert.Contains("[switch on] Important", s.Show());
+            Assert.Contains("(toast) Create Success Notice", s.Tap("Publish"));
+            s.WaitFor("[Manage]");
+
+            TapTile(s, "Mine Send");
+            var list = s.WaitFor(text);
+            Assert.Contains(text + "\n- Excutor | 张三", list);
         }
 
         [Fact]

@@ -16,7 +16,7 @@ namespace TORNERIA.Mobile.Views.AddressList.SelectCompanyStruct
 				// The template's root takes the templated parent as its binding context, which is
 				// why the bindings below use "BindingContext." paths to reach the page's view
 				// model.
-				root.SetBinding(BindableObject.BindingContextProperty, new Binding { Source = RelativeBindingSource.TemplatedParent });
+				root.SetBinding(BindableObject.BindingContextProperty, new Binding(".", source: RelativeBindingSource.TemplatedParent));
 
 				var tabBars = new TabBarsButtonEx();
 				tabBars.SetBinding(TabBarsButtonEx.TabBarsProperty, "BindingContext.BarButtonArray");
