@@ -11,17 +11,11 @@ namespace TORNERIA.Mobile.Tests
 {
     /// <summary>Account jobs: consent, SMS login, register, reset, forced and settings password changes, policies, cancel and log out.</summary>
     [Collection("app")]
-    public class AccountJobTests : IDisposable
+    public class AccountJobTests
     {
         private readonly AppFixture _app;
 
         public AccountJobTests(AppFixture app) => _app = app;
-
-        /// <summary>
-        /// Leaves no logged-in app behind: a later start logging out would log out that one too, both at once.
-        /// So each test also logs out in the app it logged in with before it logs in again.
-        /// </summary>
-        public void Dispose() => LogOut(new Screen());
 
         [Fact]
         public void Consent_overlay_blocks_until_its_box_is_ticked_and_agreed_and_is_remembered()
