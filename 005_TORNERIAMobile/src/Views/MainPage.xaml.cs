@@ -18,6 +18,11 @@ namespace TORNERIA.Mobile.Views
             InitializeComponent();
             NavigationPage.SetHasBackButton(this, false);
             ShowCurrentTab();
+            // The message tab's scan button opens the scanner; the code read comes back as "MessagePageOpenScanPageResult".
+            MessagingCenter.Subscribe<object, string>(this, "MessagePageOpenScanPage", (s, e) =>
+            {
+                Navigation.PushModalAsync(new CustomScanPage());
+            });
         }
 
         protected override void OnCurrentPageChanged()

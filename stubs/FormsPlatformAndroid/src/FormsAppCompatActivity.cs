@@ -13,6 +13,12 @@ namespace Xamarin.Forms.Platform.Android
         protected void LoadApplication(Application application)
         {
             Application.Current = application;
+            // The phone's scroll views answer each scroll request; here there is nothing to scroll, so it is done at once.
+            application.DescendantAdded += (s, e) =>
+            {
+                if (e.Element is ScrollView scrollView)
+                    scrollView.ScrollToRequested += (sender, args) => ((IScrollViewController)sender).SendScrollFinished();
+            };
             Application.Current.SendStart();
         }
     }

@@ -815,7 +815,7 @@ namespace TORNERIA.Mobile.ViewModels.Message
             MessagingCenter.Unsubscribe<object, string>(this, "MessagePageOpenScanPageResult");
             
             AppSettingService.AppSetting.PlatformLoginUser = null;
-            AppSettingService.Logoff();
+            await AppSettingService.Logoff();
             
             _imSDKService.LoginOut();
             

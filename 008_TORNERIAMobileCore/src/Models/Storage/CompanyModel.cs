@@ -60,6 +60,12 @@ namespace TORNERIA.Mobile.Core.Models.Storage
         [Ignore]
         public int Code => ID;
 
+        /// <summary>
+        /// The account logged in to the company; null while logged off.
+        /// </summary>
+        [Ignore]
+        public string UserCode => LoginUser?.UserCode;
+
         LoginResultModel _loginUser;
         [Ignore]
         public LoginResultModel LoginUser

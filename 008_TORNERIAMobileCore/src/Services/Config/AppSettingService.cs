@@ -48,7 +48,7 @@ namespace TORNERIA.Mobile.Core.Services.Config
         /// <summary>
         /// 退出登录
         /// </summary>
-        public static async void Logoff()
+        public static async Task Logoff()
         {
             // With no current account there is nothing to log off, so company sessions are left as
             // they are.

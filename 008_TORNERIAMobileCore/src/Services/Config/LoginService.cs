@@ -110,7 +110,7 @@ namespace TORNERIA.Mobile.Core.Services.Config
             {
                 LogHelper.Error(ex, "平台退出出错");
             }
-            AppSettingService.Logoff();
+            await AppSettingService.Logoff();
             return true;
         }
 

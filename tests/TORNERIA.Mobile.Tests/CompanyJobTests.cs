@@ -1,0 +1,247 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using AndroidHost;
+using TORNERIA.Mobile.Core.Services.Config;
+using Xamarin.Forms;
+using ZXing;
+using ZXing.Common;
+using ZXing.Net.Mobile.Forms;
+using Xunit;
+
+namespace TORNERIA.Mobile.Tests
+{
+    /// <summary> Jobs J7-J12 (companies) and J18-J20 (address book) </summary>
+    [Collection("app")]
+    public class CompanyJobTests
+    {
+        private const string Company = "示例科技有限公司";
+        private readonly AppFixture _app;
+
+        public CompanyJobTests(AppFixture app) => _app = app;
+
+        [Fact]
+        public void J7_company_code_fills_the_server_and_binds_the_company()
+        {
+            var screen = OpenSearchCompany(NewUser());
+            screen.Tap("Tab TitleByCompanyCode");
+            Assert.Contains($"[entry PleaseInputServerAddress: {_app.Url}]", screen.Type("PleaseInputCompanyCode", "10001"));
+
+            Assert.Contains($"- {Company} | {_app.Url}/ | 10001", screen.Tap("Ok"));
+        }
+
+        [Fact]
+        public void J7_typed_server_and_account_bind_the_company_and_unknown_ones_are_refused()
+        {
+            var screen = OpenSearchCompany(NewUser());
+            screen.Type("PleaseInputServerAddress", _app.Url);
+            Assert.Contains("(toast) PleaseInputAccountCode", screen.Tap("Ok"));
+            screen.Type("PleaseInputAccountCode", "nobody");
+            Assert.Contains("(toast) 未找到公司", screen.Tap("Ok"));
+            screen.Tap("Tab TitleByCompanyCode");
+            Assert.Contains("(toast) 公司编码不存在", screen.Type("PleaseInputCompanyCode", "99999"));
+            screen.Tap("Tab TitleByAccount");
+
+            screen.Type("PleaseInputAccountCode", "li");
+            Assert.Contains($"- {Company} | {_app.Url}/ | 10001", screen.Tap("Ok"));
+        }
+
+        [Fact]
+        public void J10_company_detail_logs_in_logs_off_and_deletes()
+        {
+            var screen = AddCompany(NewUser());
+            screen.Tap(Company);
+            screen.Tap("Login");
+            Assert.Contains("(toast) 用户名或密码错误", LoginDialog(screen, "li", "wrong"));
+            Assert.Contains("(toast) 用户已锁定", LoginDialog(screen, "wang", "123456"));
+            LoginDialog(screen, "li", "123456");
+
+            var detail = screen.Tap(Company);
+            Assert.Contains("li", detail);
+            Assert.Contains("[ExitLogin]", detail);
+            screen.Tap("ExitLogin");
+            Assert.Contains("[Login]", screen.Tap(Company));
+
+            screen.Tap("Delete");
+            screen.Tap("Ok");
+            Assert.DoesNotContain(Company, screen.WaitFor("Title CompanyList"));
+        }
+
+        [Fact]
+        public void J11_the_company_QR_code_joins_another_phone_to_the_company()
+        {
+            var admin = WithCompany();
+            admin.Tap("Mine");
+            admin.Tap("MineCompany");
+            var code = ReadQRCode();
+            Assert.Contains("\"DataType\"", code);
+
+            var screen = NewUser();
+            screen.Tap("saoyisao.png");
+            var scanner = Find<ZXingScannerView>(Application.Current.MainPage.Navigation.ModalStack.Last());
+            Assert.True(scanner.RaiseScanResult(code));
+            var dialog = screen.WaitFor("PleaseInputAccountCode");
+            Assert.Contains("--- dialog ---", dialog);
+            Assert.Contains(Company, dialog);
+        }
+
+        [Fact]
+        public void J12_a_lost_company_session_brings_the_login_dialog_back()
+        {
+            var screen = AddCompany(NewUser());
+            screen.Tap(Company);
+            screen.Tap("Login");
+            LoginDialog(screen, "li", "123456");
+            screen.Back();
+            screen.Back();
+            screen.Tap("Message");
+
+            // The server forgets the session (expired, or ended elsewhere).
+            var token = CompanyService.GetCompanyAsync(1).Result.LoginUser.Token;
+            using (var http = new HttpClient())
+            {
+                http.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
+                http.GetAsync(_app.Url + "/api/UserLogin/V1/Logout").Result.EnsureSuccessStatusCode();
+            }
+            screen.Tap("AddressList");
+            screen.Tap("Message");
+            var dialog = screen.WaitFor("PleaseInputAccountCode");
+            Assert.Contains("--- dialog ---", dialog);
+            Assert.Contains(Company, dialog);
+        }
+
+        [Fact]
+        public void J18_company_structure_by_department_role_and_search()
+        {
+            var screen = WithCompany();
+            screen.Tap("AddressList");
+            screen.WaitFor(Company);
+            var home = screen.Tap(Company);
+            Assert.Contains("- 张三 | 销售部", home);
+            Assert.DoesNotContain("王", home);
+
+            var depts = screen.Tap("CompanyStruct Struct See");
+            Assert.Contains("总经办", depts);
+            var sub = screen.Tap("总经办");
+            Assert.Contains("销售部", sub);
+            Assert.Contains("财务部", sub);
+
+            screen.Back();
+            screen.WaitFor(Company);
+            screen.Tap(Company);
+            var roles = screen.Tap("CompanyStruct Role See");
+            Assert.Contains("经理", roles);
+            var members = screen.Tap("职员");
+            Assert.Contains("张三", members);
+            Assert.DoesNotContain("管理员", members);
+
+            screen.Back();
+            screen.Back();
+            var found = screen.Type("Search", "李");
+            Assert.Contains("李四", found);
+            Assert.DoesNotContain("张三", found);
+        }
+
+        [Fact]
+        public void J19_colleague_card_calls_the_colleague()
+        {
+            var screen = WithCompany();
+            screen.Tap("AddressList");
+            screen.WaitFor(Company);
+            screen.Tap(Company);
+            var card = screen.Tap("张三");
+            Assert.Contains("13900000002", card);
+
+            Xamarin.Essentials.Launcher.Opened.Clear();
+            screen.Tap("contact_phone.png");
+            Assert.Contains(new Uri("tel:13900000002"), Xamarin.Essentials.Launcher.Opened);
+        }
+
+        /// <summary> A platform user of its own (registered on the server with an SMS code), logged in with no company yet </summary>
+        private Screen NewUser()
+        {
+            var phone = "137" + Random.Shared.Next(10000000, 99999999);
+            using (var http = new HttpClient())
+            {
+                string Post(string path, string json) => http.PostAsync(_app.Url + path, new StringContent(json, System.Text.Encoding.UTF8, "application/json")).Result.Content.ReadAsStringAsync().Result;
+                var key = Regex.Match(Post("/api/Register/V1/SendValidCode", $"{{\"MobilePhone\":\"{phone}\"}}"), "\"Result\":\"([^\"]+)\"").Groups[1].Value;
+                var code = "";
+                for (int i = 0; i < 50 && code == ""; i++, System.Threading.Thread.Sleep(100))
+                {
+                    code = Regex.Match(_app.ServerLog, phone + ": code (\\d+)").Groups[1].Value;
+                }
+                Post("/api/Register/V1/CheckValidCode", $"{{\"ValidCode\":\"{key}\",\"SmsCode\":\"{code}\"}}");
+                Assert.Contains("\"Code\":0", Post("/api/Register/V1/Register", $"{{\"MobilePhone\":\"{phone}\",\"Password\":\"123456\",\"UserName\":\"测试{phone.Substring(7)}\"}}"));
+            }
+            var screen = _app.StartLoggedIn(phone);
+            Assert.Contains("tabs:", screen.WaitFor("tabs:"));
+            return screen;
+        }
+
+        /// <summary> The seeded platform user logged in to the seeded company (J8), on the main page </summary>
+        private Screen WithCompany()
+        {
+            var screen = _app.StartLoggedIn();
+            screen.WaitFor("tabs:");
+            screen.Tap("Mine");
+            if (screen.Tap("MineCompany").Contains("[Login]"))
+            {
+                screen.Tap("Login");
+                LoginDialog(screen, "admin", "123456");
+            }
+            screen.Back();
+            return screen;
+        }
+
+        /// <summary> Mine -> My company -> add: the company list opens the search page by itself while it is empty </summary>
+        private static Screen OpenSearchCompany(Screen screen)
+        {
+            screen.Tap("Mine");
+            screen.Tap("MineCompany");
+            screen.Tap("right_bar_add_icon.png");
+            screen.WaitFor("Title AddCompany");
+            return screen;
+        }
+
+        /// <summary> J7 by company code; the screen is left on the company list </summary>
+        private Screen AddCompany(Screen screen)
+        {
+            OpenSearchCompany(screen);
+            screen.Tap("Tab TitleByCompanyCode");
+            screen.Type("PleaseInputCompanyCode", "10001");
+            screen.Tap("Ok");
+            return screen;
+        }
+
+        private static string LoginDialog(Screen screen, string account, string password)
+        {
+            screen.Type("PleaseInputAccountCode", account);
+            screen.Type("PleaseInputPwd", password);
+            return screen.Tap("Login");
+        }
+
+        private static T Find<T>(Element element) where T : Element
+        {
+            return element as T ?? ((IElementController)element).LogicalChildren.Select(Find<T>).FirstOrDefault(x => x != null);
+        }
+
+        /// <summary> What a camera held over the QR code on the screen reads </summary>
+        private static string ReadQRCode()
+        {
+            var page = Prism.Common.PageUtilities.GetCurrentPage(Application.Current.MainPage);
+            BitMatrix matrix = Find<ZXingBarcodeImageView>(page).Matrix;
+            var pixels = new byte[matrix.Width * matrix.Height];
+            for (int y = 0; y < matrix.Height; y++)
+            {
+                for (int x = 0; x < matrix.Width; x++)
+                {
+                    pixels[y * matrix.Width + x] = matrix[x, y] ? (byte)0 : (byte)255;
+                }
+            }
+            var source = new RGBLuminanceSource(pixels, matrix.Width, matrix.Height, RGBLuminanceSource.BitmapFormat.Gray8);
+            return new ZXing.QrCode.QRCodeReader().decode(new BinaryBitmap(new HybridBinarizer(source))).Text;
+        }
+    }
+}
