@@ -30,6 +30,11 @@ namespace TORNERIA.Mobile.Tests
             Assert.Contains($"[entry PleaseInputServerAddress: {_app.Url}]", screen.Type("PleaseInputCompanyCode", "10001"));
 
             Assert.Contains($"- {Company} | {_app.Url}/ | 10001", screen.Tap("Ok"));
+
+            screen.Hold(Company);
+            var list = screen.Tap("Delete");
+            Assert.Contains("(toast) 删除成功", list);
+            Assert.DoesNotContain(Company, list);
         }
 
         [Fact]
