@@ -35,10 +35,13 @@ public static class OaRoutes
         return list.Distinct().ToList();
     }
 
-    /// <summary>Adds one message row per recipient (table Messages); the title type comes from table MessageTypes by OrderType.</summary>
-    public static void Notify(Company c, IEnumerable<int> to, JsonObject d, string text)
+    /// <summary>
+    /// Adds one message row per recipient (table Messages); the title type comes from table MessageTypes by OrderType,
+    /// or by the kind given (-1 a comment on one's document, -2 an @ in a comment).
+    /// </summary>
+    public static void Notify(Company c, IEnumerable<int> to, JsonObject d, string text, long? kind = null)
     {
-        var orderType = L(d, "OrderType");
+        var orderType = kind ?? L(d, "OrderType");
         var mt = Rows(c, "MessageTypes").FirstOrDefault(x => L(x, "OrderType") == orderType) ?? Rows(c, "MessageTypes").FirstOrDefault(x => L(x, "OrderType") == 0);
         foreach (var s in to.Distinct())
         {
@@ -201,10 +204,9 @@ public static class OaRoutes
             if (d == null) return Fail("单据不存在");
             if (string.IsNullOrWhiteSpace(r.Str("Content")) && r.Node("Files") is not JsonArray { Count: > 0 }) return Fail("回复内容不能为空");
             var m = Comment(c, u, d, r.Obj, null);
-            var to = new List<int> { (int)L(d, "UserSign") };
-            foreach (var a in (r.Node("At") as JsonArray)?.OfType<JsonObject>() ?? Enumerable.Empty<JsonObject>())
-                if (int.TryParse(S(a, "AtValue") ?? S(a, "UserSign") ?? S(a, "AtKey"), out var s)) to.Add(s);
-            Notify(c, to.Where(s => s != u.UserSign), d, $"{u.UserName}回复: {S(m, "Content")}");
+            var at = AtUsers(m).Where(s => s > 0 && s != u.UserSign).ToList();
+            Notify(c, new[] { (int)L(d, "UserSign") }.Where(s => s != u.UserSign && !at.Contains(s)), d, $"{u.UserName}回复: {S(m, "Content")}", -1);
+            Notify(c, at, d, $"{u.UserName}回复: {S(m, "Content")}", -2);
             return Ok(L(m, "Code"));
         });
         Co(app, "POST", "/api/OA/V1/JournalScore/{score}", (r, c, u) =>
@@ -335,7 +337,7 @@ public static class OaRoutes
         // ---- I17 follow ----
         Co(app, "POST", "/api/OA/V1/Concern/{concern}", (r, c, u) =>
         {
-            var code = r.Str("ObjCode") ?? r.Str("CardCode") ?? r.Str("DocEntry") ?? r.Str("Code");
+            var code = r.Str("ObjCode") ?? r.Str("DocCode") ?? r.Str("CardCode") ?? r.Str("DocEntry") ?? r.Str("Code");
             if (string.IsNullOrEmpty(code)) return Fail("参数错误");
             var list = c.T("Concerns");
             foreach (var x in Rows(c, "Concerns").Where(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == code).ToList()) list.Remove(x);
@@ -470,7 +472,7 @@ public static class OaRoutes
             var res = p.DeepClone().AsObject();
             res["Contacts"] = new JsonArray(Rows(c, "Contacts").Where(x => S(x, "CardCode") == S(p, "CardCode")).Select(x => Clone(x)).ToArray());
             res["OwnerName"] = c.User(L(p, "OwnerCode"))?.UserName;
-            res["MeConcern"] = Rows(c, "Concerns").Any(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == S(p, "CardCode"));
+            res["IsConcern"] = Rows(c, "Concerns").Any(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == S(p, "CardCode"));
             return Ok(res);
         });
         Co(app, "GET", "/api/MasterData/V1/ContactHome/{code}", (r, c, u) =>
@@ -513,7 +515,16 @@ public static class OaRoutes
     }
 
     // ---- I24-I40 designer documents (a DataSet as JSON: { table: [ {field: value} ] }), queries and reports ----
-    static JsonObject Document(Company c, Req r) => Rows(c, "Documents").FirstOrDefault(x => S(x, "FormID") == r.Str("formID") && L(x, "DocEntry") == r.Long("docEntry"));
+    static JsonObject Document(Company c, Req r) => Rows(c, "Documents").FirstOrDefault(x => S(x, "FormID") == r.Str("formID") && L(x, "DocEntry") == Entry(c, r));
+
+    /// <summary>The document number of the route; master-data pages name their row by its code (CardCode, Code, ProjectCode) instead.</summary>
+    static long Entry(Company c, Req r)
+    {
+        if (long.TryParse(r.Str("docEntry"), out var entry)) return entry;
+        var map = Rows(c, "FormTables").FirstOrDefault(x => S(x, "FormID") == r.Str("formID"));
+        var row = map == null ? null : Rows(c, S(map, "Rows")).FirstOrDefault(x => new[] { "CardCode", "Code", "ProjectCode" }.Any(k => S(x, k) == r.Str("docEntry")));
+        return L(row, "DocEntry");
+    }
 
     /// <summary>Master-data forms (table FormTables: FormID, Table, Rows): a saved document's first master row is also the customer/contact/project row.</summary>
     static void Publish(Company c, string formID, long docEntry, JsonObject data, CUser u)
@@ -533,7 +544,7 @@ public static class OaRoutes
     static JsonObject RowAsData(Company c, Req r)
     {
         var map = Rows(c, "FormTables").FirstOrDefault(x => S(x, "FormID") == r.Str("formID"));
-        var row = map == null ? null : Rows(c, S(map, "Rows")).FirstOrDefault(x => L(x, "DocEntry") == r.Long("docEntry"));
+        var row = map == null ? null : Rows(c, S(map, "Rows")).FirstOrDefault(x => L(x, "DocEntry") == Entry(c, r));
         return row == null ? null : new JsonObject { [S(map, "Table")] = new JsonArray(row.DeepClone()) };
     }
 
@@ -591,7 +602,7 @@ public static class OaRoutes
             if (r.Body is not JsonObject data || !DataRows(data).Any()) return Fail("单据没有数据");
             var d = Document(c, r);
             if (d == null && RowAsData(c, r) != null)
-                c.T("Documents").Add(d = new JsonObject { ["FormID"] = r.Str("formID"), ["DocEntry"] = r.Long("docEntry"), ["UserSign"] = u.UserSign, ["Status"] = "O", ["CreateDate"] = NowText });
+                c.T("Documents").Add(d = new JsonObject { ["FormID"] = r.Str("formID"), ["DocEntry"] = Entry(c, r), ["UserSign"] = u.UserSign, ["Status"] = "O", ["CreateDate"] = NowText });
             if (d == null) return Fail("单据不存在");
             if (S(d, "Status") != "O") return Fail("单据已取消,不能修改");
             d["Data"] = data.DeepClone();
