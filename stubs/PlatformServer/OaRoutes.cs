@@ -149,13 +149,13 @@ public static class OaRoutes
             Notify(c, new[] { stages[0] }, d, $"{u.UserName}提交的审批待您处理");
             return Ok(L(d, "DocEntry"));
         });
-        // ---- I12 approve (Status 1) or reject (Status 2) by the current approver; a transfer names TransferUser/TargetUserSign ----
+        // ---- I12 approve (ApproveStatus 1) or reject (ApproveStatus 2; a comment's own Status is 0) by the current approver; a transfer names TransferUser/TargetUserSign ----
         Co(app, "POST", "/api/OA/V1/ApproveOrder", (r, c, u) =>
         {
             var d = Doc(c, r.Long("DocEntry", r.Long("ApproveID")));
             if (d == null) return Fail("单据不存在");
             if (!WaitsFor(d, u)) return Fail("您不是当前审批人");
-            var status = r.Long("Status", r.Long("ApproveStatus"));
+            var status = r.Long("ApproveStatus", r.Long("Status"));
             var transfer = r.Int("TransferUser", r.Int("TargetUserSign"));
             var stages = (d["Stages"] as JsonArray).Select(n => (int)L(n, null)).ToList();
             var wst = (int)L(d, "CurrWst");

@@ -4,7 +4,14 @@ using System.IO;
 using System.Linq;
 using AndroidHost;
 using Prism.Common;
+using TORNERIA.EntityModel.Business.OA;
+using TORNERIA.EntityModel.Business.OA.Read.Req;
+using TORNERIA.EntityModel.Enums.Approve;
+using TORNERIA.EntityModel.Enums.OA;
 using TORNERIA.EntityModel.Mobile;
+using TORNERIA.Mobile.Core.Services;
+using TORNERIA.Mobile.Core.Services.Config;
+using TORNERIA.Mobile.Core.Services.OA;
 using Xamarin.Forms;
 using Xunit;
 
@@ -35,6 +42,7 @@ namespace TORNERIA.Mobile.Tests
             var detail = s.WaitFor("Comment(1)");
             Assert.Contains("管理员 | Delete | agreed " + text, detail);
             Assert.DoesNotContain("icon_oa_footer_approve.png", detail);
+            Assert.Equal(ApproveStatus.ApprovePass, StatusOf(text));
 
             Assert.Contains("agreed " + text, OpenBill(StartAsZhang(), "Mine Send", text));
         }
@@ -50,11 +58,13 @@ namespace TORNERIA.Mobile.Tests
             s.Tap("Refuse");
             s.Type("RejectionReason", "");
             Assert.Contains("PleaseFillInTheRejectionReason Required", s.Tap("Publish"));
+            Assert.Equal(ApproveStatus.Pending, StatusOf(text));
             s.Type("RejectionReason", "no " + text);
             s.Tap("Publish");
             var detail = s.WaitFor("Comment(1)");
             Assert.Contains("no " + text, detail);
             Assert.DoesNotContain("icon_oa_footer_approve.png", detail);
+            Assert.Equal(ApproveStatus.Rejected, StatusOf(text));
         }
 
         [Fact]
@@ -144,6 +154,14 @@ namespace TORNERIA.Mobile.Tests
             s.Type("Please Input", text);
             Assert.Contains("Create Success Notice", s.Tap("Publish"));
             Assert.Contains("[Manage]", s.WaitFor("[Manage]"));
+        }
+
+        /// <summary> The approval status the server stored, read through the app's own list call </summary>
+        private static ApproveStatus StatusOf(string text)
+        {
+            var company = CompanyService.GetCompanyAsync(EnvironmentService.LastSelectCompanyID).Result;
+            var list = company.OAListNew(new OAListSlipReqModel { SearchField1 = text }, OAOrderType.Approve).Result;
+            return ((OAApproveModel)list.Result.Single()).ApproveStatus;
         }
 
         /// <summary> Application -> 审批 -> a list tile -> the bill showing text </summary>
