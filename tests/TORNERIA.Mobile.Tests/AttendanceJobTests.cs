@@ -37,29 +37,8 @@ namespace TORNERIA.Mobile.Tests
             return screen;
         }
 
-        /// <summary>
-        /// The app with the seeded admin logged in to the seeded company; keeps a login already there, as a logout
-        /// here is also heard by the pages of the apps started before in this process.
-        /// </summary>
-        private Screen StartWithCompany()
-        {
-            var screen = _app.Start();
-            if (!screen.Show().Contains("tabs:"))
-            {
-                screen = _app.StartLoggedIn();
-            }
-            screen.WaitFor("tabs:");
-            screen.Tap("Mine");
-            if (screen.Tap("MineCompany").Contains("[Login]"))
-            {
-                screen.Tap("Login");
-                screen.Type("PleaseInputAccountCode", "admin");
-                screen.Type("PleaseInputPwd", "123456");
-                screen.Tap("Login");
-            }
-            screen.Back();
-            return screen;
-        }
+        /// <summary> The app with the seeded admin logged in to the seeded company </summary>
+        private Screen StartWithCompany() => _app.StartWithCompany();
 
         private static MatchCollection Records(string screen) => RecordRow.Matches(screen);
 
