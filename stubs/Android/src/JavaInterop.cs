@@ -1,5 +1,6 @@
 // Stands in for Java.Interop.dll and Mono.Android.Export.dll: there is no Java VM here, so nothing crosses into Java;
-// JNI member calls do nothing and return default values. Only the members the bindings and the Android head use.
+// JNI member calls do nothing and return default values,
+// except on the AMap search SDK classes, which AmapSearchJavaSide answers. Only the members the bindings and the Android head use.
 using System;
 namespace Java.Interop
 {
@@ -13,22 +14,23 @@ namespace Java.Interop
     public struct JniArgumentValue
     {
         long v;
-        public JniArgumentValue(bool value) { v = 0; }
-        public JniArgumentValue(int value) { v = 0; }
-        public JniArgumentValue(long value) { v = 0; }
-        public JniArgumentValue(float value) { v = 0; }
-        public JniArgumentValue(double value) { v = 0; }
-        public JniArgumentValue(IntPtr value) { v = 0; }
-        public JniArgumentValue(IJavaPeerable value) { v = 0; }
+        public JniArgumentValue(bool value) { v = value ? 1 : 0; }
+        public JniArgumentValue(int value) { v = value; }
+        public JniArgumentValue(long value) { v = value; }
+        public JniArgumentValue(float value) { v = BitConverter.SingleToInt32Bits(value); }
+        public JniArgumentValue(double value) { v = BitConverter.DoubleToInt64Bits(value); }
+        public JniArgumentValue(IntPtr value) { v = (long)value; }
+        public JniArgumentValue(IJavaPeerable value) { v = (long)((value as Java.Lang.Object)?.Handle ?? IntPtr.Zero); }
+        internal long Bits => v;
     }
     public sealed class JniType { public JniObjectReference PeerReference => default; }
     public class JniPeerMembers
     {
-        static readonly JniInstanceMethods instanceMethods = new JniInstanceMethods();
         static readonly JniStaticMethods staticMethods = new JniStaticMethods();
         static readonly JniInstanceFields instanceFields = new JniInstanceFields();
         static readonly JniStaticFields staticFields = new JniStaticFields();
-        public JniPeerMembers(string jniPeerTypeName, Type managedPeerType) { ManagedPeerType = managedPeerType; }
+        public JniPeerMembers(string jniPeerTypeName, Type managedPeerType) { ManagedPeerType = managedPeerType; instanceMethods = new JniInstanceMethods(jniPeerTypeName); }
+        readonly JniInstanceMethods instanceMethods;
         public JniType JniPeerType { get; } = new JniType();
         public Type ManagedPeerType { get; }
         public JniInstanceMethods InstanceMethods => instanceMethods;
@@ -37,24 +39,28 @@ namespace Java.Interop
         public JniStaticFields StaticFields => staticFields;
         public sealed unsafe class JniInstanceMethods
         {
-            public JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArgumentValue* parameters) => default;
+            readonly string typeName;
+            internal JniInstanceMethods(string jniPeerTypeName) { typeName = jniPeerTypeName; }
+            object Call(string m, IJavaPeerable self, JniArgumentValue* p) => AmapSearchJavaSide.Invoke(m, self, p);
+            JniObjectReference Ref(string m, IJavaPeerable self, JniArgumentValue* p) => new JniObjectReference(AmapSearchJavaSide.NewHandle(Call(m, self, p)));
+            public JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArgumentValue* parameters) => new JniObjectReference(AmapSearchJavaSide.Create(typeName, constructorSignature, parameters));
             public void FinishCreateInstance(string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
-            public void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-            public bool InvokeAbstractBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public int InvokeAbstractInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public long InvokeAbstractInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public JniObjectReference InvokeAbstractObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-            public bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public long InvokeVirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public float InvokeVirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public void InvokeNonvirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-            public int InvokeNonvirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public float InvokeNonvirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public double InvokeNonvirtualDoubleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public JniObjectReference InvokeNonvirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
+            public void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters);
+            public bool InvokeAbstractBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters) is bool r && r;
+            public int InvokeAbstractInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters) is int r ? r : default;
+            public long InvokeAbstractInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters) is long r ? r : default;
+            public JniObjectReference InvokeAbstractObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Ref(encodedMember, self, parameters);
+            public void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters);
+            public bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters) is bool r && r;
+            public int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters) is int r ? r : default;
+            public long InvokeVirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters) is long r ? r : default;
+            public float InvokeVirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters) is float r ? r : default;
+            public JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Ref(encodedMember, self, parameters);
+            public void InvokeNonvirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters);
+            public int InvokeNonvirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters) is int r ? r : default;
+            public float InvokeNonvirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters) is float r ? r : default;
+            public double InvokeNonvirtualDoubleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters) is double r ? r : default;
+            public JniObjectReference InvokeNonvirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Ref(encodedMember, self, parameters);
         }
         public sealed unsafe class JniStaticMethods
         {

@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using Java.Interop;
 namespace Android.Runtime
 {
@@ -31,8 +32,8 @@ namespace Android.Runtime
     public static class ResourceIdManager { public static void UpdateIdValues() { } }
     public static unsafe class JNIEnv
     {
-        public static IntPtr NewString(string text) => default;
-        public static string GetString(IntPtr value, JniHandleOwnership transfer) => null;
+        public static IntPtr NewString(string text) => AmapSearchJavaSide.NewHandle(text);
+        public static string GetString(IntPtr value, JniHandleOwnership transfer) => AmapSearchJavaSide.Get(value) as string;
         public static void DeleteLocalRef(IntPtr jobject) { }
         public static void DeleteGlobalRef(IntPtr jobject) { }
         public static IntPtr NewGlobalRef(IntPtr jobject) => default;
@@ -70,7 +71,7 @@ namespace Android.Runtime
     }
     public class JavaList<T>
     {
-        public static IList<T> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => null;
+        public static IList<T> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => (AmapSearchJavaSide.Get(handle) as IList<object>)?.Select(o => (T)Java.Lang.JavaPeer.Create(typeof(T), AmapSearchJavaSide.NewHandle(o), transfer)).ToList();
         public static IntPtr ToLocalJniHandle(IList<T> items) => default;
     }
     public class JavaDictionary
@@ -89,13 +90,15 @@ namespace Java.Lang
     using Android.Runtime;
     public class Object : IJavaObject, IJavaPeerable, IDisposable
     {
+        // A managed object (a listener) gets a handle the first time one is asked for; a bound peer has the one it was made with.
+        IntPtr handle; readonly bool peer;
         public Object() { }
-        public Object(IntPtr handle, JniHandleOwnership transfer) { }
-        public IntPtr Handle => default;
+        public Object(IntPtr handle, JniHandleOwnership transfer) { this.handle = handle; peer = true; }
+        public IntPtr Handle => handle != IntPtr.Zero || peer ? handle : handle = AmapSearchJavaSide.NewHandle(this);
         public virtual JniPeerMembers JniPeerMembers => null;
         protected virtual IntPtr ThresholdClass => default;
         protected virtual Type ThresholdType => null;
-        protected void SetHandle(IntPtr value, JniHandleOwnership transfer) { }
+        protected void SetHandle(IntPtr value, JniHandleOwnership transfer) { handle = value; }
         public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => (T)JavaPeer.Create(typeof(T), handle, transfer);
         public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => (T)JavaPeer.Create(typeof(T), handle, transfer);
         public void Dispose() { Dispose(true); }

@@ -54,7 +54,13 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
 						_amapService.StopLocation();
 						_amapService.RegeocodeQuery(mapModel.Latitude, mapModel.Longitude, (t0) =>
 						{
-							if (t0 is OAAmapModel tempMapModel) AddressCallBackAction(tempMapModel);
+							if (t0 is OAAmapModel tempMapModel)
+							{
+								// the address answer holds no coordinates: the nearby list is asked around the fix
+								tempMapModel.Latitude = mapModel.Latitude;
+								tempMapModel.Longitude = mapModel.Longitude;
+								AddressCallBackAction(tempMapModel);
+							}
 						});
 					}
 				});
