@@ -248,6 +248,51 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void J48_a_contact_added_by_hand_is_stored_and_listed()
+        {
+            var screen = Company();
+            var name = Unique("联系人");
+            screen.Tap("Application");
+            screen.Tap("联系人管理");
+            screen.Tap("right_bar_add_icon.png");
+            screen.Tap("ManualAddContact");
+            screen.Type("Name", name);
+            screen.Type("cellular", "13712345678");
+            screen.Type("Company", name + "公司");
+            Assert.Contains("(toast) UploadSuccess", screen.Tap("Confirm"));
+
+            if (screen.WaitFor("[search").Contains("AddContact"))
+            {
+                screen.Back();
+            }
+            var found = screen.Type("Search", name);
+            Assert.Contains($"- {name} | No Postion | 13712345678 | {name}公司", found);
+            Assert.DoesNotContain("陈经理", found);
+        }
+
+        [Fact]
+        public void J49_a_project_added_by_hand_is_stored_and_listed()
+        {
+            var screen = Company();
+            var name = Unique("新项目");
+            var code = Unique("P");
+            screen.Tap("Application");
+            screen.Tap("项目管理");
+            screen.Tap("right_bar_add_icon.png");
+            screen.Type("ProjectCode", code);
+            screen.Type("ProjectName", name);
+            Assert.Contains("(toast) UploadSuccess", screen.Tap("Confirm"));
+
+            if (screen.WaitFor("[search").Contains("AddProject"))
+            {
+                screen.Back();
+            }
+            var found = screen.Type("Search", name);
+            Assert.Contains($"- {name} | 管理员 | {code} | Secret", found);
+            Assert.DoesNotContain("华东区域推广", found);
+        }
+
+        [Fact]
         public void J49_project_list_shows_its_states_and_opens_a_projects_master_data()
         {
             var screen = Company();
@@ -275,6 +320,16 @@ namespace TORNERIA.Mobile.Tests
 
             Assert.Contains("+ Concern", screen.Tap("Cancel Concern"));
             Assert.False((bool)As("admin", "GET", "/api/MasterData/V1/BPartnerHome/C0001")["Result"]["IsConcern"]);
+        }
+
+        [Fact]
+        public void J50_a_customers_contact_tab_lists_its_contacts()
+        {
+            var screen = Company();
+            screen.Tap("Application");
+            screen.Tap("客户管理");
+            screen.Tap("上海华东贸易有限公司");
+            Assert.Contains("Contact\n- 陈经理 | ", screen.Tap("Contact"));
         }
 
         [Fact]

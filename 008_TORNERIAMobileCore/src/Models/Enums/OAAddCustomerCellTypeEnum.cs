@@ -37,17 +37,7 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         Address,
         Open,
         CustomerField,
-        ProjectBeginTime,
-        ProjectEndTime,
         ProjectOpen,
-        manualCustomerLocationProperty,
-        manualCustomerSendRelation,
-        manualCustomerBussinessProperty,
-        manualContactBirthday,
-        Owner,
-        TenderProjectOwner,
-        CustomerBelongSelect,
-        Sex,
         // 客户: 与 GetCellModeWithType 的客户行同序
         The = ShortName,
         Nature = FullName,
@@ -63,6 +53,8 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         ProjectMember = PrjMembers,
         ProjectOwner = OwnerCode,
         Remark = PrjRemark,
+        ProjectBeginTime = PrjCode,
+        ProjectEndTime = PrjName,
         // 联系人
         manualContactPosition = Postion,
         manualContactPhone = MobilePhone,
@@ -75,6 +67,14 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         manualContactFax = Fax,
         manualContactAddress = Address,
         manualCustomerRemark = Note,
+        manualCustomerLocationProperty = Web,
+        manualCustomerSendRelation = QQ,
+        manualCustomerBussinessProperty = WeChat,
+        manualContactBirthday = Name,
         // 选择行
+        Owner = PrjMembers,
+        TenderProjectOwner = OwnerCode,
+        CustomerBelongSelect = BelongCustomer,
+        Sex = Male,
     }
 }

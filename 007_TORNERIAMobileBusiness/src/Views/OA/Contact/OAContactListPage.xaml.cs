@@ -33,7 +33,8 @@ namespace TORNERIA.Mobile.Business.Views.OA.Contact
 				if (cellTemplate != null)
 				{
 					// Replaces the GroupListSelector template set in XAML with the phone-icon
-					// cell.
+					// cell. Cleared first: a set template selector refuses a change.
+					ContactListView.ClearValue(ListView.ItemTemplateProperty);
 					ContactListView.ItemTemplate = cellTemplate;
 				}
 
