@@ -318,11 +318,11 @@ public static class CompanyRoutes
         });
         Co(app, "GET", "/api/TeamWork/V1/ModuleListUnused", (r, c, u) =>
         {
-            // an OA module in use lists the templates (code Mobile_5_{TemplateID}, as the app names them) left out of the layout
+            // an OA module in use lists the templates (code Mobile_5_{TemplateID}, as the app names them) left out of the layout; one not in use comes with all of them
             var inUse = Layout(c, u).OfType<JsonObject>().ToList();
             return Ok(new JsonArray(Rows(c, "Modules").Select(x => inUse.FirstOrDefault(m => S(m, "ModuleCode") == S(x, "ModuleCode")
                 || L(x, "ModuleType") == 2 && L(m, "ModuleType") == 2 && L(m, "OAOrderType") == L(x, "OAOrderType")) is JsonObject lm
-                ? WithTemplates(c, x, Codes(new JsonArray(Clone(lm)))) : Clone(x)).ToArray()));
+                ? WithTemplates(c, x, Codes(new JsonArray(Clone(lm)))) : WithTemplates(c, x, null)).ToArray()));
         });
         Co(app, "GET", "/api/TeamWork/V1/AllIcon", (r, c, u) => Ok(new JsonArray(Rows(c, "Icons").Select(x => Clone(x)).ToArray())));
 
