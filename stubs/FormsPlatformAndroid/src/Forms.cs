@@ -17,8 +17,6 @@ namespace Xamarin.Forms
 
         public static void Init(Context activity, Bundle bundle)
         {
-            // Each start here plays a fresh start of the app's process: what an earlier run subscribed to hears nothing of this one.
-            typeof(MessagingCenter).GetMethod("ClearSubscribers", BindingFlags.NonPublic | BindingFlags.Static)?.Invoke(null, null);
             Device.PlatformServices = new HeadlessPlatformServices();
             DependencyService.Register<ISystemResourcesProvider, HeadlessResourcesProvider>();
             IsInitialized = true;
