@@ -15,6 +15,7 @@ using Prism.Services;
 using Prism.Services.Dialogs;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.Android;
 
 namespace AndroidHost
 {
@@ -102,10 +103,13 @@ namespace AndroidHost
         /// <summary>Starts the app as Android does: creates MainActivity, then OnCreate (no saved state) and OnResume.</summary>
         public static Screen StartApp()
         {
-            var activity = new TORNERIA.Mobile.Droid.MainActivity();
-            var flags = BindingFlags.Instance | BindingFlags.NonPublic;
-            typeof(Android.App.Activity).GetMethod("OnCreate", flags).Invoke(activity, new object[] { null });
-            typeof(Android.App.Activity).GetMethod("OnResume", flags).Invoke(activity, null);
+            MainThread.Run(() =>
+            {
+                var activity = new TORNERIA.Mobile.Droid.MainActivity();
+                var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                typeof(Android.App.Activity).GetMethod("OnCreate", flags).Invoke(activity, new object[] { null });
+                typeof(Android.App.Activity).GetMethod("OnResume", flags).Invoke(activity, null);
+            });
             return new Screen();
         }
 
@@ -173,7 +177,7 @@ namespace AndroidHost
             Settle();
             var target = Find(text, t => t.Tap != null) ?? throw new InvalidOperationException($"nothing to tap shows \"{text}\"");
             _menu = null;
-            target.Tap();
+            MainThread.Run(target.Tap);
             return Show();
         }
 
@@ -182,7 +186,7 @@ namespace AndroidHost
         {
             Settle();
             var target = Find(text, t => t.Hold != null) ?? throw new InvalidOperationException($"nothing to long-press shows \"{text}\"");
-            target.Hold();
+            MainThread.Run(target.Hold);
             return Show();
         }
 
@@ -193,45 +197,52 @@ namespace AndroidHost
             var found = _fields.FirstOrDefault(f => f.Names.Contains(field))
                 ?? _fields.FirstOrDefault(f => f.Names.Any(n => n.IndexOf(field, StringComparison.OrdinalIgnoreCase) >= 0))
                 ?? throw new InvalidOperationException($"no field \"{field}\" to type into");
-            found.View.Text = text;
-            if (found.View is SearchBar searchBar)
+            MainThread.Run(() =>
             {
-                ((ISearchBarController)searchBar).OnSearchButtonPressed();
-            }
+                found.View.Text = text;
+                if (found.View is SearchBar searchBar)
+                {
+                    ((ISearchBarController)searchBar).OnSearchButtonPressed();
+                }
+            });
             return Show();
         }
 
         /// <summary>The hardware back button.</summary>
         public string Back()
         {
-            var alert = PageDialogService.OpenAlerts.LastOrDefault();
-            var dialog = UserDialogs.Pending.LastOrDefault();
-            var main = Application.Current?.MainPage;
-            if (alert != null)
+            var leaves = MainThread.Run(() =>
             {
-                alert.Answer(false);
-            }
-            else if (dialog != null)
-            {
-                dialog.Choose(dialog.Choices.Count - 1);
-            }
-            else if (_menu != null)
-            {
-                _menu = null;
-            }
-            else if (main?.Navigation.ModalStack.Count > 0)
-            {
-                var modal = main.Navigation.ModalStack.Last();
-                if (!modal.SendBackButtonPressed())
+                var alert = PageDialogService.OpenAlerts.LastOrDefault();
+                var dialog = UserDialogs.Pending.LastOrDefault();
+                var main = Application.Current?.MainPage;
+                if (alert != null)
                 {
-                    main.Navigation.PopModalAsync();
+                    alert.Answer(false);
                 }
-            }
-            else if (main != null && !main.SendBackButtonPressed())
-            {
-                return Show() + "(back on the first page: the phone leaves the app)\n";
-            }
-            return Show();
+                else if (dialog != null)
+                {
+                    dialog.Choose(dialog.Choices.Count - 1);
+                }
+                else if (_menu != null)
+                {
+                    _menu = null;
+                }
+                else if (main?.Navigation.ModalStack.Count > 0)
+                {
+                    var modal = main.Navigation.ModalStack.Last();
+                    if (!modal.SendBackButtonPressed())
+                    {
+                        main.Navigation.PopModalAsync();
+                    }
+                }
+                else if (main != null && !main.SendBackButtonPressed())
+                {
+                    return true;
+                }
+                return false;
+            });
+            return leaves ? Show() + "(back on the first page: the phone leaves the app)\n" : Show();
         }
 
         Target Find(string text, Func<Target, bool> can)
@@ -249,7 +260,7 @@ namespace AndroidHost
             {
                 try
                 {
-                    return RenderOnce();
+                    return MainThread.Run(RenderOnce);
                 }
                 catch (Exception) when (attempt < 5)
                 {

@@ -9,6 +9,7 @@ using Xamarin.Forms;
 using ZXing;
 using ZXing.Common;
 using ZXing.Net.Mobile.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace TORNERIA.Mobile.Tests
@@ -86,7 +87,7 @@ namespace TORNERIA.Mobile.Tests
             var screen = NewUser();
             screen.Tap("saoyisao.png");
             var scanner = Find<ZXingScannerView>(Application.Current.MainPage.Navigation.ModalStack.Last());
-            Assert.True(scanner.RaiseScanResult(code));
+            Assert.True(MainThread.Run(() => scanner.RaiseScanResult(code)));
             var dialog = screen.WaitFor("PleaseInputAccountCode");
             Assert.Contains("--- dialog ---", dialog);
             Assert.Contains(Company, dialog);

@@ -13,6 +13,7 @@ using TORNERIA.Mobile.Core.Services;
 using TORNERIA.Mobile.Core.Services.Config;
 using TORNERIA.Mobile.Core.Services.OA;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace TORNERIA.Mobile.Tests
@@ -214,23 +215,30 @@ namespace TORNERIA.Mobile.Tests
         private static void TapTile(Screen s, string name)
         {
             s.Show();
-            var (view, items) = Grouped();
-            var item = items.SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().First(m => m.ModuleName == name);
-            var cell = (View)view.ItemTemplate.CreateContent();
-            cell.BindingContext = item;
-            cell.Parent = view;
-            var tap = cell.GestureRecognizers.OfType<TapGestureRecognizer>().First();
-            tap.Command.Execute(tap.CommandParameter);
+            MainThread.Run(() =>
+            {
+                var (view, items) = Grouped();
+                var item = items.SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().First(m => m.ModuleName == name);
+                var cell = (View)view.ItemTemplate.CreateContent();
+                cell.BindingContext = item;
+                cell.Parent = view;
+                var tap = cell.GestureRecognizers.OfType<TapGestureRecognizer>().First();
+                tap.Command.Execute(tap.CommandParameter);
+            });
         }
 
         /// <summary> Taps the last tappable place showing the image (the host taps the first of places that look alike) </summary>
         private static string TapLast(Screen s, string image)
         {
             s.Show();
-            var page = (ContentPage)PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
-            var view = Views(page.Content).Where(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()
-                && Views(v).OfType<Image>().Any(i => (i.Source as FileImageSource)?.File == image)).Last();
-            view.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(view);
+            var view = MainThread.Run(() =>
+            {
+                var page = (ContentPage)PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
+                var last = Views(page.Content).Where(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()
+                    && Views(v).OfType<Image>().Any(i => (i.Source as FileImageSource)?.File == image)).Last();
+                last.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(last);
+                return last;
+            });
             var g = view.GestureRecognizers.OfType<TapGestureRecognizer>().First();
             return $"{view.GetType()} {view.BindingContext} {g.Command} {g.CommandParameter}\n" + s.Show();
 

@@ -6,6 +6,7 @@ using AndroidHost;
 using Prism.Common;
 using TORNERIA.EntityModel.Mobile;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace TORNERIA.Mobile.Tests
@@ -158,13 +159,16 @@ namespace TORNERIA.Mobile.Tests
         private static void TapTile(Screen s, string name)
         {
             s.Show();
-            var (view, items) = Grouped();
-            var item = items.SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().First(m => m.ModuleName == name);
-            var cell = (View)view.ItemTemplate.CreateContent();
-            cell.BindingContext = item;
-            cell.Parent = view;
-            var tap = cell.GestureRecognizers.OfType<TapGestureRecognizer>().First();
-            tap.Command.Execute(tap.CommandParameter);
+            MainThread.Run(() =>
+            {
+                var (view, items) = Grouped();
+                var item = items.SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().First(m => m.ModuleName == name);
+                var cell = (View)view.ItemTemplate.CreateContent();
+                cell.BindingContext = item;
+                cell.Parent = view;
+                var tap = cell.GestureRecognizers.OfType<TapGestureRecognizer>().First();
+                tap.Command.Execute(tap.CommandParameter);
+            });
         }
 
         private static (CollectionView View, IEnumerable[] Items) Grouped()

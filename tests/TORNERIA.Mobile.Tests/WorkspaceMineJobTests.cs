@@ -8,6 +8,7 @@ using Prism.Common;
 using TORNERIA.Mobile.Core.Controls;
 using TORNERIA.Mobile.Core.Models.Enums;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace TORNERIA.Mobile.Tests
@@ -74,7 +75,7 @@ namespace TORNERIA.Mobile.Tests
         {
             foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>())
             {
-                tap.SendTapped(view);
+                MainThread.Run(() => tap.SendTapped(view));
             }
         }
 
@@ -124,7 +125,7 @@ namespace TORNERIA.Mobile.Tests
 
             // the last tile (an icon with no name) opens the modules not in the layout
             var vm = (TORNERIA.Mobile.ViewModels.Application.ApplicationHomePageViewModel)Current.BindingContext;
-            vm.CollectionCellCommand.Execute(vm.CollectionData.Last());
+            MainThread.Run(() => vm.CollectionCellCommand.Execute(vm.CollectionData.Last()));
             var add = screen.Show();
             Has(add, "审批", "分享");
             Assert.DoesNotContain("任务", add);
@@ -159,7 +160,7 @@ namespace TORNERIA.Mobile.Tests
             // the page calls the app through the renderer's JavaScript interface
             var web = All<CrossWebViewEx>(Current).Single();
             var renderer = new TORNERIA.Mobile.Droid.Renderers.CrossWebViewExRenderer(new Android.App.Activity());
-            renderer.SetElement(web);
+            MainThread.Run(() => renderer.SetElement(web));
             renderer.JSInvokeOC($"{{\"MessageType\":{(int)CrossWebTypeEnum.GetUserInfo},\"Key\":\"k1\"}}");
             Until(() => renderer.Control.Url?.StartsWith("javascript:OCInvokeJS(") == true);
             var call = renderer.Control.Url;
@@ -192,7 +193,7 @@ namespace TORNERIA.Mobile.Tests
             screen.Type("PleaseInputQQ", qq);
             // the keyboard closes: the entry loses focus, as its Android renderer reports
             var entry = All<EntryEx>(Current).Single(e => e.Text == qq);
-            entry.FoucsAction(false);
+            MainThread.Run(() => entry.FoucsAction(false));
             screen.Show();
 
             screen = StartWithCompany();

@@ -35,10 +35,16 @@ namespace Xamarin.Forms
 
         class HeadlessPlatformServices : IPlatformServices
         {
-            public bool IsInvokeRequired => false;
+            public bool IsInvokeRequired => !Platform.Android.MainThread.IsCurrent;
             public string RuntimePlatform => Device.Android;
             public OSAppTheme RequestedTheme => OSAppTheme.Light;
-            public void BeginInvokeOnMainThread(Action action) => action();
+            public void BeginInvokeOnMainThread(Action action)
+            {
+                if (IsInvokeRequired)
+                    Platform.Android.MainThread.Post(action);
+                else
+                    action();
+            }
             public Ticker CreateTicker() => new HeadlessTicker();
             public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
             public string GetHash(string input) => input.GetHashCode().ToString();
@@ -51,15 +57,19 @@ namespace Xamarin.Forms
             public void QuitApplication() { }
             public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest(new Size(100, 20));
 
-            // The callback runs on a timer for as long as it returns true.
+            // The callback runs on the main thread, each time an interval after its last run, for as long as it returns
+            // true and its app runs (a new Forms.Init is a new start: the former app's process is gone).
             public void StartTimer(TimeSpan interval, Func<bool> callback)
             {
                 Timer timer = null;
-                timer = new Timer(_ =>
+                timer = new Timer(_ => Platform.Android.MainThread.Post(() =>
                 {
-                    if (!callback())
+                    if (Device.PlatformServices == this && callback())
+                        timer.Change(interval, Timeout.InfiniteTimeSpan);
+                    else
                         timer.Dispose();
-                }, null, interval, interval);
+                }), null, Timeout.Infinite, Timeout.Infinite);
+                timer.Change(interval, Timeout.InfiniteTimeSpan);
             }
         }
     }
