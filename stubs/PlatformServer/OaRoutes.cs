@@ -111,6 +111,18 @@ public static class OaRoutes
         return m;
     }
 
+    /// <summary>A template row under the app's names (TemplateName, OAOrderType, OAFormID) and the table's (Name, OrderType, FormID)</summary>
+    static JsonObject Names(JsonObject t)
+    {
+        t["Name"] = S(t, "TemplateName") ?? S(t, "Name");
+        t["TemplateName"] = S(t, "Name");
+        t["OrderType"] = t.ContainsKey("OAOrderType") ? L(t, "OAOrderType") : L(t, "OrderType");
+        t["OAOrderType"] = L(t, "OrderType");
+        t["FormID"] = S(t, "OAFormID") ?? S(t, "FormID");
+        t["OAFormID"] = S(t, "FormID");
+        return t;
+    }
+
     static JsonObject ApproveUser(Company c, int sign) => new() { ["UserSign"] = sign, ["UserName"] = c.User(sign)?.UserName, ["Countersign"] = false };
 
     public static void Map(WebApplication app)
@@ -346,7 +358,7 @@ public static class OaRoutes
         });
         // ---- I43-I46 OA templates; I41 expense types ----
         Co(app, "GET", "/api/OA/V1/TemplateDetail/{templateID}", (r, c, u) =>
-            Rows(c, "Templates").FirstOrDefault(x => L(x, "TemplateID") == r.Long("templateID")) is JsonObject t ? Ok(Clone(t)) : Fail("模板不存在"));
+            Rows(c, "Templates").FirstOrDefault(x => L(x, "TemplateID") == r.Long("templateID")) is JsonObject t ? Ok(Names(Clone(t).AsObject())) : Fail("模板不存在"));
         Co(app, "POST", "/api/OA/V1/CreateTemplate", (r, c, u) =>
         {
             if (r.Body is not JsonObject b || string.IsNullOrWhiteSpace(S(b, "Name") ?? S(b, "TemplateName"))) return Fail("模板名称不能为空");
@@ -354,7 +366,7 @@ public static class OaRoutes
             t["TemplateID"] = Store.NewId();
             t["UserSign"] = u.UserSign;
             t["IsCustom"] = true;
-            c.T("Templates").Add(t);
+            c.T("Templates").Add(Names(t));
             return Ok(Clone(t));
         });
         Co(app, "POST", "/api/OA/V1/ModifyTemplate/{templateID}", (r, c, u) =>
@@ -367,7 +379,7 @@ public static class OaRoutes
             n["TemplateID"] = L(t, "TemplateID");
             n["UserSign"] = L(t, "UserSign");
             n["IsCustom"] = B(t, "IsCustom");
-            list[list.IndexOf(t)] = n;
+            list[list.IndexOf(t)] = Names(n);
             return Ok(Clone(n));
         });
         Co(app, "DELETE", "/api/OA/V1/Template/{templateID}", (r, c, u) =>
@@ -376,6 +388,9 @@ public static class OaRoutes
             if (t == null) return Fail("模板不存在");
             if (L(t, "UserSign") != u.UserSign && !u.IsAdmin) return Fail("只能删除自己的模板");
             c.T("Templates").Remove(t);
+            // the template leaves the users' layouts with it
+            foreach (var subs in c.Users.Where(x => x.Layout != null).SelectMany(x => x.Layout.OfType<JsonObject>()).Select(m => m["SubItems"] as JsonArray).Where(a => a != null))
+                foreach (var x in subs.OfType<JsonObject>().Where(x => L(x, "TemplateID") == L(t, "TemplateID")).ToList()) subs.Remove(x);
             return Ok(true);
         });
         Co(app, "GET", "/api/OA/V1/ExpType", (r, c, u) => Ok(Clone(c.T("ExpTypes"))));

@@ -7,7 +7,7 @@ namespace TORNERIA.EntityModel.Enums.TeamWork
     // 移动端代码使用的名称
     Horizontal = LeftRight,
     Vertical = UpDown,
-    Levt = 3,
+    Levt = LeftRight,
     ToRight = 4,
 }
 }

@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using AndroidHost;
+using Prism.Common;
+using TORNERIA.Mobile.Core.Controls;
+using Xamarin.Forms;
+using Xunit;
+
+namespace TORNERIA.Mobile.Tests
+{
+    /// <summary> J37: an admin manages the approval templates (AppLogHome -> Manage -> OAManageTemplatePage) </summary>
+    [Collection("app")]
+    public class TemplateJobTests
+    {
+        private readonly AppFixture _app;
+
+        public TemplateJobTests(AppFixture app) => _app = app;
+
+        [Fact]
+        public void Admin_creates_a_template_with_a_date_field_which_edit_reloads_then_deletes_it()
+        {
+            var name = "出差" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var s = OpenManage();
+            Assert.Contains("Template Name", s.Tap("right_bar_add_icon.png"));
+            s.Type("Template Name", name);
+            s.Tap("Add Field");
+            s.Type("Field Title PlaceHolder", "出发日期");
+
+            // the field's type row opens the field page: its type list, the title, the required switch
+            var field = TapLastArrow(s);
+            Assert.Contains("Field Type", field);
+            s.Tap("Date");
+            s.Type("Field Title PlaceHolder", "StartDate");
+            Assert.Contains("[entry Field Title PlaceHolder: 出发日期]\nDate\n", s.Tap("Save"));
+            s.Tap("Save");
+            Assert.Contains(name + " | Template Had", s.WaitFor(name));
+
+            // editing loads the template the server stored
+            s.Hold(name);
+            var edit = s.Tap("Edit");
+            Assert.Contains("[entry Template Name PlaceHolder: " + name + "]", edit);
+            Assert.Contains("[entry Field Title PlaceHolder: 出发日期]\nDate\n", edit);
+            s.Back();
+
+            s.Hold(name);
+            s.Tap("Delete");
+            var list = s.Show();
+            for (int i = 0; i < 40 && list.Contains(name); i++)
+            {
+                // the list reloads after the server's answer
+                System.Threading.Thread.Sleep(100);
+                list = s.Show();
+            }
+            Assert.DoesNotContain(name, list);
+            Assert.Contains("费用报销", list);
+        }
+
+        [Fact]
+        public void A_template_is_saved_only_with_a_name_and_a_field()
+        {
+            var s = OpenManage();
+            s.Tap("right_bar_add_icon.png");
+            Assert.Contains("(toast) Please InputTemplate Name", s.Tap("Save"));
+            s.Type("Template Name", "无字段模板");
+            Assert.Contains("(toast) Please InputField Type", s.Tap("Save"));
+            Assert.Contains("[Save]", s.Show());
+        }
+
+        /// <summary> The seeded admin in the seeded company, on the approval module's template list </summary>
+        private Screen OpenManage()
+        {
+            var s = _app.Start();
+            if (!s.Show().Contains("tabs:") || !s.Tap("Mine").Contains("管理员"))
+            {
+                s = _app.StartLoggedIn();
+                s.WaitFor("tabs:");
+                s.Tap("Mine");
+                if (s.Tap("MineCompany").Contains("[Login]"))
+                {
+                    s.Tap("Login");
+                    s.Type("PleaseInputAccountCode", "admin");
+                    s.Type("PleaseInputPwd", "123456");
+                    s.Tap("Login");
+                    s.WaitFor("[ExitLogin]");
+                }
+                s.Back();
+            }
+            s.Tap("Application");
+            s.Tap("审批");
+            s.Tap("Manage");
+            return s;
+        }
+
+        /// <summary> Taps the last row showing a right arrow, as a finger does (the host taps the first of rows that look alike) </summary>
+        private static string TapLastArrow(Screen s)
+        {
+            s.Show();
+            var page = PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
+            var row = Views(((ContentPage)page).Content).Where(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()
+                && Views(v).OfType<CellRightArrowEx>().Any()).Last();
+            row.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(row);
+            return s.Show();
+
+            static IEnumerable<View> Views(Element e) =>
+                (e is View v ? new[] { v } : Enumerable.Empty<View>()).Concat((e as ILayoutController)?.Children.SelectMany(Views) ?? Enumerable.Empty<View>());
+        }
+    }
+}
