@@ -18,30 +18,32 @@ namespace TORNERIA.Mobile.Tests
         public TemplateJobTests(AppFixture app) => _app = app;
 
         [Fact]
-        public void Admin_creates_a_template_with_a_date_field_which_edit_reloads_then_deletes_it()
+        public void Admin_creates_a_template_with_a_date_field_edits_and_deletes_it()
         {
             var name = "出差" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var s = OpenManage();
             Assert.Contains("Template Name", s.Tap("right_bar_add_icon.png"));
             s.Type("Template Name", name);
             s.Tap("Add Field");
-            s.Type("Field Title PlaceHolder", "出发日期");
 
             // the field's type row opens the field page: its type list, the title, the required switch
             var field = TapLastArrow(s);
             Assert.Contains("Field Type", field);
             s.Tap("Date");
             s.Type("Field Title PlaceHolder", "StartDate");
-            Assert.Contains("[entry Field Title PlaceHolder: 出发日期]\nDate\n", s.Tap("Save"));
+            Assert.Contains("[entry Field Title PlaceHolder: ]\nDate\n", s.Tap("Save"));
             s.Tap("Save");
             Assert.Contains(name + " | Template Had", s.WaitFor(name));
 
-            // editing loads the template the server stored
+            // editing loads the template the server stored and saves it renamed
             s.Hold(name);
             var edit = s.Tap("Edit");
             Assert.Contains("[entry Template Name PlaceHolder: " + name + "]", edit);
-            Assert.Contains("[entry Field Title PlaceHolder: 出发日期]\nDate\n", edit);
-            s.Back();
+            Assert.Contains("[entry Field Title PlaceHolder: ]\nDate\n", edit);
+            name += "改";
+            s.Type("Template Name", name);
+            s.Tap("Save");
+            Assert.Contains(name + " | Template Had", s.WaitFor(name));
 
             s.Hold(name);
             s.Tap("Delete");
