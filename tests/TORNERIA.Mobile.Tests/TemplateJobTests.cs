@@ -5,6 +5,7 @@ using AndroidHost;
 using Prism.Common;
 using TORNERIA.Mobile.Core.Controls;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace TORNERIA.Mobile.Tests
@@ -98,10 +99,13 @@ namespace TORNERIA.Mobile.Tests
         private static string TapLastArrow(Screen s)
         {
             s.Show();
-            var page = PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
-            var row = Views(((ContentPage)page).Content).Where(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()
-                && Views(v).OfType<CellRightArrowEx>().Any()).Last();
-            row.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(row);
+            MainThread.Run(() =>
+            {
+                var page = PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
+                var row = Views(((ContentPage)page).Content).Where(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()
+                    && Views(v).OfType<CellRightArrowEx>().Any()).Last();
+                row.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(row);
+            });
             return s.Show();
 
             static IEnumerable<View> Views(Element e) =>
