@@ -283,6 +283,8 @@ public static class CompanyRoutes
             x.Email = r.Str("Email") ?? x.Email;
             x.Remark = r.Str("Remark") ?? x.Remark;
             x.IconUrl = r.Str("IconUrl") ?? x.IconUrl;
+            x.Leader = r.Int("Leader", x.Leader);
+            x.Assistant = r.Int("Assistant", x.Assistant);
             x.ModifyTime = c.ModifyTime = NowMs;
             return Ok(true);
         });

@@ -1,0 +1,176 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
+using System.Text.Json.Nodes;
+using AndroidHost;
+using Prism.Common;
+using TORNERIA.EntityModel.Mobile;
+using TORNERIA.Mobile.Core.Controls;
+using Xamarin.Forms;
+using Xunit;
+
+namespace TORNERIA.Mobile.Tests
+{
+    /// <summary> J20: picking colleagues / departments / roles (SelectCompanyStructPage) for its callers </summary>
+    [Collection("app")]
+    public class PickerJobTests
+    {
+        private readonly AppFixture _app;
+
+        public PickerJobTests(AppFixture app) => _app = app;
+
+        [Fact]
+        public void Assistant_picked_in_personal_info_by_drilling_into_a_department_is_stored_and_shown_again()
+        {
+            var s = Start();
+            OpenPersonInfo(s);
+            var picker = s.Tap("MyAssistant");
+            Has(picker, "MyAssistant", "CommonUse", "AllCompany", "MineDept");
+
+            // single choice: a colleague ticked on the first page is replaced by the one picked deeper down
+            Has(s.Tap("Colleague"), "[ ] | [] | 李四 | 财务部", "CompanyStruct Struct See");
+            Has(s.Tap("李四"), "[x] | [] | 李四");
+            Has(s.Tap("CompanyStruct Struct See"), "全公司", "总经办 | 4");
+            s.Tap("总经办");
+            var dept = s.Tap("销售部");
+            Has(dept, "总经办\n>\n销售部", "[ ] | [] | 张三 | 销售部");
+            Assert.DoesNotContain("李四", dept);
+            Has(s.Tap("张三"), "[x] | [] | 张三");
+
+            var back = s.Tap("Confirm");
+            Has(back, "[x] | [] | 张三 | 销售部", "[ ] | [] | 李四 | 财务部");
+            var info = s.Tap("Confirm");
+            Has(info, "PersonData", "(toast) Change Success");
+            Has(s.WaitFor("MyAssistant\n[entry NotSet: 张三]"), "MyAssistant\n[entry NotSet: 张三]");
+
+            s = Start();
+            OpenPersonInfo(s);
+            Has(s.WaitFor("MyAssistant\n[entry NotSet: 张三]"), "MyAssistant\n[entry NotSet: 张三]");
+        }
+
+        [Fact]
+        public void Send_range_of_an_approval_keeps_several_colleagues_who_then_can_read_it()
+        {
+            var text = "cc " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var s = Start();
+            s.Tap("Application");
+            s.Tap("审批");
+            TapTile(s, "费用报销");
+            s.Type("Please Input", text);
+            s.Type("Must Input", "30");
+
+            Has(s.Tap("Send To"), "SendRange", "[ALLChoose]", "[ ] | [] | 张三 | 销售部", "[ ] | [] | 赵六 | 财务部");
+            s.Tap("张三");
+            Has(s.Tap("赵六"), "[x] | [] | 张三", "[x] | [] | 赵六", "已选:\n2个同事");
+            Has(s.Tap("Confirm"), "Send To\n[entry Please Choose: 2个同事]");
+            Has(s.Tap("Publish"), "(toast) Create Success Notice");
+
+            // the approvers are 管理员 and 李四: 张三 and 赵六 read it only as its send range
+            foreach (var account in new[] { "zhang", "zhao" })
+            {
+                var list = (JsonArray)As(account, "/api/OA/V1/List", new { OrderType = 0, SearchText = text })["Result"];
+                Assert.Single(list);
+            }
+        }
+
+        /// <summary> A company user's own call to the server: log in, then one POST with the session token </summary>
+        private JsonNode As(string account, string path, object body)
+        {
+            using var http = new HttpClient { BaseAddress = new Uri(_app.Url) };
+            JsonNode Post(string url, object content)
+            {
+                var reply = http.PostAsync(url, new StringContent(System.Text.Json.JsonSerializer.Serialize(content), Encoding.UTF8, "application/json")).Result;
+                var json = JsonNode.Parse(reply.Content.ReadAsStringAsync().Result);
+                Assert.Equal(0, (int)json["Code"]);
+                return json;
+            }
+            var login = Post("/api/UserLogin/V1/Login", new { UserCode = account, Password = "123456", CompanyID = 1 });
+            http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (string)login["Result"]["Token"]);
+            return Post(path, body);
+        }
+
+        private static void Has(string screen, params string[] texts)
+        {
+            foreach (var text in texts)
+            {
+                Assert.True(screen.Contains(text), $"\"{text}\" not on the screen:\n{screen}");
+            }
+        }
+
+        /// <summary> Mine -> the avatar: the personal info page </summary>
+        private static void OpenPersonInfo(Screen s)
+        {
+            s.Tap("Mine");
+            TapOn(All<UserHeadImageEx>(Current).First());
+            s.WaitFor("MyAssistant");
+        }
+
+        /// <summary> The seeded admin logged in to the seeded company (J2, J8), on the main page </summary>
+        private Screen Start()
+        {
+            var s = _app.Start();
+            if (!s.Show().Contains("tabs:") || !s.Tap("Mine").Contains("管理员"))
+            {
+                s = _app.StartLoggedIn();
+                s.WaitFor("tabs:");
+                s.Tap("Mine");
+            }
+            if (s.Tap("MineCompany").Contains("[Login]"))
+            {
+                s.Tap("Login");
+                s.Type("PleaseInputAccountCode", "admin");
+                s.Type("PleaseInputPwd", "123456");
+                s.Tap("Login");
+                s.WaitFor("[ExitLogin]");
+            }
+            s.Back();
+            return s;
+        }
+
+        /// <summary> Taps a module tile of the grouped collection on the page on top as a finger does: the tile's own tap gesture </summary>
+        private static void TapTile(Screen s, string name)
+        {
+            s.Show();
+            var view = Find(((ContentPage)Current).Content);
+            var item = view.ItemsSource.Cast<IEnumerable>().SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().First(m => m.ModuleName == name);
+            var cell = (View)view.ItemTemplate.CreateContent();
+            cell.BindingContext = item;
+            cell.Parent = view;
+            var tap = cell.GestureRecognizers.OfType<TapGestureRecognizer>().First();
+            tap.Command.Execute(tap.CommandParameter);
+
+            static CollectionView Find(Element e) => e is CollectionView { IsGrouped: true } c ? c
+                : (e as ILayoutController)?.Children.Select(Find).FirstOrDefault(x => x != null);
+        }
+
+        private static Page Current => PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
+
+        private static IEnumerable<T> All<T>(Element root)
+        {
+            foreach (var child in ((IElementController)root).LogicalChildren.ToList())
+            {
+                if (child is T t)
+                {
+                    yield return t;
+                }
+                foreach (var inner in All<T>(child))
+                {
+                    yield return inner;
+                }
+            }
+        }
+
+        /// <summary> The tap of a finger on a view the screen shows no text for (the avatar) </summary>
+        private static void TapOn(View view)
+        {
+            foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>())
+            {
+                tap.SendTapped(view);
+            }
+        }
+    }
+}
