@@ -72,25 +72,58 @@ namespace TORNERIA.Mobile.Tests
             // the approvers are 管理员 and 李四: 张三 and 赵六 read it only as its send range
             foreach (var account in new[] { "zhang", "zhao" })
             {
-                var list = (JsonArray)As(account, "/api/OA/V1/List", new { OrderType = 0, SearchText = text })["Result"];
+                var list = (JsonArray)As(account, "POST", "/api/OA/V1/List", new { OrderType = 0, SearchText = text })["Result"];
                 Assert.Single(list);
             }
         }
 
-        /// <summary> A company user's own call to the server: log in, then one POST with the session token </summary>
-        private JsonNode As(string account, string path, object body)
+        [Fact]
+        public void New_project_takes_its_owner_and_several_members_from_the_picker_and_stores_them()
+        {
+            var name = "项目" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var s = Start();
+            s.Tap("Application");
+            s.Tap("项目管理");
+            s.Tap("right_bar_add_icon.png");
+            s.Type("ProjectCode", name);
+            s.Type("ProjectName", name);
+
+            // both pickers open on the tab their tab bar shows chosen
+            Has(s.Tap("ProjectOwner"), "[ ] | [] | AllCompany");
+            s.Tap("Colleague");
+            s.Tap("张三");
+            Has(s.Tap("Confirm"), "ProjectOwner\n[entry Please Choose(Must Input): 张三]");
+            Has(s.Tap("ProjectMembers"), "[ ] | [] | AllCompany", "已选:");
+            s.Tap("Colleague");
+            s.Tap("李四");
+            Has(s.Tap("赵六"), "已选:\n2个同事");
+            s.Tap("Confirm");
+            Has(s.Tap("Confirm"), "(toast) UploadSuccess");
+
+            var project = As("admin", "POST", "/api/MasterData/V1/ProjectList", new { SearchText = name })["Result"][0];
+            Assert.Equal("张三", (string)project["OwnerName"]);
+            var data = As("admin", "GET", $"/api/Document/V1/Data/10092/{(long)project["DocEntry"]}")["Result"];
+            Assert.Equal(new[] { 3, 5 }, ((JsonArray)data["T_OUPJ"]).Select(m => (int)m["UserSign"]).OrderBy(x => x));
+        }
+
+        /// <summary> A company user's own call to the server: log in, then one call with the session token </summary>
+        private JsonNode As(string account, string method, string path, object body = null)
         {
             using var http = new HttpClient { BaseAddress = new Uri(_app.Url) };
-            JsonNode Post(string url, object content)
+            JsonNode Send(HttpMethod how, string url, object content)
             {
-                var reply = http.PostAsync(url, new StringContent(System.Text.Json.JsonSerializer.Serialize(content), Encoding.UTF8, "application/json")).Result;
-                var json = JsonNode.Parse(reply.Content.ReadAsStringAsync().Result);
+                var request = new HttpRequestMessage(how, url);
+                if (content != null)
+                {
+                    request.Content = new StringContent(System.Text.Json.JsonSerializer.Serialize(content), Encoding.UTF8, "application/json");
+                }
+                var json = JsonNode.Parse(http.Send(request).Content.ReadAsStringAsync().Result);
                 Assert.Equal(0, (int)json["Code"]);
                 return json;
             }
-            var login = Post("/api/UserLogin/V1/Login", new { UserCode = account, Password = "123456", CompanyID = 1 });
+            var login = Send(HttpMethod.Post, "/api/UserLogin/V1/Login", new { UserCode = account, Password = "123456", CompanyID = 1 });
             http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (string)login["Result"]["Token"]);
-            return Post(path, body);
+            return Send(new HttpMethod(method), path, body);
         }
 
         private static void Has(string screen, params string[] texts)

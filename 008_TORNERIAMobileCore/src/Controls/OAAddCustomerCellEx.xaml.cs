@@ -70,7 +70,7 @@ namespace TORNERIA.Mobile.Core.Controls
                     // Page's binding context, so the page view model can supply the command.
                     if (cellModel.TapCommndName.Contains("BindingContext."))
                     {
-                        binding.Source = new RelativeBindingSource(RelativeBindingSourceMode.FindAncestorBindingContext, typeof(Page), 1);
+                        binding.Source = new RelativeBindingSource(RelativeBindingSourceMode.FindAncestor, typeof(Page), 1);
                     }
                     // The tapped cell's model is passed to the command as its parameter.
                     panGesture.CommandParameter = cellModel;

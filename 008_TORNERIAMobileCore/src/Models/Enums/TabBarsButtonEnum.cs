@@ -18,18 +18,19 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         ByUserCode,
         ByMobilePhone,
         ByCompanyCode,
-        Other1,
-        ProjectTab,
-        TB_None,
         send,
         receive,
         local,
-        sure,
         // 005/007 的名称
         Button1 = SelStruct_Normal_Enum, // 知识库两个页签按序号取值
         Button2 = SelStruct_Colleague_Enum,
         Dept = SelStruct_Colleague_Enum,
         AddressList = SelStruct_Colleague_Enum,
         ButtonViewModelIndexForNext = SelStruct_Colleague_Enum,
+        // 选人页打开时的页签: 页签条选中的"常用"
+        Other1 = SelStruct_Normal_Enum,
+        ProjectTab = SelStruct_Normal_Enum,
+        TB_None = SelStruct_Normal_Enum,
+        sure = SelStruct_Normal_Enum,
     }
 }
