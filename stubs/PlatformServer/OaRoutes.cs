@@ -10,7 +10,7 @@ public static class OaRoutes
 {
     const int Pending = 3, Pass = 1, Rejected = 2;          // ApproveStatus
     const int FlowRun = 1, FlowStop = 2, FlowEnd = 4;       // WorkFlowStatus
-    const int OrderApprove = 2, OrderTask = 6;              // OAOrderType
+    const int OrderApprove = 2, OrderTask = 6, OrderJournal = 12; // OAOrderType
 
     static JsonObject Doc(Company c, long docEntry) => Rows(c, "OA").FirstOrDefault(x => L(x, "DocEntry") == docEntry && !B(x, "IsDel"));
 
@@ -120,6 +120,12 @@ public static class OaRoutes
         {
             if (r.Body is not JsonObject body) return Fail("参数错误");
             var d = NewDoc(c, u, body);
+            // a journal that names no scorer is scored by the writer's leader
+            if (L(d, "OrderType") == OrderJournal && L(d, "ExecUser") == 0 && u.Leader > 0)
+            {
+                d["ExecUser"] = u.Leader;
+                d["ExecUserName"] = c.User(u.Leader)?.UserName;
+            }
             var to = Recipients(d).Where(s => s != u.UserSign).ToList();
             if (to.Count == 0) to = c.Users.Where(x => x != u && !x.Locked).Select(x => x.UserSign).ToList();
             Notify(c, to, d, $"{u.UserName}: {S(d, "Content")}");
@@ -152,14 +158,15 @@ public static class OaRoutes
             Notify(c, new[] { stages[0] }, d, $"{u.UserName}提交的审批待您处理");
             return Ok(L(d, "DocEntry"));
         });
-        // ---- I12 approve (ApproveStatus 1) or reject (ApproveStatus 2; a comment's own Status is 0) by the current approver; a transfer names TransferUser/TargetUserSign ----
+        // ---- I12 approve (ApproveStatus 1) or reject (ApproveStatus 2; a comment's own Status is 0) by the current approver; a transfer (ApproveStatus 3) names BeAgencyUser ----
         Co(app, "POST", "/api/OA/V1/ApproveOrder", (r, c, u) =>
         {
             var d = Doc(c, r.Long("DocEntry", r.Long("ApproveID")));
             if (d == null) return Fail("单据不存在");
             if (!WaitsFor(d, u)) return Fail("您不是当前审批人");
             var status = r.Long("ApproveStatus", r.Long("Status"));
-            var transfer = r.Int("TransferUser", r.Int("TargetUserSign"));
+            var transfer = r.Int("BeAgencyUser");
+            if (status == Pending && c.User(transfer) == null) return Fail("请选择转交人");
             var stages = (d["Stages"] as JsonArray).Select(n => (int)L(n, null)).ToList();
             var wst = (int)L(d, "CurrWst");
             Comment(c, u, d, r.Obj, r.Str("Content"));
@@ -217,7 +224,7 @@ public static class OaRoutes
             var score = r.Int("score");
             if (score < 1 || score > 5) return Fail("评分须为1-5星");
             d["Score"] = score;
-            Comment(c, u, d, r.Obj, r.Str("Content") ?? $"{score}星");
+            Comment(c, u, d, r.Obj, string.IsNullOrEmpty(r.Str("Content")) ? $"{score}星" : r.Str("Content"));
             Notify(c, new[] { (int)L(d, "UserSign") }, d, $"{u.UserName}给您的日志评了{score}星");
             return Ok(score);
         });
@@ -554,7 +561,10 @@ public static class OaRoutes
         if (q == null) return Fail("查询不存在");
         // every sent parameter whose name is a column filters on it (contains, without case)
         var args = r.Obj.Where(kv => kv.Value is JsonValue && !string.IsNullOrEmpty(kv.Value.ToString())).ToList();
-        var rows = (q["Rows"] as JsonArray)?.OfType<JsonObject>().Where(row => args.All(a => row[a.Key] == null || row[a.Key].ToString().Contains(a.Value.ToString(), StringComparison.OrdinalIgnoreCase)))
+        // a query naming a FormID lists the open saved documents of that form: the first row of each with its DocEntry
+        var saved = S(q, "FormID") is string form ? new JsonArray(Rows(c, "Documents").Where(x => S(x, "FormID") == form && S(x, "Status") == "O")
+            .Select(x => { var row = DataRows(x["Data"] as JsonObject).First().DeepClone().AsObject(); row["DocEntry"] = L(x, "DocEntry"); return (JsonNode)row; }).ToArray()) : null;
+        var rows = (saved ?? q["Rows"] as JsonArray)?.OfType<JsonObject>().Where(row => args.All(a => row[a.Key] == null || row[a.Key].ToString().Contains(a.Value.ToString(), StringComparison.OrdinalIgnoreCase)))
             ?? Enumerable.Empty<JsonObject>();
         return Tables(queryID, Page(rows.Select(x => Clone(x)), page, size));
     }

@@ -53,7 +53,7 @@ namespace TORNERIA.EntityModel.Mobile
         Attachment = 11,
         BillStatus = 12,
         ComboBox = 13,
-        DBList = 14,
+        DBList = Input,
         Date = 15,
         Default = 16,
         Input = 17,

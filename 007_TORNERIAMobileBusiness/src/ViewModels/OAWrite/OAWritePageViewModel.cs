@@ -89,8 +89,8 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite
                 BottomBoardIsVisiable = false;
                 BoardTemplateName = "DownVoiceControl";
                 CellItemSource = _writeModel?.GetTableCells();
-                // A draft keeps the text of the editors in ContentRich..3
-                OAContent = _writeModel.ContentRich ?? _writeModel.oaModel?.Content;
+                // A draft keeps the text of the editors in ContentRich..3; a reply starts from its own text
+                OAContent = _writeModel.ContentRich ?? (_writeModel.replyModel != null ? _writeModel.replyModel.Content : _writeModel.oaModel?.Content);
                 OAContent2 = _writeModel.ContentRich2;
                 OAContent3 = _writeModel.ContentRich3;
                 // Custom template fields are only loaded for a new document that has a TemplateID

@@ -418,7 +418,7 @@ namespace TORNERIA.Mobile.Core.Models.OA
         }
 
         /// <summary>
-        /// The approver of the next stage when agreeing.
+        /// The approver of the next stage when agreeing, or the one a transfer hands on to.
         /// </summary>
         public string UpdateNextApprovelerInfo(SelStructTransModel structModel)
         {
@@ -427,7 +427,11 @@ namespace TORNERIA.Mobile.Core.Models.OA
                 var user = structModel.GetChooseUserInfo().FirstOrDefault();
                 if (replyModel is ApproveCommentModel approveReply)
                 {
-                    approveReply.NextApproveUser = user?.UserSign ?? 0;
+                    // a transfer hands the approval on to the chosen user
+                    if (ReplyType == OAReplyTypeEnum.ApproveTransfer)
+                        approveReply.BeAgencyUser = user?.UserSign ?? 0;
+                    else
+                        approveReply.NextApproveUser = user?.UserSign ?? 0;
                 }
                 NextApproveUserName = user?.UserName;
             }
@@ -659,7 +663,7 @@ namespace TORNERIA.Mobile.Core.Models.OA
             {
                 if (ReplyType == OAReplyTypeEnum.JournalScore)
                     cells.Add(new List<string> { "OAWrite_Score_Image" });
-                if (ReplyType == OAReplyTypeEnum.ApproveAgree && FroceShowNextApprover)
+                if (ReplyType == OAReplyTypeEnum.ApproveAgree && FroceShowNextApprover || ReplyType == OAReplyTypeEnum.ApproveTransfer)
                     cells.Add(new List<string> { "OAWrite_NextApprovelCell" });
                 if (ReplyType == OAReplyTypeEnum.ApproveAgree && isShowSelNextApproveUsers)
                     cells.Add(new List<string> { "OAWrite_NextSectionApprovelCell" });

@@ -1,0 +1,210 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using AndroidHost;
+using Prism.Common;
+using TORNERIA.EntityModel.Mobile;
+using TORNERIA.Mobile.Core.Controls;
+using Xamarin.Forms;
+using Xunit;
+
+namespace TORNERIA.Mobile.Tests
+{
+    /// <summary> Designed forms and lists (J30, J31) on the seeded design module 巡店记录, and passing on / scoring OA documents (J32) </summary>
+    [Collection("app")]
+    public class DesignFormJobTests
+    {
+        private readonly AppFixture _app;
+
+        public DesignFormJobTests(AppFixture app) => _app = app;
+
+        [Fact]
+        public void Designed_form_is_saved_only_with_its_required_field_and_then_listed()
+        {
+            var store = NewText("店");
+            var s = OpenList();
+            var form = s.Tap("right_bar_add_icon.png");
+            Assert.Contains("新建巡店记录", form);
+            Assert.Contains("门店 *", form);
+            Fill(s, "得分", "88");
+            Has(s.Tap("Save"), "门店不能为空");
+            s.Tap("OK");
+            Fill(s, "门店", store);
+            Assert.Contains("Create Success Notice", s.Tap("Save"));
+
+            Has(OpenList().WaitFor(store), $"- 门店 | {store} | 得分 | 88");
+        }
+
+        [Fact]
+        public void Designed_list_row_opens_the_document_and_deletes_it()
+        {
+            var store = NewText("店");
+            var s = OpenList();
+            s.Tap("right_bar_add_icon.png");
+            Fill(s, "门店", store);
+            s.Tap("Save");
+
+            OpenList().WaitFor(store);
+            var doc = s.Tap(store);
+            Assert.Contains("巡店记录详情", doc);
+            Assert.Contains(store, doc);
+            s.Tap("dynamic_rightbtn.png");
+            Assert.Contains("Delete Success", s.Tap("DeleteBill"));
+            Assert.DoesNotContain(store, OpenList().Show());
+        }
+
+        [Fact]
+        public void Approver_transfers_a_bill_to_a_colleague_who_then_has_it_waiting()
+        {
+            var text = NewText("transfer");
+            var s = StartAsAdmin();
+            s.Tap("Application");
+            s.Tap("审批");
+            TapTile(s, "请假申请");
+            s.Type("Please Input", text);
+            s.Tap("Publish");
+            s.WaitFor("[Manage]");
+            TapTile(s, "Mine Recive");
+            s.Tap(text);
+            s.Tap("icon_oa_footer_approve.png");
+            s.Tap("Transfer");
+            s.Tap("NextApproveler");
+            s.Tap("Colleague");
+            s.Tap("张三");
+            Assert.Contains("[entry Please Choose: 张三](read-only)", s.Tap("Confirm"));
+            Assert.Contains("Commit Sucessful", s.Tap("Publish"));
+            var detail = s.WaitFor("Comment(1)");
+            Assert.Contains("Approvaler | 张三", detail);
+            Assert.DoesNotContain("icon_oa_footer_approve.png", detail);
+
+            var zhang = StartAsZhang();
+            zhang.Tap("Application");
+            zhang.Tap("审批");
+            TapTile(zhang, "Mine Recive");
+            Assert.Contains("icon_oa_footer_approve.png", zhang.Tap(text));
+        }
+
+        [Fact]
+        public void Leader_scores_the_journal_of_a_colleague_with_stars()
+        {
+            var text = NewText("journal");
+            var zhang = StartAsZhang();
+            zhang.Tap("Application");
+            zhang.Tap("日志");
+            TapTile(zhang, "工作日志");
+            zhang.Type("Log Today Work", text);
+            Has(zhang.Tap("Publish"), "Create Success Notice");
+            zhang.WaitFor("[Manage]");
+
+            var s = StartAsAdmin();
+            s.Tap("Application");
+            s.Tap("日志");
+            TapTile(s, "All Log");
+            s.WaitFor(text);
+            s.Tap(text);
+            Has(s.Tap("Comment"), "[Score]");
+            s.Tap("Score");
+            var stars = All<OAScoreImageEx>(PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage)).Single();
+            ((IButtonController)All<ButtonEx>(stars).ElementAt(3)).SendClicked();
+            Has(s.Tap("Publish"), "Commit Sucessful");
+            Has(s.WaitFor("Comment(1)"), "管理员 | Delete | 4星");
+        }
+
+        private static void Has(string screen, params string[] texts)
+        {
+            foreach (var text in texts)
+            {
+                Assert.True(screen.Contains(text), $"\"{text}\" not on the screen:\n{screen}");
+            }
+        }
+
+        private static string NewText(string what) => what + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
+
+        private Screen StartAsAdmin() => StartAs("13900000001", "管理员", "admin");
+
+        private Screen StartAsZhang() => StartAs("13900000002", "张三", "zhang");
+
+        /// <summary>
+        /// The platform user of the phone logged in to the seeded company with the account (J2, J7 the first time, J8), on the main page;
+        /// a running session of that user is kept
+        /// </summary>
+        private Screen StartAs(string phone, string name, string account)
+        {
+            var s = _app.Start();
+            if (!s.Show().Contains("tabs:") || !s.Tap("Mine").Contains(name))
+            {
+                s = _app.StartLoggedIn(phone);
+                s.WaitFor("tabs:");
+                s.Tap("Mine");
+            }
+            var company = s.Tap("MineCompany");
+            if (!company.Contains("[Login]") && !company.Contains("[ExitLogin]"))
+            {
+                s.Tap("right_bar_add_icon.png");
+                s.WaitFor("PleaseInputServerAddress");
+                s.Type("PleaseInputServerAddress", _app.Url);
+                s.Type("PleaseInputAccountCode", account);
+                s.Tap("Ok");
+                s.Back();
+                s.Back();
+                company = s.Tap("MineCompany");
+            }
+            if (company.Contains("[Login]"))
+            {
+                s.Tap("Login");
+                s.Type("PleaseInputAccountCode", account);
+                s.Type("PleaseInputPwd", "123456");
+                s.Tap("Login");
+                s.WaitFor("[ExitLogin]");
+            }
+            s.Back();
+            return s;
+        }
+
+        /// <summary> Taps the tile of a grouped collection as a finger does: the tile's own tap gesture </summary>
+        private static void TapTile(Screen s, string name)
+        {
+            s.Show();
+            var page = (ContentPage)PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
+            var view = All<CollectionView>(page).First(c => c.IsGrouped);
+            var item = view.ItemsSource.Cast<IEnumerable>().SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().First(m => m.ModuleName == name);
+            var cell = (View)view.ItemTemplate.CreateContent();
+            cell.BindingContext = item;
+            cell.Parent = view;
+            var tap = cell.GestureRecognizers.OfType<TapGestureRecognizer>().First();
+            tap.Command.Execute(tap.CommandParameter);
+        }
+
+        /// <summary> Application -> the design module 巡店记录 (its list) </summary>
+        private Screen OpenList()
+        {
+            var s = StartAsAdmin();
+            s.Tap("Application");
+            s.Tap("巡店记录");
+            return s;
+        }
+
+        /// <summary> Types into the designed field and closes the keyboard: the entry loses focus, as its Android renderer reports </summary>
+        private static void Fill(Screen s, string field, string text)
+        {
+            s.Type(field, text);
+            All<EntryEx>(PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage)).Single(e => e.Text == text).FoucsAction(false);
+        }
+
+        private static IEnumerable<T> All<T>(Element root)
+        {
+            foreach (var child in ((IElementController)root).LogicalChildren.ToList())
+            {
+                if (child is T t)
+                {
+                    yield return t;
+                }
+                foreach (var inner in All<T>(child))
+                {
+                    yield return inner;
+                }
+            }
+        }
+    }
+}
