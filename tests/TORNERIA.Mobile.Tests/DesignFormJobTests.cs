@@ -7,6 +7,7 @@ using Prism.Common;
 using TORNERIA.EntityModel.Mobile;
 using TORNERIA.Mobile.Core.Controls;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace TORNERIA.Mobile.Tests
@@ -166,14 +167,17 @@ namespace TORNERIA.Mobile.Tests
         private static void TapTile(Screen s, string name)
         {
             s.Show();
-            var page = (ContentPage)PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
-            var view = All<CollectionView>(page).First(c => c.IsGrouped);
-            var item = view.ItemsSource.Cast<IEnumerable>().SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().First(m => m.ModuleName == name);
-            var cell = (View)view.ItemTemplate.CreateContent();
-            cell.BindingContext = item;
-            cell.Parent = view;
-            var tap = cell.GestureRecognizers.OfType<TapGestureRecognizer>().First();
-            tap.Command.Execute(tap.CommandParameter);
+            MainThread.Run(() =>
+            {
+                var page = (ContentPage)PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
+                var view = All<CollectionView>(page).First(c => c.IsGrouped);
+                var item = view.ItemsSource.Cast<IEnumerable>().SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().First(m => m.ModuleName == name);
+                var cell = (View)view.ItemTemplate.CreateContent();
+                cell.BindingContext = item;
+                cell.Parent = view;
+                var tap = cell.GestureRecognizers.OfType<TapGestureRecognizer>().First();
+                tap.Command.Execute(tap.CommandParameter);
+            });
         }
 
         /// <summary> Application -> the design module 巡店记录 (its list) </summary>
@@ -189,7 +193,7 @@ namespace TORNERIA.Mobile.Tests
         private static void Fill(Screen s, string field, string text)
         {
             s.Type(field, text);
-            All<EntryEx>(PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage)).Single(e => e.Text == text).FoucsAction(false);
+            MainThread.Run(() => All<EntryEx>(PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage)).Single(e => e.Text == text).FoucsAction(false));
         }
 
         private static IEnumerable<T> All<T>(Element root)

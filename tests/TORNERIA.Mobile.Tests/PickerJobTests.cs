@@ -11,6 +11,7 @@ using Prism.Common;
 using TORNERIA.EntityModel.Mobile;
 using TORNERIA.Mobile.Core.Controls;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace TORNERIA.Mobile.Tests
@@ -168,13 +169,16 @@ namespace TORNERIA.Mobile.Tests
         private static void TapTile(Screen s, string name)
         {
             s.Show();
-            var view = Find(((ContentPage)Current).Content);
-            var item = view.ItemsSource.Cast<IEnumerable>().SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().First(m => m.ModuleName == name);
-            var cell = (View)view.ItemTemplate.CreateContent();
-            cell.BindingContext = item;
-            cell.Parent = view;
-            var tap = cell.GestureRecognizers.OfType<TapGestureRecognizer>().First();
-            tap.Command.Execute(tap.CommandParameter);
+            MainThread.Run(() =>
+            {
+                var view = Find(((ContentPage)Current).Content);
+                var item = view.ItemsSource.Cast<IEnumerable>().SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().First(m => m.ModuleName == name);
+                var cell = (View)view.ItemTemplate.CreateContent();
+                cell.BindingContext = item;
+                cell.Parent = view;
+                var tap = cell.GestureRecognizers.OfType<TapGestureRecognizer>().First();
+                tap.Command.Execute(tap.CommandParameter);
+            });
 
             static CollectionView Find(Element e) => e is CollectionView { IsGrouped: true } c ? c
                 : (e as ILayoutController)?.Children.Select(Find).FirstOrDefault(x => x != null);
@@ -202,7 +206,7 @@ namespace TORNERIA.Mobile.Tests
         {
             foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>())
             {
-                tap.SendTapped(view);
+                MainThread.Run(() => tap.SendTapped(view));
             }
         }
     }

@@ -73,7 +73,7 @@ namespace TORNERIA.Mobile.ViewModels.Application.WifiSign
                 _timerService = new DeviceTimerService(() =>
                 {
                     UpdateTimeAction();
-                }, new TimeSpan(1000L), true, false);
+                }, TimeSpan.FromMilliseconds(1000), true, false);
 
                 QueryUserShift();
                 QueryCurLocation();
