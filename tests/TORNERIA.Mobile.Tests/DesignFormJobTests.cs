@@ -9,6 +9,7 @@ using TORNERIA.Mobile.Core.Controls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
+using static TORNERIA.Mobile.Tests.Finger;
 
 namespace TORNERIA.Mobile.Tests
 {
@@ -112,16 +113,6 @@ namespace TORNERIA.Mobile.Tests
             Has(s.WaitFor("Comment(1)"), "管理员 | Delete | 4星");
         }
 
-        private static void Has(string screen, params string[] texts)
-        {
-            foreach (var text in texts)
-            {
-                Assert.True(screen.Contains(text), $"\"{text}\" not on the screen:\n{screen}");
-            }
-        }
-
-        private static string NewText(string what) => what + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
-
         private Screen StartAsAdmin() => StartAs("13900000001", "管理员", "admin");
 
         private Screen StartAsZhang() => StartAs("13900000002", "张三", "zhang");
@@ -163,23 +154,6 @@ namespace TORNERIA.Mobile.Tests
             return s;
         }
 
-        /// <summary> Taps the tile of a grouped collection as a finger does: the tile's own tap gesture </summary>
-        private static void TapTile(Screen s, string name)
-        {
-            s.Show();
-            MainThread.Run(() =>
-            {
-                var page = (ContentPage)PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
-                var view = All<CollectionView>(page).First(c => c.IsGrouped);
-                var item = view.ItemsSource.Cast<IEnumerable>().SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().First(m => m.ModuleName == name);
-                var cell = (View)view.ItemTemplate.CreateContent();
-                cell.BindingContext = item;
-                cell.Parent = view;
-                var tap = cell.GestureRecognizers.OfType<TapGestureRecognizer>().First();
-                tap.Command.Execute(tap.CommandParameter);
-            });
-        }
-
         /// <summary> Application -> the design module 巡店记录 (its list) </summary>
         private Screen OpenList()
         {
@@ -196,19 +170,5 @@ namespace TORNERIA.Mobile.Tests
             MainThread.Run(() => All<EntryEx>(PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage)).Single(e => e.Text == text).FoucsAction(false));
         }
 
-        private static IEnumerable<T> All<T>(Element root)
-        {
-            foreach (var child in ((IElementController)root).LogicalChildren.ToList())
-            {
-                if (child is T t)
-                {
-                    yield return t;
-                }
-                foreach (var inner in All<T>(child))
-                {
-                    yield return inner;
-                }
-            }
-        }
     }
 }

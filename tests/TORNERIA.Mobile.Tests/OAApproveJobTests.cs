@@ -15,6 +15,7 @@ using TORNERIA.Mobile.Core.Services.OA;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
+using static TORNERIA.Mobile.Tests.Finger;
 
 namespace TORNERIA.Mobile.Tests
 {
@@ -102,8 +103,6 @@ namespace TORNERIA.Mobile.Tests
             Assert.Contains("Dept", s.Tap("Fliter"));
             Assert.Contains("[Confirm]", s.Show());
         }
-
-        private static string NewText(string what) => what + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
 
         [Fact]
         public void Weekly_report_log_shows_the_week_of_each_user_and_moves_by_week()
@@ -208,25 +207,6 @@ namespace TORNERIA.Mobile.Tests
             return s;
         }
 
-        /// <summary> The tiles of the grouped collection on the page on top (the host shows a grouped collection's groups only) </summary>
-        private static string[] Tiles() => Grouped().Items.SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().Select(m => m.ModuleName).ToArray();
-
-        /// <summary> Taps the tile of a grouped collection as a finger does: the tile's own tap gesture </summary>
-        private static void TapTile(Screen s, string name)
-        {
-            s.Show();
-            MainThread.Run(() =>
-            {
-                var (view, items) = Grouped();
-                var item = items.SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().First(m => m.ModuleName == name);
-                var cell = (View)view.ItemTemplate.CreateContent();
-                cell.BindingContext = item;
-                cell.Parent = view;
-                var tap = cell.GestureRecognizers.OfType<TapGestureRecognizer>().First();
-                tap.Command.Execute(tap.CommandParameter);
-            });
-        }
-
         /// <summary> Taps the last tappable place showing the image (the host taps the first of places that look alike) </summary>
         private static string TapLast(Screen s, string image)
         {
@@ -246,14 +226,5 @@ namespace TORNERIA.Mobile.Tests
                 (e is View v ? new[] { v } : Enumerable.Empty<View>()).Concat((e as ILayoutController)?.Children.SelectMany(Views) ?? Enumerable.Empty<View>());
         }
 
-        private static (CollectionView View, IEnumerable[] Items) Grouped()
-        {
-            var page = (ContentPage)PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
-            var view = Find(page.Content);
-            return (view, view.ItemsSource.Cast<IEnumerable>().ToArray());
-
-            static CollectionView Find(Element e) => e is CollectionView { IsGrouped: true } c ? c
-                : (e as ILayoutController)?.Children.Select(Find).FirstOrDefault(x => x != null);
-        }
     }
 }

@@ -8,6 +8,7 @@ using TORNERIA.EntityModel.Mobile;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
+using static TORNERIA.Mobile.Tests.Finger;
 
 namespace TORNERIA.Mobile.Tests
 {
@@ -128,8 +129,6 @@ namespace TORNERIA.Mobile.Tests
             Assert.Contains("Log Tomorrow Plan:merge " + text, list);
         }
 
-        private static string NewText(string what) => what + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
-
         /// <summary> The seeded admin logged in to the seeded company (J2, J8), on the main page </summary>
         private Screen Start()
         {
@@ -152,33 +151,5 @@ namespace TORNERIA.Mobile.Tests
             return s;
         }
 
-        /// <summary> The tiles of the grouped collection on the page on top (the host shows only the groups of a grouped collection) </summary>
-        private static string[] Tiles() => Grouped().Items.SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().Select(m => m.ModuleName).ToArray();
-
-        /// <summary> Taps a tile of the grouped collection as a finger does: the tile's own tap gesture </summary>
-        private static void TapTile(Screen s, string name)
-        {
-            s.Show();
-            MainThread.Run(() =>
-            {
-                var (view, items) = Grouped();
-                var item = items.SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().First(m => m.ModuleName == name);
-                var cell = (View)view.ItemTemplate.CreateContent();
-                cell.BindingContext = item;
-                cell.Parent = view;
-                var tap = cell.GestureRecognizers.OfType<TapGestureRecognizer>().First();
-                tap.Command.Execute(tap.CommandParameter);
-            });
-        }
-
-        private static (CollectionView View, IEnumerable[] Items) Grouped()
-        {
-            var page = (ContentPage)PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
-            var view = Find(page.Content);
-            return (view, view.ItemsSource.Cast<IEnumerable>().ToArray());
-
-            static CollectionView Find(Element e) => e is CollectionView { IsGrouped: true } c ? c
-                : (e as ILayoutController)?.Children.Select(Find).FirstOrDefault(x => x != null);
-        }
     }
 }

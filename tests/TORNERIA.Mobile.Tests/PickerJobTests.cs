@@ -13,6 +13,7 @@ using TORNERIA.Mobile.Core.Controls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
+using static TORNERIA.Mobile.Tests.Finger;
 
 namespace TORNERIA.Mobile.Tests
 {
@@ -127,14 +128,6 @@ namespace TORNERIA.Mobile.Tests
             return Send(new HttpMethod(method), path, body);
         }
 
-        private static void Has(string screen, params string[] texts)
-        {
-            foreach (var text in texts)
-            {
-                Assert.True(screen.Contains(text), $"\"{text}\" not on the screen:\n{screen}");
-            }
-        }
-
         /// <summary> Mine -> the avatar: the personal info page </summary>
         private static void OpenPersonInfo(Screen s)
         {
@@ -165,49 +158,5 @@ namespace TORNERIA.Mobile.Tests
             return s;
         }
 
-        /// <summary> Taps a module tile of the grouped collection on the page on top as a finger does: the tile's own tap gesture </summary>
-        private static void TapTile(Screen s, string name)
-        {
-            s.Show();
-            MainThread.Run(() =>
-            {
-                var view = Find(((ContentPage)Current).Content);
-                var item = view.ItemsSource.Cast<IEnumerable>().SelectMany(g => g.Cast<object>()).OfType<MobileMoudleItemModel>().First(m => m.ModuleName == name);
-                var cell = (View)view.ItemTemplate.CreateContent();
-                cell.BindingContext = item;
-                cell.Parent = view;
-                var tap = cell.GestureRecognizers.OfType<TapGestureRecognizer>().First();
-                tap.Command.Execute(tap.CommandParameter);
-            });
-
-            static CollectionView Find(Element e) => e is CollectionView { IsGrouped: true } c ? c
-                : (e as ILayoutController)?.Children.Select(Find).FirstOrDefault(x => x != null);
-        }
-
-        private static Page Current => PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
-
-        private static IEnumerable<T> All<T>(Element root)
-        {
-            foreach (var child in ((IElementController)root).LogicalChildren.ToList())
-            {
-                if (child is T t)
-                {
-                    yield return t;
-                }
-                foreach (var inner in All<T>(child))
-                {
-                    yield return inner;
-                }
-            }
-        }
-
-        /// <summary> The tap of a finger on a view the screen shows no text for (the avatar) </summary>
-        private static void TapOn(View view)
-        {
-            foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>())
-            {
-                MainThread.Run(() => tap.SendTapped(view));
-            }
-        }
     }
 }

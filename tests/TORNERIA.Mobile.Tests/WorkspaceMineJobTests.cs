@@ -10,6 +10,7 @@ using TORNERIA.Mobile.Core.Models.Enums;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
+using static TORNERIA.Mobile.Tests.Finger;
 
 namespace TORNERIA.Mobile.Tests
 {
@@ -43,40 +44,6 @@ namespace TORNERIA.Mobile.Tests
             }
             screen.Back();
             return screen;
-        }
-
-        private static void Has(string screen, params string[] texts)
-        {
-            foreach (var text in texts)
-            {
-                Assert.True(screen.Contains(text), $"\"{text}\" not on the screen:\n{screen}");
-            }
-        }
-
-        private static Page Current => PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
-
-        private static IEnumerable<T> All<T>(Element root)
-        {
-            foreach (var child in ((IElementController)root).LogicalChildren.ToList())
-            {
-                if (child is T t)
-                {
-                    yield return t;
-                }
-                foreach (var inner in All<T>(child))
-                {
-                    yield return inner;
-                }
-            }
-        }
-
-        /// <summary> The tap of a finger on a view the screen shows no text for (an avatar, an icon tile) </summary>
-        private static void TapOn(View view)
-        {
-            foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>())
-            {
-                MainThread.Run(() => tap.SendTapped(view));
-            }
         }
 
         private static void Until(Func<bool> done)
