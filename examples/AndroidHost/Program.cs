@@ -1,5 +1,6 @@
 // Starts the app as Android starts it, then reads commands from standard input and prints the screen after each:
 // show | tap TEXT | hold TEXT | type FIELD TEXT | back | quit   (a FIELD with spaces is quoted: type "User name" alice)
+// push kicked | push company-offline COMPANYCODE   (what the IM service delivers: see Push.cs)
 using System;
 using System.Reflection;
 using System.Text;
@@ -23,6 +24,7 @@ while ((line = Console.ReadLine()) != null)
             case "tap": Console.Write(screen.Tap(rest)); break;
             case "hold": Console.Write(screen.Hold(rest)); break;
             case "back": Console.Write(screen.Back()); break;
+            case "push": Push.Raise(rest); Console.Write(screen.Show()); break;
             case "quit": return;
             case "type":
                 var quoted = rest.StartsWith("\"") && rest.IndexOf('"', 1) > 0;
@@ -30,7 +32,7 @@ while ((line = Console.ReadLine()) != null)
                 var field = quoted ? rest.Substring(1, end - 1) : rest.Substring(0, end);
                 Console.Write(screen.Type(field, rest.Substring(Math.Min(rest.Length, end + 1)).Trim()));
                 break;
-            default: Console.WriteLine("commands: show | tap TEXT | hold TEXT | type FIELD TEXT | back | quit"); break;
+            default: Console.WriteLine("commands: show | tap TEXT | hold TEXT | type FIELD TEXT | back | push kicked | push company-offline COMPANYCODE | quit"); break;
         }
     }
     catch (Exception ex)

@@ -218,6 +218,17 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void Logging_in_on_another_device_kicks_this_one_back_to_the_login_page()
+        {
+            var screen = _app.StartLoggedIn();
+            Push.Raise("kicked");
+            Assert.Contains("YourAccountLoggedOnOtherDevices", screen.Show());
+            var login = screen.Tap("Ok") + screen.WaitFor("使用验证码登录");
+            Assert.Contains("[entry PleaseInputMobilephone", login);
+            Assert.DoesNotContain("tabs:", login);
+        }
+
+        [Fact]
         public void Sms_pages_refuse_a_missing_phone_and_a_short_or_wrong_code()
         {
             var screen = _app.StartLoggedOut();

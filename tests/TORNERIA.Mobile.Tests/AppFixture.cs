@@ -64,8 +64,9 @@ namespace TORNERIA.Mobile.Tests
         public Screen Start()
         {
             Environment.SetEnvironmentVariable("TORNERIA_DOCUMENT_URL", Url);
-            // A phone starts the app in a new process: the previous start's message subscribers end with it.
+            // A phone starts the app in a new process: the previous start's message subscribers and IM SDK end with it.
             typeof(Xamarin.Forms.MessagingCenter).GetMethod("ClearSubscribers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            Java.Interop.ImSdkJavaSide.Reset();
             return Screen.StartApp();
         }
 

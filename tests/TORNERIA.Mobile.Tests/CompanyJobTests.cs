@@ -19,6 +19,7 @@ namespace TORNERIA.Mobile.Tests
     public class CompanyJobTests
     {
         private const string Company = "示例科技有限公司";
+        private const string OtherCompany = "示例贸易有限公司";
         private readonly AppFixture _app;
 
         public CompanyJobTests(AppFixture app) => _app = app;
@@ -119,6 +120,46 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void J12_a_company_offline_push_brings_that_company_login_dialog()
+        {
+            var screen = WithCompany();
+            screen.Tap("Message");
+            Push.Raise("company-offline 10001");
+            var dialog = screen.WaitFor("PleaseInputAccountCode");
+            Assert.Contains("--- dialog ---", dialog);
+            Assert.Contains(Company, dialog);
+        }
+
+        [Fact]
+        public void J9_my_company_and_the_message_strip_switch_the_current_company()
+        {
+            var screen = WithTwoCompanies();
+            var other = screen.Tap("Message");
+            Assert.Contains("采购部本周五盘点库存", other);
+            Assert.DoesNotContain("1号注塑机", other);
+
+            var first = screen.Tap(Company);
+            Assert.Contains("1号注塑机", first);
+            Assert.DoesNotContain("采购部本周五盘点库存", first);
+            LogOffOtherCompany(screen);
+        }
+
+        [Fact]
+        public void J9_the_application_title_drop_down_switches_to_the_other_company_modules()
+        {
+            var screen = WithTwoCompanies();
+            var other = screen.Tap("Application");
+            Assert.Contains("- 日志", other);
+            Assert.DoesNotContain("- 任务", other);
+
+            Assert.Contains("--- dialog ---", screen.Tap(OtherCompany));
+            var first = screen.Tap(Company);
+            Assert.Contains("- 任务", first);
+            Assert.DoesNotContain(OtherCompany, first);
+            LogOffOtherCompany(screen);
+        }
+
+        [Fact]
         public void J18_company_structure_by_department_role_and_search()
         {
             var screen = WithCompany();
@@ -199,6 +240,30 @@ namespace TORNERIA.Mobile.Tests
             }
             screen.Back();
             return screen;
+        }
+
+        /// <summary> Both seeded companies of the seeded user logged in, the second one last in My company (which makes it current); on the Mine tab </summary>
+        private Screen WithTwoCompanies()
+        {
+            var screen = WithCompany();
+            screen.Tap("MineCompany");
+            if (screen.Tap(OtherCompany).Contains("[ExitLogin]"))
+            {
+                screen.Tap("ExitLogin");
+            }
+            screen.Tap("Login");
+            LoginDialog(screen, "admin", "123456");
+            screen.Back();
+            return screen;
+        }
+
+        /// <summary> Logs the second company off in My company, as the other jobs expect the seeded user with the first one only </summary>
+        private static void LogOffOtherCompany(Screen screen)
+        {
+            screen.Tap("Mine");
+            screen.Tap("MineCompany");
+            screen.Tap(OtherCompany);
+            Assert.Contains("[Login]", screen.Tap("ExitLogin"));
         }
 
         /// <summary> Mine -> My company -> add: the company list opens the search page by itself while it is empty </summary>

@@ -50,11 +50,17 @@ namespace TORNERIA.Mobile.Views
         }
 
         /// <summary>
-        /// The navigation bar shows the title of the current tab.
+        /// The navigation bar shows the title of the current tab, or its title view bound to the tab's view model.
         /// </summary>
         private void ShowCurrentTab()
         {
             Title = CurrentPage?.Title;
+            var titleView = CurrentPage == null ? null : NavigationPage.GetTitleView(CurrentPage);
+            if (titleView != null)
+            {
+                titleView.BindingContext = CurrentPage.BindingContext;
+            }
+            NavigationPage.SetTitleView(this, titleView);
         }
     }
 }

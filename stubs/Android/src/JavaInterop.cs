@@ -1,6 +1,7 @@
 // Stands in for Java.Interop.dll and Mono.Android.Export.dll: there is no Java VM here, so nothing crosses into Java;
 // JNI member calls do nothing and return default values,
-// except on the AMap search SDK classes, which AmapSearchJavaSide answers. Only the members the bindings and the Android head use.
+// except on the AMap search SDK classes, which AmapSearchJavaSide answers, and on the IM SDK's manager, which ImSdkJavaSide answers;
+// a managed subclass of a bound Java class (a listener) gets a handle naming itself. Only the members the bindings and the Android head use.
 using System;
 namespace Java.Interop
 {
@@ -41,10 +42,10 @@ namespace Java.Interop
         {
             readonly string typeName;
             internal JniInstanceMethods(string jniPeerTypeName) { typeName = jniPeerTypeName; }
-            object Call(string m, IJavaPeerable self, JniArgumentValue* p) => AmapSearchJavaSide.Invoke(m, self, p);
+            object Call(string m, IJavaPeerable self, JniArgumentValue* p) => typeName == ImSdkJavaSide.Manager ? ImSdkJavaSide.Invoke(m, p) : AmapSearchJavaSide.Invoke(m, self, p);
             JniObjectReference Ref(string m, IJavaPeerable self, JniArgumentValue* p) => new JniObjectReference(AmapSearchJavaSide.NewHandle(Call(m, self, p)));
             public JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArgumentValue* parameters) => new JniObjectReference(AmapSearchJavaSide.Create(typeName, constructorSignature, parameters));
-            public void FinishCreateInstance(string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
+            public void FinishCreateInstance(string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) => (self as Java.Lang.Object)?.NameItself();
             public void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters);
             public bool InvokeAbstractBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters) is bool r && r;
             public int InvokeAbstractInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters) is int r ? r : default;

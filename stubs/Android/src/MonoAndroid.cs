@@ -99,6 +99,7 @@ namespace Java.Lang
         protected virtual IntPtr ThresholdClass => default;
         protected virtual Type ThresholdType => null;
         protected void SetHandle(IntPtr value, JniHandleOwnership transfer) { handle = value; }
+        internal void NameItself() { if (handle == IntPtr.Zero) handle = AmapSearchJavaSide.NewHandle(this); }
         public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => (T)JavaPeer.Create(typeof(T), handle, transfer);
         public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => (T)JavaPeer.Create(typeof(T), handle, transfer);
         public void Dispose() { Dispose(true); }
