@@ -444,12 +444,35 @@ public static class OaRoutes
     // ---- I18-I23, I47-I54 customers, contacts, projects: an owner and share users decide who sees a row ----
     static bool Sees(JsonObject x, CUser u) => u.IsAdmin || L(x, "OwnerCode") == u.UserSign || L(x, "OwnerCode") == 0 || ((x["ShareUsers"] as JsonArray)?.Any(n => L(n, null) == u.UserSign) ?? false);
 
-    static JsonNode Search(Company c, Req r, string table, CUser u)
+    /// <summary>
+    /// The list scope the app sends (DataSource, MasterDataSourceFilter): 1 created by me, 2 owned by my direct subordinate,
+    /// 3 shared to me, 4 and 11 followed by me, 5 and 9 owned by me; any other all I see. key: the row's code a follow names.
+    /// </summary>
+    static bool InScope(Company c, JsonObject x, CUser u, long scope, string key) => scope switch
+    {
+        1 => L(x, "UserSign") == u.UserSign,
+        2 => c.User((int)L(x, "OwnerCode"))?.Leader == u.UserSign,
+        3 => (x["ShareUsers"] as JsonArray)?.Any(n => L(n, null) == u.UserSign) ?? false,
+        4 or 11 => Rows(c, "Concerns").Any(f => L(f, "UserSign") == u.UserSign && S(f, "ObjCode") == S(x, key)),
+        5 or 9 => L(x, "OwnerCode") == u.UserSign,
+        _ => true
+    };
+
+    /// <summary>The day of a sent or stored time; none for an empty or unset (year 1) one.</summary>
+    static DateTime? Day(string s) => DateTimeOffset.TryParse(s, out var t) && t.Year > 1 ? t.Date : null;
+
+    static JsonNode Search(Company c, Req r, string table, string key, CUser u)
     {
         var text = r.Str("SearchText") ?? r.Str("Key") ?? "";
-        var rows = Rows(c, table).Where(x => Sees(x, u) && (text == "" || x.Any(kv => kv.Value is JsonValue v && v.ToString().Contains(text, StringComparison.OrdinalIgnoreCase))))
+        DateTime? from = Day(r.Str("StartTime")), to = Day(r.Str("EndTime"));
+        var rows = Rows(c, table).Where(x => Sees(x, u) && InScope(c, x, u, r.Long("DataSource"), key) && (text == "" || x.Any(kv => kv.Value is JsonValue v && v.ToString().Contains(text, StringComparison.OrdinalIgnoreCase))))
             .Where(x => string.IsNullOrEmpty(r.Str("CardCode")) || S(x, "CardCode") == r.Str("CardCode"))
-            .Where(x => string.IsNullOrEmpty(r.Str("GroupCode")) || S(x, "GroupCode") == r.Str("GroupCode"));
+            .Where(x => r.Long("CardGroup") == 0 || L(x, "GroupCode") == r.Long("CardGroup"))
+            .Where(x => r.Long("OwnerCode") == 0 || L(x, "OwnerCode") == r.Long("OwnerCode"))
+            .Where(x => string.IsNullOrEmpty(r.Str("CardName")) || (S(x, "CardName") ?? "").Contains(r.Str("CardName"), StringComparison.OrdinalIgnoreCase))
+            .Where(x => (from == null || Day(S(x, "CreateDate")) >= from) && (to == null || Day(S(x, "CreateDate")) <= to))
+            // a project's tab (1 running, 2 closed, 3 cancelled); a project saved without a status runs
+            .Where(x => r.Long("Status") == 0 || Math.Max(1, L(x, "ProjectStatus")) == r.Long("Status"));
         return Page(rows.Select(x => Shape(c, x)), r.Int("CurrentPage", 1), r.Int("PageSize", 20));
     }
 
@@ -472,12 +495,13 @@ public static class OaRoutes
 
     static void MasterData(WebApplication app)
     {
-        Co(app, "POST", "/api/MasterData/V1/BPartnerList", (r, c, u) => Search(c, r, "BPartners", u));
-        Co(app, "POST", "/api/MasterData/V1/ContactList", (r, c, u) => Search(c, r, "Contacts", u));
-        Co(app, "POST", "/api/MasterData/V1/ProjectList", (r, c, u) => Search(c, r, "ProjectList", u));
+        Co(app, "POST", "/api/MasterData/V1/BPartnerList", (r, c, u) => Search(c, r, "BPartners", "CardCode", u));
+        Co(app, "POST", "/api/MasterData/V1/ContactList", (r, c, u) => Search(c, r, "Contacts", "ID", u));
+        Co(app, "POST", "/api/MasterData/V1/ProjectList", (r, c, u) => Search(c, r, "ProjectList", "PrjCode", u));
+        // the app sends no distance: its nearby page shows those within 3 km
         Co(app, "POST", "/api/MasterData/V1/NearbyBPartnerList", (r, c, u) =>
         {
-            double lat = D(r.Obj, "Lat"), lng = D(r.Obj, "Lng"), max = r.Long("Distance", 5000);
+            double lat = D(r.Obj, "Lat"), lng = D(r.Obj, "Lng"), max = r.Long("Distance", 3000);
             var rows = Rows(c, "BPartners").Where(x => Sees(x, u) && (D(x, "Lat") != 0 || D(x, "Lng") != 0))
                 .Select(x => { var y = x.DeepClone().AsObject(); y["Distance"] = (int)Math.Round(Distance(lat, lng, D(x, "Lat"), D(x, "Lng"))); return y; })
                 .Where(x => D(x, "Distance") <= max).OrderBy(x => D(x, "Distance"));
@@ -499,13 +523,13 @@ public static class OaRoutes
         });
         Co(app, "GET", "/api/MasterData/V1/ContactHome/{code}", (r, c, u) =>
         {
-            var p = Rows(c, "Contacts").FirstOrDefault(x => S(x, "Code") == r.Str("code"));
+            var p = Rows(c, "Contacts").FirstOrDefault(x => S(x, "ID") == r.Str("code"));
             if (p == null || !Sees(p, u)) return Fail("联系人不存在");
             var res = p.DeepClone().AsObject();
             res["OwnerName"] = c.User(L(p, "OwnerCode"))?.UserName;
             return Ok(res);
         });
-        foreach (var (kind, table, key) in new[] { ("Partner", "BPartners", "CardCode"), ("Contact", "Contacts", "Code") })
+        foreach (var (kind, table, key) in new[] { ("Partner", "BPartners", "CardCode"), ("Contact", "Contacts", "ID") })
         {
             JsonObject Row(Company c, Req r) => Rows(c, table).FirstOrDefault(x => S(x, key) == r.Str("code"));
             Co(app, "GET", $"/api/MasterData/V1/Update{kind}Owner/{{code}}/{{userSign}}", (r, c, u) =>
@@ -557,6 +581,11 @@ public static class OaRoutes
         var old = Rows(c, S(map, "Rows")).FirstOrDefault(x => L(x, "DocEntry") == docEntry);
         var n = row.DeepClone().AsObject();
         n["DocEntry"] = docEntry;
+        // a new row gets its key (FormTables' Key: a contact's ID, a project's PrjCode) from its document number, by which Entry finds
+        // it again, and its creator and time
+        if (S(map, "Key") is string key) n[key] = old != null ? Clone(old[key]) : docEntry;
+        n["UserSign"] = old != null ? L(old, "UserSign") : u.UserSign;
+        n["CreateDate"] = old != null ? Clone(old["CreateDate"]) : NowText;
         n["OwnerCode"] = old != null ? L(old, "OwnerCode") : (L(n, "OwnerCode") != 0 ? L(n, "OwnerCode") : u.UserSign);
         n["ShareUsers"] = Clone(old?["ShareUsers"]) ?? new JsonArray();
         if (old != null) rows[rows.IndexOf(old)] = n; else rows.Add(n);

@@ -100,9 +100,31 @@ namespace TORNERIA.Mobile.Tests
             screen.Tap("Application");
             screen.Tap("客户管理");
             screen.Tap("NearBy");
-            var nearby = screen.WaitFor("上海华东贸易有限公司");
+            var nearby = screen.WaitFor("上海南京路商贸有限公司");
             Assert.Contains("CurrentLocation:上海市黄浦区人民大道200号", nearby);
+            Assert.Contains("仅显示3公里以内的客户，共1个客户", nearby);
+            Assert.DoesNotContain("上海华东贸易有限公司", nearby); // 3.1 km away
             Assert.DoesNotContain("北京京北科技有限公司", nearby);
+        }
+
+        [Fact]
+        public void Out_sign_with_a_customer_picked_is_published_and_its_detail_shows_the_customer()
+        {
+            var screen = StartWithCompany();
+            screen.Tap("Application");
+            screen.Tap("外出签到");
+            screen.Tap("Customer");
+            screen.Tap("北京京北科技有限公司");
+            Assert.Contains("Customer\n北京京北科技有限公司\n", screen.Tap("Confirm"));
+            var text = "拜访京北" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            screen.Type("Please Input", text);
+            Assert.Contains("(toast) Create Success Notice", screen.Tap("Publish"));
+
+            screen.WaitFor("[Manage]");
+            screen.Tap("外出签到");
+            screen.Tap("LookSee");
+            screen.WaitFor(text);
+            Assert.Contains($"- {text}\n- \n- 北京京北科技有限公司\n", screen.Tap(text));
         }
     }
 }

@@ -219,7 +219,7 @@ namespace TORNERIA.Mobile.Tests
             screen.Tap("Application");
             var forum = screen.Tap("论坛");
             Assert.Contains("- Un Read\n- Had Read\n", forum);
-            Assert.Contains("论坛：周五羽毛球活动报名", forum);
+            Assert.Contains("- 羽毛球活动报名\n- 论坛：周五羽毛球活动报名\n", forum);
 
             var detail = screen.Tap("论坛：周五羽毛球活动报名");
             Assert.Contains("AllCompany", detail);

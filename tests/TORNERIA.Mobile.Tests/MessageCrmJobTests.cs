@@ -219,6 +219,28 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void J46_the_scope_mine_create_and_a_filter_by_type_narrow_the_customer_list()
+        {
+            var screen = Company();
+            screen.Tap("Application");
+            screen.Tap("客户管理");
+            screen.Tap("application_down_icon.png");
+            var mine = screen.Tap("Mine Create");
+            Assert.Contains("北京京北科技有限公司", mine);
+            Assert.DoesNotContain("上海华东贸易有限公司", mine);
+
+            screen.Tap("application_down_icon.png");
+            screen.Tap("All");
+            screen.Tap("Fliter");
+            screen.Tap("Customer Type");
+            screen.Tap("重点客户");
+            screen.Tap("Confirm");
+            var typed = screen.Tap("Confirm");
+            Assert.Contains("上海南京路商贸有限公司", typed);
+            Assert.DoesNotContain("北京京北科技有限公司", typed);
+        }
+
+        [Fact]
         public void J47_a_customers_detail_shows_its_data_and_an_edit_is_stored()
         {
             var screen = Company();
@@ -245,6 +267,7 @@ namespace TORNERIA.Mobile.Tests
             var master = screen.Tap("陈经理");
             Assert.Contains("Contact\n", master);
             Assert.Contains("陈经理\n+ Concern", master);
+            Assert.Contains("cellular\n[entry : 13700000001](read-only)", screen.Tap("详细"));
         }
 
         [Fact]
@@ -290,6 +313,8 @@ namespace TORNERIA.Mobile.Tests
             var found = screen.Type("Search", name);
             Assert.Contains($"- {name} | 管理员 | {code} | Secret", found);
             Assert.DoesNotContain("华东区域推广", found);
+            screen.Tap(name);
+            Assert.Contains($"ProjectCode\n[entry : {code}](read-only)\nProjectName\n[entry : {name}](read-only)", screen.Tap("详细"));
         }
 
         [Fact]
@@ -300,6 +325,10 @@ namespace TORNERIA.Mobile.Tests
             var list = screen.Tap("项目管理");
             Assert.Contains("- Excuting\n- Had Closed\n- Had Cancelled", list);
             Assert.Contains("华东区域推广 | PRJ01", list);
+            var closed = screen.Tap("Had Closed");
+            Assert.Contains("华北渠道建设 | PRJ02", closed);
+            Assert.DoesNotContain("华东区域推广", closed);
+            screen.Tap("Excuting");
             var master = screen.Tap("华东区域推广");
             Assert.Contains("Project\n", master);
             Assert.Contains("华东区域推广", master);

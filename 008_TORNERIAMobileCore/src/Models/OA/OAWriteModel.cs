@@ -670,6 +670,13 @@ namespace TORNERIA.Mobile.Core.Models.OA
                 return cells;
             }
 
+            // the out-sign page (OAOutSignPage) shows its map first and picks the visited customer, contact and project
+            if (oaModel.OrderType == OAOrderType.Out_Sign)
+            {
+                cells.Insert(0, new List<string> { "OAWrite_MapViewCell" });
+                cells.Add(new List<string> { "OAWrite_CustomerCell", "OAWrite_ContactCell", "OAWrite_ProjectCell" });
+            }
+
             switch (oaModel)
             {
                 case OAApproveModel _:
