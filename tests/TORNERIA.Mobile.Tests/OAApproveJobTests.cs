@@ -70,6 +70,32 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void Waiting_approvals_are_agreed_in_a_batch_with_a_note_and_refused_only_with_a_reason()
+        {
+            var first = NewText("batch");
+            var second = NewText("batch");
+            CreateApproval(first);
+            CreateApproval(second);
+            var s = StartAsAdmin();
+            s.Tap("Application");
+            s.Tap("审批");
+            TapTile(s, "Wait Mine Approval");
+            Has(s.Show(), first, second);
+            s.Tap("BatchApproval");
+            TapOn(Cover(s, first));
+            s.Tap("Refuse(1)");
+            Assert.Contains("(toast) PleaseFillInTheRejectionReason", s.Tap("ConfirmRefuse"));
+            Assert.Equal(ApproveStatus.Pending, StatusOf(first));
+
+            TapOn(Cover(s, second));
+            s.Tap("Agree(2)");
+            s.Type("PleaseFillInTheDescription", "ok " + first);
+            Assert.Contains("BatchApprovalSuccess", s.Tap("ConfirmAgree"));
+            Assert.Equal(ApproveStatus.ApprovePass, StatusOf(first));
+            Assert.Equal(ApproveStatus.ApprovePass, StatusOf(second));
+        }
+
+        [Fact]
         public void Reader_likes_comments_and_deletes_the_own_comment()
         {
             var text = NewText("talk");
@@ -205,6 +231,19 @@ namespace TORNERIA.Mobile.Tests
             }
             s.Back();
             return s;
+        }
+
+        /// <summary> The cover a batch-approval list lays over the document showing text (a tappable place with no text of its own) </summary>
+        private static View Cover(Screen s, string text)
+        {
+            s.Show();
+            return MainThread.Run(() =>
+            {
+                var items = ((ITemplatedItemsView<Cell>)All<ListView>(Current).First()).TemplatedItems;
+                var cell = Enumerable.Range(0, items.Count).SelectMany(g => items.GetGroup(g)).OfType<ViewCell>()
+                    .First(c => (c.BindingContext as TORNERIA.Mobile.Core.Models.OA.OACellModel)?.Content?.Contains(text) == true);
+                return ((Grid)cell.View).Children[1];
+            });
         }
 
         /// <summary> Taps the last tappable place showing the image (the host taps the first of places that look alike) </summary>

@@ -62,7 +62,7 @@ namespace TORNERIA.Mobile.Core.Selector
         public DataTemplate OAApproveDocentryTemplate { get; set; }
 
         /// <summary>
-        /// Not read anywhere in this class.
+        /// The batch-approval templates (a cell's template with the cover over it), by template name.
         /// </summary>
         Dictionary<string, DataTemplate> templateDic = new Dictionary<string, DataTemplate>();
 
@@ -174,8 +174,36 @@ namespace TORNERIA.Mobile.Core.Selector
             {
                 Console.WriteLine($"dataTemplate is null : ");
             }
+            else if (item is OACellModel batchModel && batchModel.IsBatchApprove)
+            {
+                dataTemplate = GetBatchApproveTemplate(batchModel.TemplateName, dataTemplate);
+            }
 
             return dataTemplate;
+        }
+
+        /// <summary>
+        /// The cell's template with the batch-approval cover laid over the cell, for the cell's model.
+        /// </summary>
+        private DataTemplate GetBatchApproveTemplate(string name, DataTemplate cellTemplate)
+        {
+            if (!templateDic.TryGetValue(name, out var template))
+            {
+                template = new DataTemplate(() =>
+                {
+                    var cell = (ViewCell)cellTemplate.CreateContent();
+                    var grid = new Grid { Children = { cell.View } };
+                    cell.View = grid;
+                    cell.BindingContextChanged += (s, e) =>
+                    {
+                        if (grid.Children.Count > 1) grid.Children.RemoveAt(1);
+                        if (cell.BindingContext is OACellModel model && model.BatchApproveStatusModel != null) grid.Children.Add(GetBatchApproveCoverView(model));
+                    };
+                    return cell;
+                });
+                templateDic[name] = template;
+            }
+            return template;
         }
 
         private View GetBatchApproveCoverView(OACellModel cellMoel)

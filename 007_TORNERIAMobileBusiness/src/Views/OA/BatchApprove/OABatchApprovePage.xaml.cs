@@ -7,7 +7,6 @@ namespace TORNERIA.Mobile.Business.Views.OA.BatchApprove
     {
         public OABatchApprovePage()
         {
-            // Builds only an empty yellow StackLayout so far; the page binds no view model.
             InitializeComponent();
         }
     }
