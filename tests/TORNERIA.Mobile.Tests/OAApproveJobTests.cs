@@ -2,6 +2,10 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
 using AndroidHost;
 using Prism.Common;
 using TORNERIA.EntityModel.Business.OA;
@@ -115,6 +119,31 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void Document_cc_range_location_images_and_likers_open_their_pages()
+        {
+            var text = NewText("trip");
+            var doc = (long)As("zhang", "/api/OA/V1/CreateApprove", new
+            {
+                Content = text, RangeDesc = "管理员", CCUsers = new[] { new { CCType = 1, CCValue = "1" } },
+                Attachments = new object[] { new { MediaType = 5, Content = "人民广场" }, new { MediaType = 1, FileID = "p1" }, new { MediaType = 1, FileID = "p2" } }
+            });
+            As("zhang", "/api/OA/V1/Praise", new { DocEntry = doc });
+            As("admin", "/api/OA/V1/Praise", new { DocEntry = doc });
+            var s = StartAsAdmin();
+            s.Tap("Application");
+            s.Tap("审批");
+            TapTile(s, "Mine Recive");
+            Has(s.Tap("(2)"), "== TapPrasie ==", "- 张三 | 销售部", "- 管理员 | 总经办");
+            s.Back();
+            s.Tap(text);
+            Has(s.Tap("管理员"), "== SelectionRange ==", "- 管理员 | 总经办");
+            s.Back();
+            Has(s.Tap("人民广场"), "Location Brackets\n人民广场");
+            s.Back();
+            Assert.Contains("1/2", s.Tap("[2]"));
+        }
+
+        [Fact]
         public void Received_approvals_list_by_status_tabs_with_a_department_filter()
         {
             var text = NewText("list");
@@ -180,6 +209,17 @@ namespace TORNERIA.Mobile.Tests
             s.Type("Please Input", text);
             Assert.Contains("Create Success Notice", s.Tap("Publish"));
             Assert.Contains("[Manage]", s.WaitFor("[Manage]"));
+        }
+
+        /// <summary> A colleague's call to the server from his own phone: log in, then one call with the session token </summary>
+        private JsonNode As(string account, string path, object body)
+        {
+            using var http = new HttpClient { BaseAddress = new Uri(_app.Url) };
+            var login = http.PostAsJsonAsync("/api/UserLogin/V1/Login", new { UserCode = account, Password = "123456", CompanyID = 1 }).Result.Content.ReadFromJsonAsync<JsonNode>().Result;
+            http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (string)login["Result"]["Token"]);
+            var reply = http.PostAsJsonAsync(path, body).Result.Content.ReadFromJsonAsync<JsonNode>().Result;
+            Assert.Equal(0, (int)reply["Code"]);
+            return reply["Result"];
         }
 
         /// <summary> The approval status the server stored, read through the app's own list call </summary>

@@ -172,7 +172,9 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
         /// The full-size addresses of the images of the document the attachment belongs to, and
         /// the attachment's place among them.
         /// </summary>
-        protected virtual (List<string>, int) GetOADetailPageImageList(AttachmentItemModel bModel)
+        protected virtual (List<string>, int) GetOADetailPageImageList(AttachmentItemModel bModel) => DocumentImageList(bModel);
+
+        private (List<string>, int) DocumentImageList(AttachmentItemModel bModel)
         {
             var imgList = new List<string>();
             var index = 0;
@@ -517,7 +519,8 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
             {
                 return;
             }
-            var (images, index) = GetOADetailPageImageList(model);
+            // A comment's image (BaseRef "code_index") is found by the page; a document's image (BaseRef its DocEntry) among the document's images.
+            var (images, index) = (model.BaseRef ?? "").Contains("_") ? GetOADetailPageImageList(model) : DocumentImageList(model);
             var photoModel = new OAPhotoBrowerModel() { ShowList = images, StartIndex = index, ShowTitleView = true };
             await AsyncNavigatonTo("OAShowImagePage", photoModel, true);
         });
