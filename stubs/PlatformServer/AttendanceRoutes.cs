@@ -163,11 +163,13 @@ public static class Attendance
             });
             return Page(days, 1, 31);
         });
-        // week and year summaries of the user's punches (no caller in the app yet)
+        // the week of WeekDate of a user's punches (UserSign, default the caller): each day with its DayOfWeek and count; the year's by month
         Co(app, "POST", "/api/WifiSign/V1/WeekSummary", (r, c, u) =>
         {
-            var start = SignDate(r).Date.AddDays(-(((int)SignDate(r).DayOfWeek + 6) % 7));
-            return Page(Enumerable.Range(0, 7).Select(i => start.AddDays(i)).Select(d => (JsonNode)new JsonObject { ["Date"] = Day(d), ["Count"] = Records(c, u.UserSign, d).Count, ["RealWorkTime"] = Hours(WorkHours(Records(c, u.UserSign, d))) }), 1, 7);
+            var date = DateTimeOffset.TryParse(r.Str("WeekDate"), out var w) ? w.LocalDateTime : DateTime.Now;
+            var start = date.Date.AddDays(-(((int)date.DayOfWeek + 6) % 7));
+            var x = c.User(r.Int("UserSign", u.UserSign)) ?? u;
+            return Page(Enumerable.Range(0, 7).Select(i => start.AddDays(i)).Select(d => (JsonNode)new JsonObject { ["DayOfWeek"] = (int)d.DayOfWeek, ["Count"] = Records(c, x.UserSign, d).Count }), 1, 7);
         });
         Co(app, "POST", "/api/WifiSign/V1/YearSummary", (r, c, u) =>
         {
