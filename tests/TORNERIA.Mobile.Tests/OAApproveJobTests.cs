@@ -160,18 +160,39 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void Weekly_report_log_shows_the_week_of_each_user_and_moves_by_week()
+        public void Weekly_report_log_moves_by_week_and_its_filter_narrows_it_to_a_department()
         {
             var s = StartAsZhang();
             s.Tap("Application");
             s.Tap("日志");
             TapTile(s, "Week Report Log");
             var monday = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
-            var week = s.Show();
-            Assert.Contains($"{monday:yyyy.MM.dd} - {monday.AddDays(6):MM.dd}", week);
-            Assert.Contains("【张三】本周共 0 笔", week);
-            var before = s.Tap("agenda_prevmonth.png");
-            Assert.Contains($"{monday.AddDays(-7):yyyy.MM.dd} - {monday.AddDays(-1):MM.dd}", before);
+            Has(s.Show(), $"{monday:yyyy.MM.dd} - {monday.AddDays(6):MM.dd}", "【张三】本周共 ", "【李四】本周共 ");
+            Has(s.Tap("Fliter"), "- [ ] | 总经办", "- [ ] | 销售部", "- [ ] | 财务部");
+            s.Tap("财务部");
+            var report = s.Tap("Confirm");
+            Assert.Contains("【李四】本周共 ", report);
+            Assert.DoesNotContain("【张三】", report);
+            Assert.Contains($"{monday.AddDays(-7):yyyy.MM.dd} - {monday.AddDays(-1):MM.dd}", s.Tap("agenda_prevmonth.png"));
+        }
+
+        [Fact]
+        public void Weekly_report_shows_today_s_punch_on_today_s_weekday_and_in_the_month()
+        {
+            Environment.SetEnvironmentVariable("TORNERIA_WIFI", "Office-WiFi,00:11:22:33:44:55");
+            var s = StartAsZhang();
+            s.Tap("Application");
+            s.Tap("考勤打卡");
+            s.WaitFor("[wifi_sign_");
+            Assert.Contains("Punch Success", s.Tap("wifi_sign_bule"));
+            s.Tap("我知道了");
+            Environment.SetEnvironmentVariable("TORNERIA_WIFI", null);
+            s.Back();
+            s.Tap("日志");
+            TapTile(s, "Week Report Log");
+            var days = Enumerable.Range(0, 7).Select(i => i == ((int)DateTime.Today.DayOfWeek + 6) % 7 ? "1" : "0");
+            Assert.Contains("【张三】本周共 1 笔，本月共 1 笔 | WeekDayOne | WeekDayTwo | WeekDayThree | WeekDayFour | WeekDayFive | WeekDaySix | WeekDaySeven | "
+                + string.Join(" | ", days) + "\n", s.Show());
         }
 
         [Fact]

@@ -137,6 +137,7 @@ namespace TORNERIA.EntityModel.Business.MasterData.Report
     public class UserWeekSummaryParamModel
     {
         public DateTimeOffset WeekDate { get; set; }
+        public int UserSign { get; set; }
         public int CurrentPage { get; set; }
         public int PageSize { get; set; }
     }

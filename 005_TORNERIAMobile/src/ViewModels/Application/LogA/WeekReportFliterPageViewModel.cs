@@ -1,50 +1,48 @@
 using System.Collections.Generic;
 using System.Linq;
 using Prism.Navigation;
-using TORNERIA.EntityModel.Business.OA.Read.Req;
-using TORNERIA.EntityModel.Mobile;
 using TORNERIA.Mobile.Core.Models.Base;
 using TORNERIA.Mobile.Core.Models.Common;
 using TORNERIA.Mobile.Core.Models.OA;
+using TORNERIA.Mobile.Core.Models.Storage;
+using TORNERIA.Mobile.Core.Services;
+using TORNERIA.Mobile.Core.Services.Config;
 using Xamarin.Forms;
 
 namespace TORNERIA.Mobile.ViewModels.Application.LogA
 {
     /// <summary>
-    /// Ticks the templates a list is filtered by; Confirm hands the filter back as UnionRelats.
+    /// Ticks the company's departments a report is narrowed to; Confirm hands them back as DeptChoosed / DeptCodeList.
     /// </summary>
     public class WeekReportFliterPageViewModel : SAPCallBackBaseModel
     {
         private OAWeekReportParamsModel _paramsModel;
 
         /// <summary>
-        /// The template behind each row, same order as ContentArray.
+        /// The department behind each row, same order as the rows.
         /// </summary>
-        private List<MobileMoudleItemModel> _templates = new List<MobileMoudleItemModel>();
+        private List<DeptModel> _depts = new List<DeptModel>();
+        private List<CommonTitleContentModel> _rows = new List<CommonTitleContentModel>();
 
         public WeekReportFliterPageViewModel(INavigationService navigationService) : base(navigationService)
         {
         }
 
-        public override void NavigationTransParams(object parameters)
+        public override async void NavigationTransParams(object parameters)
         {
             if (parameters is OAWeekReportParamsModel model)
             {
                 _paramsModel = model;
-                _templates = model.SubItems ?? new List<MobileMoudleItemModel>();
-                var rows = new List<CommonTitleContentModel>();
-                for (int i = 0; i < _templates.Count; i++)
+                var company = model.Company ?? await CompanyService.GetCompanyAsync(EnvironmentService.LastSelectCompanyID);
+                _depts = company == null ? new List<DeptModel>() : await company.GetAllDeptAsync();
+                _rows = _depts.Select((dept, i) => new CommonTitleContentModel
                 {
-                    var template = _templates[i];
-                    rows.Add(new CommonTitleContentModel
-                    {
-                        Content = template.ModuleName,
-                        IsFirstCell = i == 0,
-                        IsLastCell = i == _templates.Count - 1,
-                        IsSelected = model.UnionRelats.Any(u => u.FormID == template.FormID && u.TemplateID == template.TemplateID)
-                    });
-                }
-                ContentArray = rows;
+                    Content = dept.DeptName,
+                    IsFirstCell = i == 0,
+                    IsLastCell = i == _depts.Count - 1,
+                    IsSelected = model.DeptCodeList?.Contains(dept.DeptCode) == true
+                }).ToList();
+                ContentArray = _rows;
             }
         }
 
@@ -54,6 +52,14 @@ namespace TORNERIA.Mobile.ViewModels.Application.LogA
             get => _contentArray;
             set => SetProperty(ref _contentArray, value);
         }
+
+        /// <summary>
+        /// The Dept row folds the departments away or shows them again.
+        /// </summary>
+        public Command DeptCellCommand => new Command(() =>
+        {
+            ContentArray = ContentArray?.Count > 0 ? new List<CommonTitleContentModel>() : _rows;
+        });
 
         public Command SelectItemCommand => new Command(t =>
         {
@@ -69,16 +75,9 @@ namespace TORNERIA.Mobile.ViewModels.Application.LogA
             {
                 return;
             }
-            _paramsModel.UnionRelats = new List<UnionRelatModel>();
-            _paramsModel.Templates = new List<long>();
-            for (int i = 0; i < _templates.Count; i++)
-            {
-                if (ContentArray[i].IsSelected)
-                {
-                    _paramsModel.UnionRelats.Add(new UnionRelatModel { FormID = _templates[i].FormID, TemplateID = _templates[i].TemplateID });
-                    _paramsModel.Templates.Add(_templates[i].TemplateID);
-                }
-            }
+            var chosen = _depts.Where((dept, i) => _rows[i].IsSelected).ToList();
+            _paramsModel.DeptChoosed = chosen.ToDictionary(d => d.DeptCode, d => d.DeptName);
+            _paramsModel.DeptCodeList = chosen.Select(d => d.DeptCode).ToList();
             await AsyncGoBack(_paramsModel);
         });
     }
