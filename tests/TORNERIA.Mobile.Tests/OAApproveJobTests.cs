@@ -2,6 +2,10 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
 using AndroidHost;
 using Prism.Common;
 using TORNERIA.EntityModel.Business.OA;
@@ -70,6 +74,32 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void Waiting_approvals_are_agreed_in_a_batch_with_a_note_and_refused_only_with_a_reason()
+        {
+            var first = NewText("batch");
+            var second = NewText("batch");
+            CreateApproval(first);
+            CreateApproval(second);
+            var s = StartAsAdmin();
+            s.Tap("Application");
+            s.Tap("审批");
+            TapTile(s, "Wait Mine Approval");
+            Has(s.Show(), first, second);
+            s.Tap("BatchApproval");
+            TapOn(Cover(s, first));
+            s.Tap("Refuse(1)");
+            Assert.Contains("(toast) PleaseFillInTheRejectionReason", s.Tap("ConfirmRefuse"));
+            Assert.Equal(ApproveStatus.Pending, StatusOf(first));
+
+            TapOn(Cover(s, second));
+            s.Tap("Agree(2)");
+            s.Type("PleaseFillInTheDescription", "ok " + first);
+            Assert.Contains("BatchApprovalSuccess", s.Tap("ConfirmAgree"));
+            Assert.Equal(ApproveStatus.ApprovePass, StatusOf(first));
+            Assert.Equal(ApproveStatus.ApprovePass, StatusOf(second));
+        }
+
+        [Fact]
         public void Reader_likes_comments_and_deletes_the_own_comment()
         {
             var text = NewText("talk");
@@ -89,6 +119,31 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void Document_cc_range_location_images_and_likers_open_their_pages()
+        {
+            var text = NewText("trip");
+            var doc = (long)As("zhang", "/api/OA/V1/CreateApprove", new
+            {
+                Content = text, RangeDesc = "管理员", CCUsers = new[] { new { CCType = 1, CCValue = "1" } },
+                Attachments = new object[] { new { MediaType = 5, Content = "人民广场" }, new { MediaType = 1, FileID = "p1" }, new { MediaType = 1, FileID = "p2" } }
+            });
+            As("zhang", "/api/OA/V1/Praise", new { DocEntry = doc });
+            As("admin", "/api/OA/V1/Praise", new { DocEntry = doc });
+            var s = StartAsAdmin();
+            s.Tap("Application");
+            s.Tap("审批");
+            TapTile(s, "Mine Recive");
+            Has(s.Tap("(2)"), "== TapPrasie ==", "- 张三 | 销售部", "- 管理员 | 总经办");
+            s.Back();
+            s.Tap(text);
+            Has(s.Tap("管理员"), "== SelectionRange ==", "- 管理员 | 总经办");
+            s.Back();
+            Has(s.Tap("人民广场"), "Location Brackets\n人民广场");
+            s.Back();
+            Assert.Contains("1/2", s.Tap("[2]"));
+        }
+
+        [Fact]
         public void Received_approvals_list_by_status_tabs_with_a_department_filter()
         {
             var text = NewText("list");
@@ -105,18 +160,39 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void Weekly_report_log_shows_the_week_of_each_user_and_moves_by_week()
+        public void Weekly_report_log_moves_by_week_and_its_filter_narrows_it_to_a_department()
         {
             var s = StartAsZhang();
             s.Tap("Application");
             s.Tap("日志");
             TapTile(s, "Week Report Log");
             var monday = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
-            var week = s.Show();
-            Assert.Contains($"{monday:yyyy.MM.dd} - {monday.AddDays(6):MM.dd}", week);
-            Assert.Contains("【张三】本周共 0 笔", week);
-            var before = s.Tap("agenda_prevmonth.png");
-            Assert.Contains($"{monday.AddDays(-7):yyyy.MM.dd} - {monday.AddDays(-1):MM.dd}", before);
+            Has(s.Show(), $"{monday:yyyy.MM.dd} - {monday.AddDays(6):MM.dd}", "【张三】本周共 ", "【李四】本周共 ");
+            Has(s.Tap("Fliter"), "- [ ] | 总经办", "- [ ] | 销售部", "- [ ] | 财务部");
+            s.Tap("财务部");
+            var report = s.Tap("Confirm");
+            Assert.Contains("【李四】本周共 ", report);
+            Assert.DoesNotContain("【张三】", report);
+            Assert.Contains($"{monday.AddDays(-7):yyyy.MM.dd} - {monday.AddDays(-1):MM.dd}", s.Tap("agenda_prevmonth.png"));
+        }
+
+        [Fact]
+        public void Weekly_report_shows_today_s_punch_on_today_s_weekday_and_in_the_month()
+        {
+            Environment.SetEnvironmentVariable("TORNERIA_WIFI", "Office-WiFi,00:11:22:33:44:55");
+            var s = StartAsZhang();
+            s.Tap("Application");
+            s.Tap("考勤打卡");
+            s.WaitFor("[wifi_sign_");
+            Assert.Contains("Punch Success", s.Tap("wifi_sign_bule"));
+            s.Tap("我知道了");
+            Environment.SetEnvironmentVariable("TORNERIA_WIFI", null);
+            s.Back();
+            s.Tap("日志");
+            TapTile(s, "Week Report Log");
+            var days = Enumerable.Range(0, 7).Select(i => i == ((int)DateTime.Today.DayOfWeek + 6) % 7 ? "1" : "0");
+            Assert.Contains("【张三】本周共 1 笔，本月共 1 笔 | WeekDayOne | WeekDayTwo | WeekDayThree | WeekDayFour | WeekDayFive | WeekDaySix | WeekDaySeven | "
+                + string.Join(" | ", days) + "\n", s.Show());
         }
 
         [Fact]
@@ -154,6 +230,17 @@ namespace TORNERIA.Mobile.Tests
             s.Type("Please Input", text);
             Assert.Contains("Create Success Notice", s.Tap("Publish"));
             Assert.Contains("[Manage]", s.WaitFor("[Manage]"));
+        }
+
+        /// <summary> A colleague's call to the server from his own phone: log in, then one call with the session token </summary>
+        private JsonNode As(string account, string path, object body)
+        {
+            using var http = new HttpClient { BaseAddress = new Uri(_app.Url) };
+            var login = http.PostAsJsonAsync("/api/UserLogin/V1/Login", new { UserCode = account, Password = "123456", CompanyID = 1 }).Result.Content.ReadFromJsonAsync<JsonNode>().Result;
+            http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (string)login["Result"]["Token"]);
+            var reply = http.PostAsJsonAsync(path, body).Result.Content.ReadFromJsonAsync<JsonNode>().Result;
+            Assert.Equal(0, (int)reply["Code"]);
+            return reply["Result"];
         }
 
         /// <summary> The approval status the server stored, read through the app's own list call </summary>
@@ -205,6 +292,19 @@ namespace TORNERIA.Mobile.Tests
             }
             s.Back();
             return s;
+        }
+
+        /// <summary> The cover a batch-approval list lays over the document showing text (a tappable place with no text of its own) </summary>
+        private static View Cover(Screen s, string text)
+        {
+            s.Show();
+            return MainThread.Run(() =>
+            {
+                var items = ((ITemplatedItemsView<Cell>)All<ListView>(Current).First()).TemplatedItems;
+                var cell = Enumerable.Range(0, items.Count).SelectMany(g => items.GetGroup(g)).OfType<ViewCell>()
+                    .First(c => (c.BindingContext as TORNERIA.Mobile.Core.Models.OA.OACellModel)?.Content?.Contains(text) == true);
+                return ((Grid)cell.View).Children[1];
+            });
         }
 
         /// <summary> Taps the last tappable place showing the image (the host taps the first of places that look alike) </summary>
