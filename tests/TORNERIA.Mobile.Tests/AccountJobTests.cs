@@ -218,6 +218,25 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void Region_of_a_hong_kong_login_shows_again_after_logging_out()
+        {
+            var screen = _app.StartLoggedOut();
+            AcceptConsent(screen);
+            screen.Tap("+86");
+            screen.Tap("中国香港");
+            Login(screen, "61234567", "123456");
+            screen.WaitFor("tabs:");
+            LogOut(screen);
+            Assert.Contains("中国香港 +852", screen.Show());
+
+            // the next tests log in from China
+            screen.Tap("+852");
+            screen.Tap("+86");
+            Login(screen, "13900000001", "123456");
+            screen.WaitFor("tabs:");
+        }
+
+        [Fact]
         public void Sms_pages_refuse_a_missing_phone_and_a_short_or_wrong_code()
         {
             var screen = _app.StartLoggedOut();

@@ -129,6 +129,17 @@ namespace TORNERIA.Mobile.Tests
             Assert.Contains("Log Tomorrow Plan:merge " + text, list);
         }
 
+        [Fact]
+        public void Task_reminder_list_shows_each_offset_once()
+        {
+            var s = Start();
+            s.Tap("Application");
+            s.Tap("任务");
+            TapTile(s, "工作任务");
+            Has(s.Tap("Task Notice"), "Before 5 Minutes Notice", "Before 15 Minutes Notice", "Before 30 Minutes Notice",
+                "Before 1 Hours Notice", "Before 1 Days Notice", "Before 3 Days Notice");
+        }
+
         /// <summary> The seeded admin logged in to the seeded company (J2, J8), on the main page </summary>
         private Screen Start()
         {

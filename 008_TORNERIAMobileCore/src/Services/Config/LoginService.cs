@@ -76,8 +76,7 @@ namespace TORNERIA.Mobile.Core.Services.Config
                 {
                     MobilePhone = mobilePhone,
                     Password = AESEncryptor.PlatformEncrypt(password, PlatformPasswordKey, PasswordIV),
-                    CountryRegion = oldSetting != null && oldSetting.MobilePhone == mobilePhone && !string.IsNullOrEmpty(oldSetting.CountryRegion)
-                        ? oldSetting.CountryRegion : countryRegion,
+                    CountryRegion = oldSetting?.CountryRegion?.EndsWith(" " + countryRegion) == true ? oldSetting.CountryRegion : await RegionNameAsync(countryRegion),
                     ClientID = clientID,
                     PlatformLoginUser = loginUser
                 };
@@ -92,6 +91,16 @@ namespace TORNERIA.Mobile.Core.Services.Config
                 LogHelper.Error(ex, "平台登录出错");
                 return (false, AppResource.NetRequestFailed);
             }
+        }
+
+        /// <summary>
+        /// The region as the login page shows and reads it, "name code" ("中国 +86"), named by the platform's region list.
+        /// </summary>
+        static async Task<string> RegionNameAsync(string code)
+        {
+            var list = await ApiClient.GetAsync<ApiArrayResult<Dictionary<string, string>>>($"{EnvironmentService.PlatformServerAddressUrl}/api/Register/v1/GetCountryRegion", MediaFormatterType.JSON);
+            var region = list?.Result?.FirstOrDefault(x => x.TryGetValue("Code", out var c) && c == code);
+            return region != null && region.TryGetValue("Chinese", out var name) ? $"{name} {code}" : code;
         }
 
         public async Task<bool> PlatformLogoutAsync()
