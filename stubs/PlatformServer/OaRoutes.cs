@@ -574,8 +574,8 @@ public static class OaRoutes
     {
         var q = Rows(c, "Queries").FirstOrDefault(x => S(x, "QueryID") == queryID);
         if (q == null) return Fail("查询不存在");
-        // every sent parameter whose name is a column filters on it (contains, without case)
-        var args = r.Obj.Where(kv => kv.Value is JsonValue && !string.IsNullOrEmpty(kv.Value.ToString())).ToList();
+        // every sent parameter (the body's Params, else the body) whose name is a column filters on it (contains, without case)
+        var args = (r.Node("Params") as JsonObject ?? r.Obj).Where(kv => kv.Value is JsonValue && !string.IsNullOrEmpty(kv.Value.ToString())).ToList();
         // a query naming a FormID lists the open saved documents of that form: the first row of each with its DocEntry
         var saved = S(q, "FormID") is string form ? new JsonArray(Rows(c, "Documents").Where(x => S(x, "FormID") == form && S(x, "Status") == "O")
             .Select(x => { var row = DataRows(x["Data"] as JsonObject).First().DeepClone().AsObject(); row["DocEntry"] = L(x, "DocEntry"); return (JsonNode)row; }).ToArray()) : null;
@@ -659,7 +659,8 @@ public static class OaRoutes
             return Ok(new JsonObject
             {
                 ["WorkFlowData"] = Clone(d),
-                ["DraftOrder"] = Clone(d["DraftOrder"] as JsonObject),
+                // a designed form sent for approval carries its tables as the DataSource text
+                ["DraftOrder"] = S(d, "DataSource") is string ds && ds != "" ? new JsonObject { ["FormID"] = S(d, "FormID"), ["Data"] = JsonNode.Parse(ds) } : null,
             });
         });
         Co(app, "GET", "/api/Document/V1/Attachment/{uploadValue?}", (r, c, u) =>

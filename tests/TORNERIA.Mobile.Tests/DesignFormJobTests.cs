@@ -113,6 +113,39 @@ namespace TORNERIA.Mobile.Tests
             Has(s.WaitFor("Comment(1)"), "管理员 | Delete | 4星");
         }
 
+        [Fact]
+        public void Designed_form_sent_for_approval_waits_for_its_approver_who_opens_it_with_its_data()
+        {
+            var seal = NewText("章");
+            var s = OpenList("用章申请");
+            s.Tap("right_bar_add_icon.png");
+            Fill(s, "印章", seal);
+            Has(s.Tap("Save"), "[entry Please Choose: 张三](read-only)");
+            s.Type("Please Input", "用章 " + seal);
+            Has(s.Tap("Publish"), "Create Success Notice");
+
+            var zhang = StartAsZhang();
+            zhang.Tap("Application");
+            zhang.Tap("审批");
+            TapTile(zhang, "Mine Recive");
+            Has(zhang.WaitFor("用章 " + seal), $"- 印章 | {seal}");
+            Has(zhang.Tap("用章 " + seal), "Approvaler | 张三", "icon_oa_footer_approve.png");
+            Has(zhang.Tap("印章"), "用章申请详情", $"[entry : {seal}](read-only)");
+        }
+
+        [Fact]
+        public void Query_parameter_form_shows_its_field_and_confirm_lists_the_rows_of_the_typed_value()
+        {
+            var s = StartAsAdmin();
+            s.Tap("Application");
+            Has(s.Tap("客户订单查询"), "查询条件", "客户", "[确定]");
+            Fill(s, "客户", "华东");
+            s.Tap("确定");
+            var list = s.WaitFor("2003");
+            Has(list, "客户订单", "- 单号 | 2001 | 客户 | 上海华东贸易有限公司");
+            Assert.DoesNotContain("北京京北科技有限公司", list);
+        }
+
         private Screen StartAsAdmin() => StartAs("13900000001", "管理员", "admin");
 
         private Screen StartAsZhang() => StartAs("13900000002", "张三", "zhang");
@@ -154,12 +187,12 @@ namespace TORNERIA.Mobile.Tests
             return s;
         }
 
-        /// <summary> Application -> the design module 巡店记录 (its list) </summary>
-        private Screen OpenList()
+        /// <summary> Application -> the design module (巡店记录 unless named) (its list) </summary>
+        private Screen OpenList(string module = "巡店记录")
         {
             var s = StartAsAdmin();
             s.Tap("Application");
-            s.Tap("巡店记录");
+            s.Tap(module);
             return s;
         }
 

@@ -362,7 +362,7 @@ public enum OAOrderType : short
     VisitorForm = 65,
     Visitor_Scheduling = 66,
     Work = 67,
-    WorkFlow = 68,
+    WorkFlow = Approve,
     XTDH = 69,
     YFDDH = 70,
     共享 = Share,

@@ -107,7 +107,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
             if (_listBand == null) {
                 return;
             }
-            if (_paramsModel.PageStatus == OAMobileDesignPageStatusEnum.List || _paramsModel.PageStatus == OAMobileDesignPageStatusEnum.ListBand) {
+            if (_paramsModel.PageStatus == OAMobileDesignPageStatusEnum.List || _paramsModel.PageStatus == OAMobileDesignPageStatusEnum.ListBand || _paramsModel.PageStatus == OAMobileDesignPageStatusEnum.QueryList) {
                 NormalStartWebReqeust(page,blurStr);
             } else if(_paramsModel.PageStatus == OAMobileDesignPageStatusEnum.AlertList) {
                 AlertStartWebReqeust(page, blurStr);

@@ -573,7 +573,9 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
                     ProjectCode = cell.FormID,
                     FormID = cell.FormID,
                     PageStatus = OAMobileDesignPageStatusEnum.Brows,
-                    DocEntry = cell.DocEntry.ToString()
+                    DocEntry = cell.DocEntry.ToString(),
+                    // an approval's form is read with its approval data (OADesignEditPageViewModel.GetApprovelData)
+                    AssitantData = cell.OrderType == OAOrderType.WorkFlow ? new OAApproveModel { DocEntry = cell.DocEntry } : null
                 };
                 NavToMobileDesignPage(paramsModel);
             }

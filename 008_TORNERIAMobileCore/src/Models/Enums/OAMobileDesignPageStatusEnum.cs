@@ -14,7 +14,7 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         Query,
         AlertList,
         QueryList,
-        Template,
+        Template = Query,
         // 005/007 的名称
         New = Add,
         NomoralCreate = Add,

@@ -58,7 +58,7 @@ namespace TORNERIA.Mobile.Core.Models.Storage
         public int BrowseViewMenu { get; set; }
         public int UserModifyOption { get; set; }
         public List<ListBandFilterMenu> MenuFilter { get; set; }
-        public MobileControlStyleList ControlStyles { get; set; }
+        public MobileControlStyleList ControlStyles { get; set; } = new MobileControlStyleList();
     }
 
     /// <summary>

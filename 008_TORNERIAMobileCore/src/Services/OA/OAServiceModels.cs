@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
 using TORNERIA.EntityModel.Business.OA;
-using TORNERIA.EntityModel.Business.OA.OABase;
 using TORNERIA.EntityModel.Enums.Config;
 using TORNERIA.EntityModel.Result;
 using TORNERIA.EntityModel.User;
@@ -33,7 +32,15 @@ namespace TORNERIA.Mobile.Core.Services.OA
     public class ApproveWorkFlowDataModel
     {
         public OAApproveModel WorkFlowData { get; set; }
-        public OADraftOrderModel DraftOrder { get; set; }
+        public ApproveDraftOrderModel DraftOrder { get; set; }
+    }
+
+    /// <summary>
+    /// The draft of a designed form sent for approval; Data is untyped, the form's tables (table -> rows) as the server sends them.
+    /// </summary>
+    public class ApproveDraftOrderModel
+    {
+        public object Data { get; set; }
     }
 
     public class RequestUserApproveTemplateParamModel
