@@ -11,6 +11,7 @@ public static class OaRoutes
     const int Pending = 3, Pass = 1, Rejected = 2;          // ApproveStatus
     const int FlowRun = 1, FlowStop = 2, FlowEnd = 4;       // WorkFlowStatus
     const int OrderApprove = 2, OrderTask = 6, OrderJournal = 12; // OAOrderType
+    const int TaskCancel = 2, TaskFinish = 3, TaskScored = 4, TaskClose = 5; // OATaskStatus
 
     static JsonObject Doc(Company c, long docEntry) => Rows(c, "OA").FirstOrDefault(x => L(x, "DocEntry") == docEntry && !B(x, "IsDel"));
 
@@ -18,10 +19,62 @@ public static class OaRoutes
     static IEnumerable<int> CurrApprovers(JsonObject d) => (d["CurrApproveUser"] as JsonArray)?.Select(n => (int)L(n, "UserSign")) ?? Enumerable.Empty<int>();
     static bool WaitsFor(JsonObject d, CUser u) => L(d, "ApproveStatus") == Pending && CurrApprovers(d).Contains(u.UserSign);
 
+    /// <summary>The user agreed (Pass), refused (Rejected) or, with 0, acted on in any way (also a transfer) the approval: a reply of his carries that status.</summary>
+    static bool Handled(JsonObject d, CUser u, long status = 0) =>
+        (d["Comments"] as JsonArray)?.Any(m => L(m, "UserSign") == u.UserSign && (status == 0 ? L(m, "ApproveStatus") != 0 : L(m, "ApproveStatus") == status)) ?? false;
+
+    static bool Staged(JsonObject d, CUser u) => (d["Stages"] as JsonArray)?.Any(n => L(n, null) == u.UserSign) ?? false;
+
     static bool Visible(JsonObject d, CUser u) =>
         L(d, "UserSign") == u.UserSign || Related(d).Contains(u.UserSign) || B(d, "IsPublic") || Recipients(d).Contains(u.UserSign)
-        || ((d["Stages"] as JsonArray)?.Any(n => L(n, null) == u.UserSign) ?? false)
+        || Staged(d, u) || Handled(d, u)
         || (L(d, "OrderType") != OrderApprove && !Recipients(d).Any());
+
+    static bool Read(JsonObject d, CUser u) => (d["Reads"] as JsonArray)?.Any(x => L(x, "UserSign") == u.UserSign) ?? false;
+    static bool Follows(Company c, JsonObject d, CUser u) =>
+        L(d, "FollowUser") == u.UserSign || Rows(c, "Concerns").Any(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == S(d, "DocEntry"));
+    static bool TaskOpen(JsonObject d) => L(d, "Status") is not (TaskCancel or TaskFinish or TaskScored or TaskClose);
+    static bool Overdue(JsonObject d) => DateTime.TryParse(S(d, "FinishDate"), out var f) && f.Year > 1 && f < DateTime.Now;
+
+    /// <summary>Waits for the user's score: a journal he is to score (ExecUser), or a finished task he sent</summary>
+    static bool ToScore(JsonObject d, CUser u) => L(d, "Score") == 0 && (L(d, "OrderType") == OrderTask
+        ? L(d, "UserSign") == u.UserSign && L(d, "Status") == TaskFinish
+        : L(d, "OrderType") == OrderJournal && L(d, "ExecUser") == u.UserSign && L(d, "UserSign") != u.UserSign);
+
+    /// <summary>
+    /// A list tab's relation to the user (MeRelats: OAFilterMeRelatType as 004 Enums/OA/OAEnum.cs numbers it) as its tab label says;
+    /// a relation no tab of the app sends filters nothing.
+    /// </summary>
+    static bool Relates(Company c, JsonObject d, CUser u, long relat) => relat switch
+    {
+        27 or 52 => WaitsFor(d, u),                                         // ApprovalWaitMe, WaitHandle: Wait Mine Approval
+        28 or 35 => Handled(d, u, Pass),                                    // ApprovedByMe, HadHandle: Had Approval
+        36 or 45 => Handled(d, u, Rejected),                                // HadRefure, RefusedMe: Had Refuse
+        46 or 47 => L(d, "UserSign") == u.UserSign,                         // Send, SendFormByMe: Mine Send
+        43 or 44 or 48 => Visible(d, u) && (L(d, "UserSign") != u.UserSign || Staged(d, u) || Recipients(d).Contains(u.UserSign)), // Receive, ReceiveFormByMe, TaskReceiveByMe: Mine Recive
+        33 => L(d, "ExecUser") == u.UserSign,                               // ExecuteTask: Mine Excute
+        34 => Follows(c, d, u),                                             // FocusTask: Mine Follow
+        49 => ToScore(d, u),                                                // TaskWaitMeComment: Wait Mine Score
+        37 => L(d, "ScoreUser") == u.UserSign,                              // LogMineWrite: Had Score (the tile Mine Comment)
+        30 or 39 or 54 => !Read(d, u),                                      // CreateBy_Create, OAFilterMeRelatTypeCharge, 关注: the forum's Un Read
+        31 or 40 or 55 => Read(d, u),                                       // CreateBy_Receiver, OAFilterMeRelatTypeRelat, 参与: its Had Read
+        _ => true,
+    };
+
+    /// <summary>A list tab's document status (StatusRelats: OAFilterStatusEnum): 1-3 an approval's, 4-6 a task's; the others filter nothing</summary>
+    static bool InStatus(JsonObject d, long status) => status switch
+    {
+        1 => L(d, "ApproveStatus") == Pending,
+        2 => L(d, "ApproveStatus") == Pass,
+        3 => L(d, "ApproveStatus") == Rejected,
+        4 => TaskOpen(d) && !Overdue(d),
+        5 => TaskOpen(d) && Overdue(d),
+        6 => L(d, "Status") is TaskFinish or TaskScored,
+        _ => true,
+    };
+
+    /// <summary>An empty list of filter values lets every document through, else one of them must</summary>
+    static bool AnyOf(JsonNode values, Func<long, bool> f) => values is not JsonArray { Count: > 0 } a || a.Any(n => f(L(n, null)));
 
     /// <summary>Users a new document is sent to: executor, follower, CC, @ and target users; everyone when none is named.</summary>
     static List<int> Recipients(JsonObject d)
@@ -236,6 +289,7 @@ public static class OaRoutes
             var score = r.Int("score");
             if (score < 1 || score > 5) return Fail("评分须为1-5星");
             d["Score"] = score;
+            d["ScoreUser"] = u.UserSign;
             Comment(c, u, d, r.Obj, string.IsNullOrEmpty(r.Str("Content")) ? $"{score}星" : r.Str("Content"));
             Notify(c, new[] { (int)L(d, "UserSign") }, d, $"{u.UserName}给您的日志评了{score}星");
             return Ok(score);
@@ -294,7 +348,8 @@ public static class OaRoutes
             var text = r.Str("SearchText") ?? r.Str("SearchField1");
             var rows = Rows(c, "OA").Where(d => !B(d, "IsDel") && Visible(d, u)
                 && (type == 0 || L(d, "OrderType") == type) && (string.IsNullOrEmpty(form) || form == "0" || S(d, "FormID") == form)
-                && (target == 0 || L(d, "UserSign") == target) && (string.IsNullOrEmpty(text) || (S(d, "Content") ?? "").Contains(text)));
+                && (target == 0 || L(d, "UserSign") == target) && (string.IsNullOrEmpty(text) || (S(d, "Content") ?? "").Contains(text))
+                && AnyOf(r.Node("MeRelats"), x => Relates(c, d, u, x)) && AnyOf(r.Node("StatusRelats"), x => InStatus(d, x)));
             var res = Slip(rows, "UpdateTimeMS", r);
             res["PendingCount"] = Rows(c, "OA").Count(d => !B(d, "IsDel") && WaitsFor(d, u));
             return res;
@@ -356,7 +411,8 @@ public static class OaRoutes
         // ---- I17 follow ----
         Co(app, "POST", "/api/OA/V1/Concern/{concern}", (r, c, u) =>
         {
-            var code = r.Str("ObjCode") ?? r.Str("DocCode") ?? r.Str("CardCode") ?? r.Str("DocEntry") ?? r.Str("Code");
+            // an OA document's follow sends an empty DocCode beside its DocEntry
+            var code = new[] { "ObjCode", "DocCode", "CardCode", "DocEntry", "Code" }.Select(k => r.Str(k)).FirstOrDefault(v => !string.IsNullOrEmpty(v));
             if (string.IsNullOrEmpty(code)) return Fail("参数错误");
             var list = c.T("Concerns");
             foreach (var x in Rows(c, "Concerns").Where(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == code).ToList()) list.Remove(x);
@@ -402,18 +458,17 @@ public static class OaRoutes
         });
         Co(app, "GET", "/api/OA/V1/ExpType", (r, c, u) => Ok(Clone(c.T("ExpTypes"))));
 
-        // ---- I56-I58 my work: documents I wrote or that wait for me ----
+        // ---- I56-I58 my work by MyWorkType ----
         Co(app, "POST", "/api/MyWork/V1/List", (r, c, u) =>
         {
-            var type = r.Long("WorkType");
             var text = r.Str("SearchText");
             var before = DateTime.TryParse(r.Str("PageDate"), out var pd) && r.Bool("UpSlide") ? pd : DateTime.MaxValue;
-            var rows = MyWork(c, u).Where(d => (type == 0 || L(d, "OrderType") == type) && (string.IsNullOrEmpty(text) || (S(d, "Content") ?? "").Contains(text))
+            var rows = MyWork(c, u, r.Long("WorkType")).Where(d => (string.IsNullOrEmpty(text) || (S(d, "Content") ?? "").Contains(text))
                     && DateTime.Parse(S(d, "UpdateTime") ?? S(d, "CreateDate")) < before)
                 .OrderByDescending(d => L(d, "UpdateTimeMS")).Take(20).ToList();
             var res = Ok(new JsonArray(rows.Select(d => (JsonNode)new JsonObject
             {
-                ["Title"] = S(d, "FormName") ?? S(d, "WtmName"), ["Content"] = S(d, "Content"), ["OrderType"] = L(d, "OrderType"), ["FormID"] = S(d, "FormID"),
+                ["Title"] = Title(c, d), ["Content"] = S(d, "Content"), ["OrderType"] = L(d, "OrderType"), ["FormID"] = S(d, "FormID"),
                 ["TemplateID"] = L(d, "TemplateID"), ["DocEntry"] = L(d, "DocEntry"), ["Date"] = S(d, "UpdateTime"), ["UserSign"] = L(d, "UserSign"),
                 ["UserName"] = S(d, "UserName"), ["IconUrl"] = S(d, "UserImgFullUrl"),
             }).ToArray()));
@@ -422,11 +477,12 @@ public static class OaRoutes
         });
         Co(app, "GET", "/api/MyWork/V1/Count", (r, c, u) =>
         {
-            var work = MyWork(c, u).ToList();
+            // one item per MyWorkType in its order: the app shows them by position
+            var counts = Enumerable.Range(0, 4).Select(t => MyWork(c, u, t).Count()).ToList();
             return Ok(new JsonArray(new JsonObject
             {
-                ["CompanyID"] = c.ID, ["Count"] = work.Count,
-                ["Items"] = new JsonArray(work.GroupBy(d => L(d, "OrderType")).Select(g => (JsonNode)new JsonObject { ["WorkType"] = g.Key, ["Count"] = g.Count() }).ToArray()),
+                ["CompanyID"] = c.ID, ["Count"] = counts.Sum(),
+                ["Items"] = new JsonArray(counts.Select((n, t) => (JsonNode)new JsonObject { ["WorkType"] = t, ["Count"] = n }).ToArray()),
             }));
         });
         Co(app, "GET", "/api/MyWork/V1/ToDoCount", (r, c, u) =>
@@ -436,7 +492,19 @@ public static class OaRoutes
         Documents(app);
     }
 
-    static IEnumerable<JsonObject> MyWork(Company c, CUser u) => Rows(c, "OA").Where(d => !B(d, "IsDel") && (L(d, "UserSign") == u.UserSign || WaitsFor(d, u) || L(d, "ExecUser") == u.UserSign));
+    /// <summary>My work of a MyWorkType: 0 waiting for my approval, 1 my open tasks to report on, 2 waiting for my score, 3 followed by me</summary>
+    static IEnumerable<JsonObject> MyWork(Company c, CUser u, long type) => Rows(c, "OA").Where(d => !B(d, "IsDel") && type switch
+    {
+        0 => WaitsFor(d, u),
+        1 => L(d, "OrderType") == OrderTask && L(d, "ExecUser") == u.UserSign && TaskOpen(d),
+        2 => ToScore(d, u),
+        3 => Follows(c, d, u),
+        _ => false,
+    });
+
+    /// <summary>A document's title as the message list gives it: its form name, approval name or the name of its type</summary>
+    static string Title(Company c, JsonObject d) => new[] { S(d, "FormName"), S(d, "WtmName"), S(Rows(c, "MessageTypes").FirstOrDefault(x => L(x, "OrderType") == L(d, "OrderType")), "Name") }
+        .FirstOrDefault(t => !string.IsNullOrEmpty(t));
 
     static IEnumerable<int> AtUsers(JsonObject m) =>
         (m["At"] as JsonArray)?.OfType<JsonObject>().Select(a => int.TryParse(S(a, "AtValue") ?? S(a, "UserSign") ?? S(a, "AtKey"), out var s) ? s : 0) ?? Enumerable.Empty<int>();
@@ -680,9 +748,11 @@ public static class OaRoutes
         Co(app, "POST", "/api/Query/V1/Execute/{queryID}/{currentPage}/{pageSize}", (r, c, u) => QueryRows(c, r.Str("queryID"), r, r.Int("currentPage", 1), r.Int("pageSize", 20)));
         Co(app, "GET", "/api/Query/V1/AlarmData/{docEntry}/{projectCode}/{currentPage}/{pageSize}", (r, c, u) =>
         {
-            var a = Rows(c, "Alarms").FirstOrDefault(x => S(x, "AlarmCode") == r.Str("docEntry") || L(x, "DocEntry") == r.Long("docEntry"));
+            // the app names the alarm by its message group: the alarm code is the group's BaseEntry
+            var code = S(Rows(c, "Messages").FirstOrDefault(x => L(x, "GroupID") == r.Long("docEntry")), "BaseEntry") ?? r.Str("docEntry");
+            var a = Rows(c, "Alarms").FirstOrDefault(x => S(x, "AlarmCode") == code);
             if (a == null) return Fail("预警不存在");
-            return Tables(S(a, "AlarmCode"), Page(((a["Rows"] as JsonArray)?.Select(x => Clone(x)) ?? Enumerable.Empty<JsonNode>()), r.Int("currentPage", 1), r.Int("pageSize", 20)));
+            return Tables("Data", Page(((a["Rows"] as JsonArray)?.Select(x => Clone(x)) ?? Enumerable.Empty<JsonNode>()), r.Int("currentPage", 1), r.Int("pageSize", 20)));
         });
         Co(app, "GET", "/api/Report/V1/ReportID/{queryID}", (r, c, u) =>
             Rows(c, "Reports").FirstOrDefault(x => S(x, "QueryID") == r.Str("queryID")) is JsonObject rep ? Ok(S(rep, "ReportID")) : Fail("报表不存在"));

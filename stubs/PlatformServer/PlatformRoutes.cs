@@ -3,6 +3,7 @@ using System.Text.Json.Nodes;
 using MessagePack;
 using MessagePack.Resolvers;
 using static PlatformServer.Program;
+using static PlatformServer.CompanyRoutes;
 
 namespace PlatformServer;
 
@@ -212,13 +213,30 @@ public static class PlatformRoutes
             return Ok();
         }));
 
-        // P2 dashboard package check (sent without a token): body AES string as XML, reply XML. No packages are published here, so nothing is newer.
+        // P2 dashboard package check (sent without a token): body AES string as XML naming the packages the app holds (PackType, PackVer);
+        //    reply XML: the published packages (ProductPacks) of those types that are newer, each with the address of its zip
         app.MapPost("/OpenApi/CompanyManage/V1/SearchProductPackUpdate", async (HttpContext ctx) =>
         {
             var r = await ReadAsync(ctx);
-            var code = DecryptedBody(r) == null ? 1 : 0;
-            var xml = $"<ApiArrayResultOfDashboardResultModel><Code>{code}</Code><Msg>{(code == 0 ? "" : "参数错误")}</Msg><Result /></ApiArrayResultOfDashboardResultModel>";
+            var p = DecryptedBody(r);
+            var code = p == null ? 1 : 0;
+            string items;
+            lock (Store.Gate)
+                items = string.Concat((p?["Packes"] as JsonArray ?? new JsonArray()).SelectMany(h => St.ProductPacks.Where(x => L(x, "PackType") == L(h, "PackType") && L(x, "PackVer") > L(h, "PackVer")))
+                    .Select(x => $"<DashboardResultModel><PackVer>{L(x, "PackVer")}</PackVer><PackType>{L(x, "PackType")}</PackType><FullUrl>{Self}/OpenApi/CompanyManage/V1/ProductPack/{L(x, "PackType")}/{L(x, "PackVer")}/pack.zip</FullUrl></DashboardResultModel>"));
+            var xml = $"<ApiArrayResultOfDashboardResultModel><Code>{code}</Code><Msg>{(code == 0 ? "" : "参数错误")}</Msg><Result>{items}</Result></ApiArrayResultOfDashboardResultModel>";
             return Results.Text(xml, "application/xml; charset=utf-8");
+        });
+        // the package's zip, built from its page: preview.html
+        app.MapGet("/OpenApi/CompanyManage/V1/ProductPack/{packType}/{packVer}/pack.zip", (long packType, long packVer) =>
+        {
+            string html;
+            lock (Store.Gate) html = S(St.ProductPacks.FirstOrDefault(x => L(x, "PackType") == packType && L(x, "PackVer") == packVer), "Html");
+            if (html == null) return Results.NotFound();
+            using var ms = new MemoryStream();
+            using (var zip = new System.IO.Compression.ZipArchive(ms, System.IO.Compression.ZipArchiveMode.Create, true))
+            using (var w = new StreamWriter(zip.CreateEntry("preview.html").Open())) w.Write(html);
+            return Results.File(ms.ToArray(), "application/zip", "pack.zip");
         });
 
         // D1 company discovery on the company server: body AES(UserCompanyParamModel) as MessagePack (search page) or JSON (QR code)

@@ -126,6 +126,8 @@ public class State
     public List<Company> Companies { get; set; } = new();
     public Dictionary<string, StoredFile> Files { get; set; } = new();
     public JsonArray LogUploads { get; set; } = new();
+    /// <summary>Packages published on the platform (PackType 8 the dashboard: PackVer and its page Html)</summary>
+    public JsonArray ProductPacks { get; set; } = new();
 }
 
 public static class Store

@@ -60,13 +60,18 @@ namespace TORNERIA.Mobile.Tests
         public void Approver_transfers_a_bill_to_a_colleague_who_then_has_it_waiting()
         {
             var text = NewText("transfer");
+            var zhang = StartAsZhang();
+            zhang.Tap("Application");
+            zhang.Tap("审批");
+            TapTile(zhang, "请假申请");
+            zhang.Type("Please Input", text);
+            zhang.Tap("Publish");
+            zhang.WaitFor("[Manage]");
+
+            // the approver admin hands it on to zhang: the write page closes on the bill, which admin can still read
             var s = StartAsAdmin();
             s.Tap("Application");
             s.Tap("审批");
-            TapTile(s, "请假申请");
-            s.Type("Please Input", text);
-            s.Tap("Publish");
-            s.WaitFor("[Manage]");
             TapTile(s, "Mine Recive");
             s.Tap(text);
             s.Tap("icon_oa_footer_approve.png");
@@ -80,7 +85,7 @@ namespace TORNERIA.Mobile.Tests
             Assert.Contains("Approvaler | 张三", detail);
             Assert.DoesNotContain("icon_oa_footer_approve.png", detail);
 
-            var zhang = StartAsZhang();
+            zhang = StartAsZhang();
             zhang.Tap("Application");
             zhang.Tap("审批");
             TapTile(zhang, "Mine Recive");
@@ -103,6 +108,7 @@ namespace TORNERIA.Mobile.Tests
             s.Tap("Application");
             s.Tap("日志");
             TapTile(s, "All Log");
+            s.Tap("Mine Recive");
             s.WaitFor(text);
             s.Tap(text);
             Has(s.Tap("Comment"), "[Score]");

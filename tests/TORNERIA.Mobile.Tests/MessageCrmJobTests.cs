@@ -124,7 +124,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void J15_an_equipment_alarm_opens_the_alert_list_where_a_tap_marks_it_read()
+        public void J15_an_equipment_alarm_opens_the_alert_list_where_a_tap_marks_it_read_and_opens_its_rows()
         {
             var screen = Company();
             screen.Tap("Message");
@@ -132,7 +132,12 @@ namespace TORNERIA.Mobile.Tests
             Assert.StartsWith("==  ==\nAlert\n", alerts);
             Assert.Contains("- 未读 | ", alerts);
 
-            Assert.Contains("- 已读 | ", screen.Tap("1号注塑机温度超过80℃"));
+            screen.Tap("1号注塑机温度超过80℃");
+            var rows = screen.WaitFor("85℃");
+            Assert.Contains("设备预警", rows);
+            Assert.Contains("- 设备 | 1号注塑机 | 温度 | 82℃ | 时间 | ", rows);
+            Assert.Contains("- 设备 | 1号注塑机 | 温度 | 85℃ | 时间 | ", rows);
+            Assert.Contains("- 已读 | ", screen.Back());
             Assert.True((bool)As("admin", "POST", "/api/Message/V1/GroupList", new { MessageType = 101, IsGetNew = true })["Result"][0]["IsRead"]);
 
             var home = screen.Back();
@@ -157,24 +162,36 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void J17_approval_and_forum_messages_open_their_tab_pages()
+        public void J17_approval_and_forum_messages_open_tab_pages_that_list_what_their_labels_say()
         {
             var screen = Company();
-            var form = Unique("请假单");
-            As("zhang", "POST", "/api/OA/V1/CreateApprove", new { FormName = form, Content = form + "三天", CurrApproveUser = new[] { new { UserSign = 1 } } });
-            var post = Unique("论坛帖");
+            var forms = new[] { Unique("待批"), Unique("已批"), Unique("已拒") };
+            var entries = forms.Select(f => (long)As("zhang", "POST", "/api/OA/V1/CreateApprove", new { FormName = f, Content = f + "三天", CurrApproveUser = new[] { new { UserSign = 1 } } })["Result"]).ToArray();
+            As("admin", "POST", "/api/OA/V1/ApproveOrder", new { DocEntry = entries[1], ApproveStatus = 1, Content = "同意" });
+            As("admin", "POST", "/api/OA/V1/ApproveOrder", new { DocEntry = entries[2], ApproveStatus = 2, Content = "不同意" });
+            var (other, post) = (Unique("论坛帖"), Unique("论坛帖"));
+            As("zhang", "POST", "/api/OA/V1/Create", new { OrderType = 21, FormName = other, Content = other });
             As("zhang", "POST", "/api/OA/V1/Create", new { OrderType = 21, FormName = post, Content = post });
 
             screen.Tap("Message");
-            var approvals = screen.Tap("张三提交的审批待您处理");
-            Assert.Contains("Wait Mine Approval", approvals);
-            Assert.Contains($"张三 | {form} | ", approvals);
-            Assert.Contains(form + "三天", approvals);
+            var all = screen.Tap("张三提交的审批待您处理");
+            Assert.Contains($"张三 | {forms[0]} | ", all);
+            Assert.All(forms, f => Assert.Contains(f + "三天", all));
+            foreach (var (tab, form) in new[] { ("Wait Mine Approval", forms[0]), ("Had Approval", forms[1]), ("Had Refuse", forms[2]) })
+            {
+                screen.Tap(tab);
+                var list = screen.WaitFor(form);
+                Assert.All(forms.Where(f => f != form), f => Assert.DoesNotContain(f, list));
+            }
             screen.Back();
 
-            var forum = screen.Tap("张三: " + post);
-            Assert.Contains("BBS", forum);
-            Assert.Contains("Had Read", forum);
+            // the forum's Un Read tab lists the new posts; the one read is listed under Had Read, the other not
+            Assert.Contains("BBS", screen.Tap("张三: " + post));
+            Assert.Contains(other, screen.WaitFor(post));
+            screen.Tap(post);
+            screen.Back();
+            screen.Tap("Had Read");
+            Assert.DoesNotContain(other, screen.WaitFor(post));
             screen.Back();
         }
 

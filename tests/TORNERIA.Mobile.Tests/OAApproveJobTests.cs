@@ -46,7 +46,7 @@ namespace TORNERIA.Mobile.Tests
             Assert.DoesNotContain("icon_oa_footer_approve.png", detail);
             Assert.Equal(ApproveStatus.ApprovePass, StatusOf(text));
 
-            Assert.Contains("agreed " + text, OpenBill(StartAsZhang(), "Mine Send", text));
+            Assert.Contains("agreed " + text, OpenBill(StartAsZhang(), "Mine Send", text, "Had Approval"));
         }
 
         [Fact]
@@ -164,12 +164,17 @@ namespace TORNERIA.Mobile.Tests
             return ((OAApproveModel)list.Result.Single()).ApproveStatus;
         }
 
-        /// <summary> Application -> 审批 -> a list tile -> the bill showing text </summary>
-        private static string OpenBill(Screen s, string tile, string text)
+        /// <summary> Application -> 审批 -> a list tile (-> a status tab) -> the bill showing text </summary>
+        private static string OpenBill(Screen s, string tile, string text, string tab = null)
         {
             s.Tap("Application");
             s.Tap("审批");
             TapTile(s, tile);
+            if (tab != null)
+            {
+                s.Tap(tab);
+                s.WaitFor(text);
+            }
             return s.Tap(text);
         }
 

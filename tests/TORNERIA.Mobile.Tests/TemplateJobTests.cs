@@ -70,6 +70,17 @@ namespace TORNERIA.Mobile.Tests
             Assert.Contains("[Save]", s.Show());
         }
 
+        [Fact]
+        public void Template_icon_page_lists_the_company_icons()
+        {
+            var s = OpenManage();
+            s.Tap("right_bar_add_icon.png");
+            s.Tap("Template Icon");
+            s.WaitFor("PleaseChooseIcon\n- ");
+            var icons = ((TORNERIA.Mobile.ViewModels.Application.Template.OATemplateIconPageViewModel)Finger.Current.BindingContext).ItemSource;
+            Assert.Equal(new[] { "sys:oa_leave.png", "sys:oa_expense.png", "sys:oa_trip.png", "sys:oa_purchase.png" }, icons.Select(i => i.Title));
+        }
+
         /// <summary> The seeded admin in the seeded company, on the approval module's template list </summary>
         private Screen OpenManage()
         {

@@ -197,22 +197,53 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void My_work_lists_the_user_documents_and_finds_one_by_search()
+        public void My_work_counts_and_lists_each_kind_of_work_in_its_tab()
         {
             var screen = StartWithCompany();
-            var content = "工作" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            // zhang's documents for admin: an approval he waits on, a task he executes, a journal he scores as zhang's leader, a share he follows
+            var tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            var work = new[] { "待批" + tag, "任务" + tag, "日志" + tag, "分享" + tag };
+            Zhang("/api/OA/V1/CreateApprove", new { FormName = work[0], Content = work[0], CurrApproveUser = new[] { new { UserSign = 1 } } });
+            Zhang("/api/OA/V1/Create", new { OrderType = 6, Content = work[1], ExecUser = 1 });
+            Zhang("/api/OA/V1/Create", new { OrderType = 12, Content = work[2] });
+            var share = Zhang("/api/OA/V1/Create", new { OrderType = 11, Content = work[3] });
             var company = TORNERIA.Mobile.Core.Services.Config.CompanyService.GetCompanyAsync(1).Result;
-            var created = TORNERIA.Mobile.Core.Services.OA.OAService.CreateOA(company, new TORNERIA.EntityModel.Business.OA.OABase.OABaseModel
-            {
-                OrderType = TORNERIA.EntityModel.Enums.OA.OAOrderType.Task, Content = content,
-            }).Result;
-            Assert.True(created.Item1);
+            Assert.True(TORNERIA.Mobile.Core.Services.OA.OAService.OAConcern(company, 1, new TORNERIA.EntityModel.Business.OA.Follow.DB.ConcernModel { DocEntry = share, ObjType = 11 }).Result.Item1);
 
             screen.Tap("Mine");
-            Has(screen.Tap("Work"), "PendingApproval", content);
-            var found = screen.Type("Search", content);
-            Has(found, content);
-            Assert.Empty(found.Split('\n').Where(l => l.StartsWith("- ") && l.Contains("工作") && !l.Contains(content)));
+            screen.Tap("Work");
+            var tabs = new[] { "PendingApproval", "ToBeReport", "ToBeCommented", "Mine Follow" };
+            for (var i = 0; i < tabs.Length; i++)
+            {
+                screen.Tap(tabs[i]);
+                var list = screen.WaitFor(work[i]);
+                Assert.Matches($"- {tabs[i]} \\| [1-9]", list);
+                Assert.All(work.Where(w => w != work[i]), w => Assert.DoesNotContain(w, list));
+            }
+        }
+
+        [Fact]
+        public void Dashboard_module_opens_the_page_of_the_platform_package()
+        {
+            var screen = StartWithCompany();
+            // the message tab fetches the package at start and unpacks it
+            Until(() => !string.IsNullOrEmpty(TORNERIA.Mobile.Core.Models.Application.DashboardModel.IndexHtmlFolderPath));
+            screen.Tap("Application");
+            screen.Tap("工作台");
+            var web = All<CrossWebViewEx>(Current).Single();
+            Assert.EndsWith("/preview.html", web.LoadURL);
+            Assert.Contains("<h3>工作台</h3>", File.ReadAllText(web.LoadURL));
+        }
+
+        /// <summary> Zhang's call to the server from his own phone; the reply's Result </summary>
+        private long Zhang(string path, object body)
+        {
+            using var http = new System.Net.Http.HttpClient { BaseAddress = new Uri(_app.Url) };
+            System.Text.Json.Nodes.JsonNode Post(string p, object b) => System.Text.Json.Nodes.JsonNode.Parse(http.PostAsync(p,
+                new System.Net.Http.StringContent(System.Text.Json.JsonSerializer.Serialize(b), System.Text.Encoding.UTF8, "application/json")).Result.Content.ReadAsStringAsync().Result);
+            http.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer",
+                (string)Post("/api/UserLogin/V1/Login", new { UserCode = "zhang", Password = "123456", CompanyID = 1 })["Result"]["Token"]);
+            return (long)Post(path, body)["Result"];
         }
     }
 }
