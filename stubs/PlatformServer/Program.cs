@@ -2,6 +2,7 @@
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json;
+using System.Text.RegularExpressions;
 using System.Text.Json.Nodes;
 using MessagePack;
 using MessagePack.Resolvers;
@@ -36,6 +37,9 @@ public static class Program
         var app = builder.Build();
         Store.Log = app.Logger;
         Store.Load(Path.Combine(AppContext.BaseDirectory, "seed.json"), statePath);
+        // A company address ending in "/" joined with "/api/...": repeated slashes in a path count as one.
+        app.Use((ctx, next) => { ctx.Request.Path = Regex.Replace(ctx.Request.Path.Value ?? "", "/{2,}", "/"); return next(); });
+        app.UseRouting();
 
         PlatformRoutes.Map(app);
         CompanyRoutes.Map(app);
