@@ -1031,6 +1031,11 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite
                             {//不拉起键盘
                                 UpdateAddBtn(false);
                             }
+                            // The image tile picks photos from the album or the camera.
+                            if (itemModel.Type == OAWriteBottomItemEnum.Image)
+                            {
+                                OpenTakePhotoOrAlbum();
+                            }
                         }
                         break;
                     case OAWriteBottomItemEnum.Project:
