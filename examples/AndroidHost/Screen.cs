@@ -4,6 +4,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -13,9 +14,11 @@ using Acr.UserDialogs;
 using Prism.Common;
 using Prism.Services;
 using Prism.Services.Dialogs;
+using TORNERIA.Mobile.Core.Controls;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.Android;
+using ZXing.Net.Mobile.Forms;
 
 namespace AndroidHost
 {
@@ -32,16 +35,19 @@ namespace AndroidHost
         class Field
         {
             public string[] Names;
-            public InputView View;
+            public Action<string> Set;
         }
 
         readonly List<Target> _targets = new List<Target>();
         readonly List<Field> _fields = new List<Field>();
         readonly ConditionalWeakTable<ItemsView, Dictionary<object, View>> _itemViews = new ConditionalWeakTable<ItemsView, Dictionary<object, View>>();
         readonly ConditionalWeakTable<Cell, object> _appeared = new ConditionalWeakTable<Cell, object>();
+        readonly Dictionary<string, int> _imageNames = new Dictionary<string, int>();
         StringBuilder _text;
         string _lastLabel;
         IList<MenuItem> _menu;
+        Action _rowTap;
+        List<Action> _overRow;
 
         /// <summary>Most rows of one list shown (and "appearing") at a time, as a phone shows a screenful.</summary>
         public int MaxRows { get; set; } = 40;
@@ -98,7 +104,7 @@ namespace AndroidHost
             public void OnError(Exception error) { }
         }
 
-        int _toastsShown;
+        int _toastsShown, _openedShown;
 
         /// <summary>Starts the app as Android does: creates MainActivity, then OnCreate (no saved state) and OnResume.</summary>
         public static Screen StartApp()
@@ -113,15 +119,20 @@ namespace AndroidHost
             return new Screen();
         }
 
-        /// <summary>The screen once nothing changes any more (same text for 300 ms), then the toasts shown since the last Show.</summary>
+        /// <summary>
+        /// The screen once nothing changes any more (same text for 300 ms), then the toasts shown and the addresses
+        /// handed to other apps (Launcher.Opened: dialer, browser) since the last Show.
+        /// </summary>
         public string Show()
         {
             var screen = Settle();
+            var opened = MainThread.Run(() => Xamarin.Essentials.Launcher.Opened.Skip(_openedShown).ToList());
+            _openedShown += opened.Count;
             lock (Toasts)
             {
                 var toasts = Toasts.Skip(_toastsShown).ToList();
                 _toastsShown = Toasts.Count;
-                return screen + string.Concat(toasts.Select(t => "(toast) " + t + "\n"));
+                return screen + string.Concat(toasts.Select(t => "(toast) " + t + "\n")) + string.Concat(opened.Select(u => "(opened) " + u + "\n"));
             }
         }
 
@@ -190,22 +201,40 @@ namespace AndroidHost
             return Show();
         }
 
-        /// <summary>Types text into the entry, editor or search bar named field (placeholder, AutomationId or label before it).</summary>
+        /// <summary>
+        /// Types text into the entry, editor or search bar named field (placeholder, AutomationId or label before it),
+        /// a date (yyyy-MM-dd) or time (HH:mm) into a picker ("date", "time" or its label), or a code before the scanner ("scan").
+        /// </summary>
         public string Type(string field, string text)
         {
             Settle();
             var found = _fields.FirstOrDefault(f => f.Names.Contains(field))
                 ?? _fields.FirstOrDefault(f => f.Names.Any(n => n.IndexOf(field, StringComparison.OrdinalIgnoreCase) >= 0))
                 ?? throw new InvalidOperationException($"no field \"{field}\" to type into");
-            MainThread.Run(() =>
-            {
-                found.View.Text = text;
-                if (found.View is SearchBar searchBar)
-                {
-                    ((ISearchBarController)searchBar).OnSearchButtonPressed();
-                }
-            });
+            MainThread.Run(() => found.Set(text));
             return Show();
+        }
+
+        /// <summary>A field as a finger fills it: focuses it, sets the value, then leaves it (Focused, Unfocused run).</summary>
+        void AddField(VisualElement view, Action<string> set, params string[] names)
+        {
+            _fields.Add(new Field
+            {
+                Names = names.Where(n => !string.IsNullOrEmpty(n)).ToArray(),
+                Set = text =>
+                {
+                    Focus(view, true);
+                    set(text);
+                    Focus(view, false);
+                },
+            });
+        }
+
+        static void Focus(VisualElement view, bool focused)
+        {
+            ((IElementController)view).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, focused);
+            // EntryEx's Android renderer reports focus changes to its FoucsAction.
+            (view as EntryEx)?.FoucsAction?.Invoke(focused);
         }
 
         /// <summary>The hardware back button.</summary>
@@ -227,6 +256,10 @@ namespace AndroidHost
                 else if (_menu != null)
                 {
                     _menu = null;
+                }
+                else if ((PageUtilities.GetCurrentPage(main) as ContentPage)?.Content is IDialogContainer shown)
+                {
+                    shown.Dismiss(null);
                 }
                 else if (main?.Navigation.ModalStack.Count > 0)
                 {
@@ -274,6 +307,7 @@ namespace AndroidHost
         {
             _targets.Clear();
             _fields.Clear();
+            _imageNames.Clear();
             _text = new StringBuilder();
             _lastLabel = null;
             var main = Application.Current?.MainPage;
@@ -376,9 +410,16 @@ namespace AndroidHost
             return !string.IsNullOrEmpty(item.Text) ? item.Text : item.AutomationId ?? (item.IconImageSource as FileImageSource)?.File ?? "?";
         }
 
-        static string ImageName(View view, ImageSource source)
+        /// <summary>A view shown by its picture: its image file name, else its AutomationId, else its type name; numbered from the second of a name on.</summary>
+        string ImageName(View view)
         {
-            return view.AutomationId ?? (source as FileImageSource)?.File ?? (source as UriImageSource)?.Uri?.ToString() ?? "image";
+            var source = (view as Image)?.Source ?? (view as ImageButton)?.Source ?? (view as Xamarin.Forms.Button)?.ImageSource;
+            var file = (source as FileImageSource)?.File ?? (source as UriImageSource)?.Uri?.ToString()
+                ?? System.IO.Path.GetFileName((view as OAAlbumImageViewEx)?.AlbumModel?.Path)
+                ?? (view is ImageViewEx picture ? System.IO.Path.GetFileName(string.IsNullOrEmpty(picture.URL) ? picture.PlaceHolder : picture.URL) : null);
+            var name = !string.IsNullOrEmpty(file) ? file : view.AutomationId ?? view.GetType().Name;
+            _imageNames[name] = _imageNames.TryGetValue(name, out var count) ? count + 1 : 1;
+            return _imageNames[name] == 1 ? name : $"{name} {_imageNames[name]}";
         }
 
         void Line(string text)
@@ -435,6 +476,12 @@ namespace AndroidHost
             }
             switch (element)
             {
+                case Label emptyLabel when string.IsNullOrEmpty(TextOf(emptyLabel)) && emptyLabel.GestureRecognizers.Count > 0:
+                    // A tappable label showing no text (an empty designed date field): named as a text-less view.
+                    var labelName = ImageName(emptyLabel);
+                    Put($"[{labelName}]", row);
+                    Add(labelName, tap, hold);
+                    break;
                 case Label label:
                     var spans = label.FormattedText?.Spans.ToList();
                     var text = TextOf(label);
@@ -453,23 +500,53 @@ namespace AndroidHost
                         _lastLabel = text;
                     }
                     break;
+                case Xamarin.Forms.Button button when string.IsNullOrEmpty(button.Text):
+                    // Named by its image, else by the image it lies over (the score stars); over a list row, tapped by the row's text.
+                    View under = button.ImageSource != null ? button : (button.Parent as ILayoutController)?.Children.TakeWhile(c => c != button).OfType<Image>().LastOrDefault();
+                    Action click = button.IsEnabled ? () => ((IButtonController)button).SendClicked() : (Action)null;
+                    var buttonText = under != null ? ImageName(under) : "";
+                    Put($"[{buttonText}]", row);
+                    Add(buttonText, click, hold);
+                    if (under == null && row != null && click != null)
+                    {
+                        _overRow.Add(click);
+                    }
+                    break;
                 case Xamarin.Forms.Button button:
                     Put($"[{button.Text}]" + (button.IsEnabled ? "" : "(disabled)"), row);
                     Add(button.Text, button.IsEnabled ? () => ((IButtonController)button).SendClicked() : (Action)null, hold);
                     break;
                 case ImageButton imageButton:
-                    var buttonName = ImageName(imageButton, imageButton.Source);
+                    var buttonName = ImageName(imageButton);
                     Put($"[{buttonName}]", row);
                     Add(buttonName, imageButton.IsEnabled ? () => ((IButtonController)imageButton).SendClicked() : (Action)null, hold);
                     break;
-                case Image image:
-                    // Shown where a tap on it does something of its own, or outside list rows.
-                    if (image.GestureRecognizers.Count > 0 || row == null && (tap != null || hold != null))
+                case ZXingBarcodeImageView code:
+                    Put($"[qr {code.BarcodeValue}]", row);
+                    break;
+                case ZXingScannerView scanner:
+                    Put("[scanner]", row);
+                    _fields.Add(new Field { Names = new[] { "scan" }, Set = text => scanner.RaiseScanResult(text) });
+                    break;
+                case Image _:
+                case ImageViewEx _:
+                case View tappable when !(tappable is ILayoutController) && !(tappable is BoxView) && tappable.GestureRecognizers.Count > 0:
+                    // Shown where a tap on it does something of its own, outside list rows, or in a tapped part of a row.
+                    var picture = (View)element;
+                    if (picture.GestureRecognizers.Count > 0 || row == null && (tap != null || hold != null) || row != null && tap != null && tap != _rowTap)
                     {
-                        var imageName = ImageName(image, image.Source);
+                        var imageName = ImageName(picture);
                         Put($"[{imageName}]", row);
                         Add(imageName, tap, hold);
                     }
+                    break;
+                case DatePicker date:
+                    Put($"[date {date.Date:yyyy-MM-dd}]", row);
+                    AddField(date, text => date.Date = DateTime.ParseExact(text, "yyyy-MM-dd", CultureInfo.InvariantCulture), "date", date.AutomationId, _lastLabel);
+                    break;
+                case TimePicker time:
+                    Put($"[time {time.Time:hh\\:mm}]", row);
+                    AddField(time, text => time.Time = TimeSpan.ParseExact(text, "hh\\:mm", CultureInfo.InvariantCulture), "time", time.AutomationId, _lastLabel);
                     break;
                 case InputView input:
                     var placeholder = (input as Entry)?.Placeholder ?? (input as Editor)?.Placeholder ?? (input as SearchBar)?.Placeholder;
@@ -478,7 +555,14 @@ namespace AndroidHost
                     Put($"[{kind} {placeholder}: {shown}]" + (input.IsEnabled && !input.IsReadOnly ? "" : "(read-only)"), row);
                     if (input.IsEnabled && !input.IsReadOnly)
                     {
-                        _fields.Add(new Field { View = input, Names = new[] { placeholder, input.AutomationId, _lastLabel }.Where(n => !string.IsNullOrEmpty(n)).ToArray() });
+                        AddField(input, text =>
+                        {
+                            input.Text = text;
+                            if (input is SearchBar searchBar)
+                            {
+                                ((ISearchBarController)searchBar).OnSearchButtonPressed();
+                            }
+                        }, placeholder, input.AutomationId, _lastLabel);
                     }
                     break;
                 case Xamarin.Forms.Switch toggle:
@@ -582,6 +666,8 @@ namespace AndroidHost
                 var menu = cell.ContextActions.ToList();
                 Action hold = menu.Count > 0 ? () => _menu = menu : (Action)null;
                 var parts = new List<string>();
+                var (rowTap, overRow, over) = (_rowTap, _overRow, new List<Action>());
+                (_rowTap, _overRow) = (tap, over);
                 switch (cell)
                 {
                     case ViewCell viewCell when viewCell.View != null:
@@ -592,11 +678,14 @@ namespace AndroidHost
                         parts.Add(textCell.Detail);
                         break;
                 }
+                (_rowTap, _overRow) = (rowTap, overRow);
                 var text = string.Join(" | ", parts.Where(p => !string.IsNullOrEmpty(p)));
                 if (text != "" || tap != null)
                 {
                     Line(mark + text);
                 }
+                // A button with neither text nor image laid over the row (a picker's tick) comes before the row's own tap.
+                over.ForEach(click => Add(text, click));
                 Add(text, tap, hold);
             }
         }
@@ -615,38 +704,67 @@ namespace AndroidHost
             }
             foreach (var item in list.Take(MaxRows))
             {
-                if (!views.TryGetValue(item, out var view))
+                if (items is GroupableItemsView { IsGrouped: true } grouped)
                 {
-                    var template = items.ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, items) : items.ItemTemplate;
-                    view = template?.CreateContent() as View ?? new Label { Text = item?.ToString() };
-                    view.BindingContext = item;
-                    view.Parent = items;
-                    views[item] = view;
-                }
-                Action tap = null;
-                if (items is SelectableItemsView selectable && selectable.SelectionMode != SelectionMode.None)
-                {
-                    tap = () =>
+                    // A group: its header, then each of its items.
+                    ItemRow(item, grouped.GroupHeaderTemplate, "# ", null);
+                    foreach (var member in ((System.Collections.IEnumerable)item).Cast<object>().Take(MaxRows))
                     {
-                        if (selectable.SelectionMode == SelectionMode.Single)
-                        {
-                            selectable.SelectedItem = item;
-                        }
-                        else if (!selectable.SelectedItems.Remove(item))
-                        {
-                            selectable.SelectedItems.Add(item);
-                        }
-                    };
+                        ItemRow(member, items.ItemTemplate, "- ", Select(member));
+                    }
                 }
-                var parts = new List<string>();
-                Walk(view, parts, tap);
-                var text = string.Join(" | ", parts);
-                Line("- " + text);
-                Add(text, tap);
+                else
+                {
+                    ItemRow(item, items.ItemTemplate, "- ", Select(item));
+                }
             }
             if (list.Count > MaxRows)
             {
                 Line("- ...");
+            }
+
+            Action Select(object item)
+            {
+                if (!(items is SelectableItemsView selectable) || selectable.SelectionMode == SelectionMode.None)
+                {
+                    return null;
+                }
+                return () =>
+                {
+                    if (selectable.SelectionMode == SelectionMode.Single)
+                    {
+                        selectable.SelectedItem = item;
+                    }
+                    else if (!selectable.SelectedItems.Remove(item))
+                    {
+                        selectable.SelectedItems.Add(item);
+                    }
+                };
+            }
+
+            void ItemRow(object item, DataTemplate itemTemplate, string mark, Action tap)
+            {
+                if (!views.TryGetValue(item, out var view))
+                {
+                    var template = itemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, items) : itemTemplate;
+                    view = template?.CreateContent() as View ?? (mark == "# " ? null : new Label { Text = item?.ToString() });
+                    if (view == null)
+                    {
+                        return;
+                    }
+                    view.BindingContext = item;
+                    view.Parent = items;
+                    views[item] = view;
+                }
+                var parts = new List<string>();
+                var (rowTap, overRow, over) = (_rowTap, _overRow, new List<Action>());
+                (_rowTap, _overRow) = (tap, over);
+                Walk(view, parts, tap);
+                (_rowTap, _overRow) = (rowTap, overRow);
+                var text = string.Join(" | ", parts);
+                Line(mark + text);
+                over.ForEach(click => Add(text, click));
+                Add(text, tap);
             }
         }
     }

@@ -35,22 +35,17 @@ namespace ZXing.Net.Mobile.Forms
             set => SetValue(BarcodeValueProperty, value);
         }
 
-        /// <summary>The encoded barcode (null while there is no value), for a host that draws it as text.</summary>
-        public BitMatrix Matrix { get; private set; }
-
         static void Regenerate(BindableObject bindable, object oldValue, object newValue)
         {
             var view = (ZXingBarcodeImageView)bindable;
             if (string.IsNullOrEmpty(view.BarcodeValue))
             {
-                view.Matrix = null;
                 view.Source = null;
                 return;
             }
             var writer = new BarcodeWriterGeneric { Format = view.BarcodeFormat, Options = view.BarcodeOptions ?? new EncodingOptions() };
             BitMatrix matrix = writer.Encode(view.BarcodeValue);
             byte[] bmp = ToBmp(matrix);
-            view.Matrix = matrix;
             view.Source = ImageSource.FromStream(() => new MemoryStream(bmp));
         }
 

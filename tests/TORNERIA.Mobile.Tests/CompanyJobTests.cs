@@ -5,11 +5,6 @@ using System.Net.Http;
 using System.Text.RegularExpressions;
 using AndroidHost;
 using TORNERIA.Mobile.Core.Services.Config;
-using Xamarin.Forms;
-using ZXing;
-using ZXing.Common;
-using ZXing.Net.Mobile.Forms;
-using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace TORNERIA.Mobile.Tests
@@ -78,17 +73,13 @@ namespace TORNERIA.Mobile.Tests
         [Fact]
         public void J11_the_company_QR_code_joins_another_phone_to_the_company()
         {
-            var admin = WithCompany();
-            admin.Tap("Mine");
-            admin.Tap("MineCompany");
-            var code = ReadQRCode();
+            // the company was found by its code: its server address ends in "/"
+            var code = Regex.Match(AddCompany(NewUser()).Back(), @"\[qr (.*)\]").Groups[1].Value;
             Assert.Contains("\"DataType\"", code);
 
             var screen = NewUser();
-            screen.Tap("saoyisao.png");
-            var scanner = Find<ZXingScannerView>(Application.Current.MainPage.Navigation.ModalStack.Last());
-            Assert.True(MainThread.Run(() => scanner.RaiseScanResult(code)));
-            var dialog = screen.WaitFor("PleaseInputAccountCode");
+            Assert.Contains("[scanner]", screen.Tap("saoyisao.png"));
+            var dialog = screen.Type("scan", code) + screen.WaitFor("PleaseInputAccountCode");
             Assert.Contains("--- dialog ---", dialog);
             Assert.Contains(Company, dialog);
         }
@@ -116,6 +107,7 @@ namespace TORNERIA.Mobile.Tests
             var dialog = screen.WaitFor("PleaseInputAccountCode");
             Assert.Contains("--- dialog ---", dialog);
             Assert.Contains(Company, dialog);
+            Assert.DoesNotContain("--- dialog ---", screen.Back());
         }
 
         [Fact]
@@ -160,9 +152,7 @@ namespace TORNERIA.Mobile.Tests
             var card = screen.Tap("张三");
             Assert.Contains("13900000002", card);
 
-            Xamarin.Essentials.Launcher.Opened.Clear();
-            screen.Tap("contact_phone.png");
-            Assert.Contains(new Uri("tel:13900000002"), Xamarin.Essentials.Launcher.Opened);
+            Assert.Contains("(opened) tel:13900000002", screen.Tap("contact_phone.png"));
         }
 
         /// <summary> A platform user of its own (registered on the server with an SMS code), logged in with no company yet </summary>
@@ -226,28 +216,6 @@ namespace TORNERIA.Mobile.Tests
             screen.Type("PleaseInputAccountCode", account);
             screen.Type("PleaseInputPwd", password);
             return screen.Tap("Login");
-        }
-
-        private static T Find<T>(Element element) where T : Element
-        {
-            return element as T ?? ((IElementController)element).LogicalChildren.Select(Find<T>).FirstOrDefault(x => x != null);
-        }
-
-        /// <summary> What a camera held over the QR code on the screen reads </summary>
-        private static string ReadQRCode()
-        {
-            var page = Prism.Common.PageUtilities.GetCurrentPage(Application.Current.MainPage);
-            BitMatrix matrix = Find<ZXingBarcodeImageView>(page).Matrix;
-            var pixels = new byte[matrix.Width * matrix.Height];
-            for (int y = 0; y < matrix.Height; y++)
-            {
-                for (int x = 0; x < matrix.Width; x++)
-                {
-                    pixels[y * matrix.Width + x] = matrix[x, y] ? (byte)0 : (byte)255;
-                }
-            }
-            var source = new RGBLuminanceSource(pixels, matrix.Width, matrix.Height, RGBLuminanceSource.BitmapFormat.Gray8);
-            return new ZXing.QrCode.QRCodeReader().decode(new BinaryBitmap(new HybridBinarizer(source))).Text;
         }
     }
 }

@@ -29,10 +29,10 @@ namespace TORNERIA.Mobile.Tests
             var form = s.Tap("right_bar_add_icon.png");
             Assert.Contains("新建巡店记录", form);
             Assert.Contains("门店 *", form);
-            Fill(s, "得分", "88");
+            s.Type("得分", "88");
             Has(s.Tap("Save"), "门店不能为空");
             s.Tap("OK");
-            Fill(s, "门店", store);
+            s.Type("门店", store);
             Assert.Contains("Create Success Notice", s.Tap("Save"));
 
             Has(OpenList().WaitFor(store), $"- 门店 | {store} | 得分 | 88");
@@ -44,7 +44,7 @@ namespace TORNERIA.Mobile.Tests
             var store = NewText("店");
             var s = OpenList();
             s.Tap("right_bar_add_icon.png");
-            Fill(s, "门店", store);
+            s.Type("门店", store);
             s.Tap("Save");
 
             OpenList().WaitFor(store);
@@ -63,11 +63,11 @@ namespace TORNERIA.Mobile.Tests
             var s = StartAsAdmin();
             s.Tap("Application");
             s.Tap("审批");
-            TapTile(s, "请假申请");
+            s.Tap("请假申请");
             s.Type("Please Input", text);
             s.Tap("Publish");
             s.WaitFor("[Manage]");
-            TapTile(s, "Mine Recive");
+            s.Tap("Mine Recive");
             s.Tap(text);
             s.Tap("icon_oa_footer_approve.png");
             s.Tap("Transfer");
@@ -83,7 +83,7 @@ namespace TORNERIA.Mobile.Tests
             var zhang = StartAsZhang();
             zhang.Tap("Application");
             zhang.Tap("审批");
-            TapTile(zhang, "Mine Recive");
+            zhang.Tap("Mine Recive");
             Assert.Contains("icon_oa_footer_approve.png", zhang.Tap(text));
         }
 
@@ -94,7 +94,7 @@ namespace TORNERIA.Mobile.Tests
             var zhang = StartAsZhang();
             zhang.Tap("Application");
             zhang.Tap("日志");
-            TapTile(zhang, "工作日志");
+            zhang.Tap("工作日志");
             zhang.Type("Log Today Work", text);
             Has(zhang.Tap("Publish"), "Create Success Notice");
             zhang.WaitFor("[Manage]");
@@ -102,13 +102,12 @@ namespace TORNERIA.Mobile.Tests
             var s = StartAsAdmin();
             s.Tap("Application");
             s.Tap("日志");
-            TapTile(s, "All Log");
+            s.Tap("All Log");
             s.WaitFor(text);
             s.Tap(text);
             Has(s.Tap("Comment"), "[Score]");
-            s.Tap("Score");
-            var stars = All<OAScoreImageEx>(PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage)).Single();
-            ((IButtonController)All<ButtonEx>(stars).ElementAt(3)).SendClicked();
+            Has(s.Tap("Score"), "[icon_star_score_0.png]\n[icon_star_score_0.png 2]");
+            Has(s.Tap("icon_star_score_0.png 4"), "[icon_star_score_4.png 4]");
             Has(s.Tap("Publish"), "Commit Sucessful");
             Has(s.WaitFor("Comment(1)"), "管理员 | Delete | 4星");
         }
@@ -161,13 +160,6 @@ namespace TORNERIA.Mobile.Tests
             s.Tap("Application");
             s.Tap("巡店记录");
             return s;
-        }
-
-        /// <summary> Types into the designed field and closes the keyboard: the entry loses focus, as its Android renderer reports </summary>
-        private static void Fill(Screen s, string field, string text)
-        {
-            s.Type(field, text);
-            MainThread.Run(() => All<EntryEx>(PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage)).Single(e => e.Text == text).FoucsAction(false));
         }
 
     }

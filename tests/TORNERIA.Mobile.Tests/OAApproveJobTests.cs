@@ -96,7 +96,7 @@ namespace TORNERIA.Mobile.Tests
             var s = StartAsAdmin();
             s.Tap("Application");
             s.Tap("审批");
-            TapTile(s, "Mine Recive");
+            s.Tap("Mine Recive");
             var list = s.Show();
             Assert.Contains("- UnDecide\n- Had Approval\n- Had Refuse", list);
             Assert.Contains(text, list);
@@ -110,7 +110,7 @@ namespace TORNERIA.Mobile.Tests
             var s = StartAsZhang();
             s.Tap("Application");
             s.Tap("日志");
-            TapTile(s, "Week Report Log");
+            s.Tap("Week Report Log");
             var monday = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
             var week = s.Show();
             Assert.Contains($"{monday:yyyy.MM.dd} - {monday.AddDays(6):MM.dd}", week);
@@ -133,15 +133,13 @@ namespace TORNERIA.Mobile.Tests
             s.Hold("费用报销");
             s.Tap("Template Stop");
             Assert.Contains("- 费用报销 | Template Had Stop", s.WaitFor("Had Stop"));
-            s.Back();
-            Assert.DoesNotContain("费用报销", Tiles());
+            Assert.DoesNotContain("费用报销", s.Back());
 
             s.Tap("Manage");
             s.Hold("费用报销");
             s.Tap("Template Start");
             Assert.Contains("- 费用报销 | Template Had Start", s.WaitFor("费用报销 | Template Had Start"));
-            s.Back();
-            Assert.Contains("费用报销", Tiles());
+            Assert.Contains("费用报销", s.Back());
         }
 
         /// <summary> zhang writes a leave approval (J27), approver admin by the leave template </summary>
@@ -150,7 +148,7 @@ namespace TORNERIA.Mobile.Tests
             var s = StartAsZhang();
             s.Tap("Application");
             s.Tap("审批");
-            TapTile(s, "请假申请");
+            s.Tap("请假申请");
             s.Type("Please Input", text);
             Assert.Contains("Create Success Notice", s.Tap("Publish"));
             Assert.Contains("[Manage]", s.WaitFor("[Manage]"));
@@ -169,7 +167,7 @@ namespace TORNERIA.Mobile.Tests
         {
             s.Tap("Application");
             s.Tap("审批");
-            TapTile(s, tile);
+            s.Tap(tile);
             return s.Tap(text);
         }
 
@@ -206,25 +204,5 @@ namespace TORNERIA.Mobile.Tests
             s.Back();
             return s;
         }
-
-        /// <summary> Taps the last tappable place showing the image (the host taps the first of places that look alike) </summary>
-        private static string TapLast(Screen s, string image)
-        {
-            s.Show();
-            var view = MainThread.Run(() =>
-            {
-                var page = (ContentPage)PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
-                var last = Views(page.Content).Where(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()
-                    && Views(v).OfType<Image>().Any(i => (i.Source as FileImageSource)?.File == image)).Last();
-                last.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(last);
-                return last;
-            });
-            var g = view.GestureRecognizers.OfType<TapGestureRecognizer>().First();
-            return $"{view.GetType()} {view.BindingContext} {g.Command} {g.CommandParameter}\n" + s.Show();
-
-            static System.Collections.Generic.IEnumerable<View> Views(Element e) =>
-                (e is View v ? new[] { v } : Enumerable.Empty<View>()).Concat((e as ILayoutController)?.Children.SelectMany(Views) ?? Enumerable.Empty<View>());
-        }
-
     }
 }

@@ -24,17 +24,12 @@ namespace TORNERIA.Mobile.Tests
         {
             var s = Start();
             s.Tap("Application");
-            Assert.Contains("Approval", s.Tap("审批"));
-            Assert.Equal(new[] { "Wait Mine Approval", "Mine Approval", "Mine Send", "Mine Recive" }, Tiles().Take(4));
-            Assert.Contains("费用报销", Tiles());
+            var approval = s.Tap("审批");
+            Has(approval, "Approval", "Wait Mine Approval\n- [icon_approve_approvedbyme.png] | Mine Approval\n- [icon_ordertrack_sendbyme.png] | Mine Send\n- [icon_ordertrack_receviedbyme.png] | Mine Recive", "| 费用报销");
             s.Back();
-            s.Tap("任务");
-            Assert.Contains("Mine Excute", Tiles());
-            Assert.Contains("工作任务", Tiles());
+            Has(s.Tap("任务"), "Mine Excute", "| 工作任务");
             s.Back();
-            s.Tap("日志");
-            Assert.Contains("All Log", Tiles());
-            Assert.Contains("工作日志", Tiles());
+            Has(s.Tap("日志"), "All Log", "| 工作日志");
         }
 
         [Fact]
@@ -44,7 +39,7 @@ namespace TORNERIA.Mobile.Tests
             var s = Start();
             s.Tap("Application");
             s.Tap("审批");
-            TapTile(s, "费用报销");
+            s.Tap("费用报销");
             var form = s.Show();
             Assert.Contains("金额", form);
             Assert.Contains("[entry Please Choose: 管理员、李四](read-only)", form);
@@ -56,7 +51,7 @@ namespace TORNERIA.Mobile.Tests
             Assert.Contains("(toast) Create Success Notice", s.Tap("Publish"));
             s.WaitFor("[Manage]");
 
-            TapTile(s, "Mine Send");
+            s.Tap("Mine Send");
             Assert.Contains(text, s.WaitFor(text));
             s.Back();
             s.Back();
@@ -71,7 +66,7 @@ namespace TORNERIA.Mobile.Tests
             var s = Start();
             s.Tap("Application");
             s.Tap("审批");
-            TapTile(s, "费用报销");
+            s.Tap("费用报销");
             s.Type("Please Input", text);
             s.Back();
             s.Back();
@@ -91,7 +86,7 @@ namespace TORNERIA.Mobile.Tests
             var s = Start();
             s.Tap("Application");
             s.Tap("任务");
-            TapTile(s, "工作任务");
+            s.Tap("工作任务");
             s.Type("Please Input", text);
             s.Tap("Important");
             Assert.Contains("(toast) Please ChooseExcutor", s.Tap("Publish"));
@@ -104,7 +99,7 @@ namespace TORNERIA.Mobile.Tests
             Assert.Contains("(toast) Create Success Notice", s.Tap("Publish"));
             s.WaitFor("[Manage]");
 
-            TapTile(s, "Mine Send");
+            s.Tap("Mine Send");
             var list = s.WaitFor(text);
             Assert.Contains(text + "\n- Excutor | 张三", list);
         }
@@ -116,17 +111,60 @@ namespace TORNERIA.Mobile.Tests
             var s = Start();
             s.Tap("Application");
             s.Tap("日志");
-            TapTile(s, "工作日志");
+            s.Tap("工作日志");
             Assert.Contains("(toast) Please Input Must", s.Tap("Publish"));
             s.Type("Log Today Work", text);
             s.Type("Log Tomorrow Plan", "merge " + text);
             Assert.Contains("(toast) Create Success Notice", s.Tap("Publish"));
             s.WaitFor("[Manage]");
 
-            TapTile(s, "All Log");
+            s.Tap("All Log");
             var list = s.WaitFor(text);
             Assert.Contains("Log Today Work:" + text, list);
             Assert.Contains("Log Tomorrow Plan:merge " + text, list);
+        }
+
+        [Fact]
+        public void Image_tile_picks_a_photo_of_the_album_for_the_approval()
+        {
+            var photo = NewText("photo").Replace(' ', '_') + ".png";
+            var album = Path.Combine(Environment.GetEnvironmentVariable("XDG_DATA_HOME"), "sdcard", "Pictures");
+            Directory.CreateDirectory(album);
+            File.WriteAllBytes(Path.Combine(album, photo), Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8BQDwAEhQGAhKmMIQAAAABJRU5ErkJggg=="));
+            var s = Start();
+            s.Tap("Application");
+            s.Tap("审批");
+            s.Tap("费用报销");
+            s.Type("Please Input", photo);
+            s.Type("Must Input", "9");
+            s.Tap("oawrite_image.png");
+            Has(s.Tap("Album"), $"- [{photo}] | [ ]");
+            Has(s.Tap(photo), $"- [{photo}] | [x]");
+            Has(s.Tap("Confirm"), "费用报销", $"- [{photo}]");
+            Has(s.Tap("Publish"), "(toast) Create Success Notice");
+        }
+
+        [Fact]
+        public void Task_finish_time_typed_in_the_date_picker_is_stored()
+        {
+            var text = NewText("deadline");
+            var s = Start();
+            s.Tap("Application");
+            s.Tap("任务");
+            s.Tap("工作任务");
+            s.Type("Please Input", text);
+            s.Tap("Excutor");
+            s.Tap("Colleague");
+            s.Tap("张三");
+            s.Tap("Confirm");
+            Has(s.Tap("Task Finished Time"), "--- dialog ---", $"[date {DateTime.Today:yyyy-MM-dd}]");
+            s.Type("date", "2030-05-06");
+            Has(s.Tap("Confirm"), "Task Finished Time\n[entry Please Choose: 2030.05.06 00:00](read-only)");
+            Has(s.Tap("Publish"), "(toast) Create Success Notice");
+            s.WaitFor("[Manage]");
+
+            s.Tap("Mine Send");
+            Has(s.WaitFor(text), "End Time | 2030.05.06");
         }
 
         /// <summary> The seeded admin logged in to the seeded company (J2, J8), on the main page </summary>

@@ -61,7 +61,7 @@ namespace TORNERIA.Mobile.Tests
             var s = Start();
             s.Tap("Application");
             s.Tap("审批");
-            TapTile(s, "费用报销");
+            s.Tap("费用报销");
             s.Type("Please Input", text);
             s.Type("Must Input", "30");
 
@@ -132,7 +132,7 @@ namespace TORNERIA.Mobile.Tests
         private static void OpenPersonInfo(Screen s)
         {
             s.Tap("Mine");
-            TapOn(All<UserHeadImageEx>(Current).First());
+            s.Tap("icon_user_default.png");
             s.WaitFor("MyAssistant");
         }
 

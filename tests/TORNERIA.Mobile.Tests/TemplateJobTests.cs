@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 using AndroidHost;
-using Prism.Common;
-using TORNERIA.Mobile.Core.Controls;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace TORNERIA.Mobile.Tests
@@ -19,12 +16,20 @@ namespace TORNERIA.Mobile.Tests
         public TemplateJobTests(AppFixture app) => _app = app;
 
         [Fact]
-        public void Admin_creates_a_template_with_a_date_field_edits_and_deletes_it()
+        public void Admin_creates_a_template_for_a_department_with_a_date_field_edits_and_deletes_it()
         {
             var name = "出差" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var s = OpenManage();
             Assert.Contains("Template Name", s.Tap("right_bar_add_icon.png"));
             s.Type("Template Name", name);
+            // the users who may use it: a whole department, ticked in the picker
+            s.Tap("Template Can User");
+            s.Tap("Colleague");
+            s.Tap("CompanyStruct Struct See");
+            s.Tap("总经办");
+            Assert.Contains("[x] | [] | 销售部", s.Tap("[] | 销售部"));
+            s.Tap("Confirm");
+            Assert.Contains("Template Can User\n销售部", s.Tap("Confirm"));
             s.Tap("Add Field");
 
             // the field's type row opens the field page: its type list, the title, the required switch
@@ -95,21 +100,11 @@ namespace TORNERIA.Mobile.Tests
             return s;
         }
 
-        /// <summary> Taps the last row showing a right arrow, as a finger does (the host taps the first of rows that look alike) </summary>
+        /// <summary> Taps the last right arrow the screen shows (the newest field's row) </summary>
         private static string TapLastArrow(Screen s)
         {
-            s.Show();
-            MainThread.Run(() =>
-            {
-                var page = PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
-                var row = Views(((ContentPage)page).Content).Where(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()
-                    && Views(v).OfType<CellRightArrowEx>().Any()).Last();
-                row.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(row);
-            });
-            return s.Show();
-
-            static IEnumerable<View> Views(Element e) =>
-                (e is View v ? new[] { v } : Enumerable.Empty<View>()).Concat((e as ILayoutController)?.Children.SelectMany(Views) ?? Enumerable.Empty<View>());
+            var arrows = Regex.Matches(s.Show(), @"\[(cell_right_arrow\.png[^\]]*)\]");
+            return s.Tap(arrows[arrows.Count - 1].Groups[1].Value);
         }
     }
 }

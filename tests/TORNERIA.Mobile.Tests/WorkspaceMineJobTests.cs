@@ -91,9 +91,7 @@ namespace TORNERIA.Mobile.Tests
             Assert.DoesNotContain("审批", screen.Tap("Application"));
 
             // the last tile (an icon with no name) opens the modules not in the layout
-            var vm = (TORNERIA.Mobile.ViewModels.Application.ApplicationHomePageViewModel)Current.BindingContext;
-            MainThread.Run(() => vm.CollectionCellCommand.Execute(vm.CollectionData.Last()));
-            var add = screen.Show();
+            var add = screen.Tap("synergy_add.png");
             Has(add, "审批", "分享");
             Assert.DoesNotContain("任务", add);
             Assert.DoesNotContain("审批", screen.Tap("Add"));
@@ -153,21 +151,14 @@ namespace TORNERIA.Mobile.Tests
         {
             var screen = StartWithCompany();
             screen.Tap("Mine");
-            TapOn(All<UserHeadImageEx>(Current).First());
-            Has(screen.Show(), "示例科技有限公司", "QQ", "10001");
+            Has(screen.Tap("icon_user_default.png"), "示例科技有限公司", "QQ", "10001");
 
             var qq = DateTime.Now.Ticks.ToString().Substring(8);
-            screen.Type("PleaseInputQQ", qq);
-            // the keyboard closes: the entry loses focus, as its Android renderer reports
-            var entry = All<EntryEx>(Current).Single(e => e.Text == qq);
-            MainThread.Run(() => entry.FoucsAction(false));
-            screen.Show();
+            Has(screen.Type("PleaseInputQQ", qq), "(toast) Change Success");
 
             screen = StartWithCompany();
             screen.Tap("Mine");
-            TapOn(All<UserHeadImageEx>(Current).First());
-            Has(screen.Show(), "示例科技有限公司");
-            Assert.Contains(All<EntryEx>(Current), e => e.Text == qq);
+            Has(screen.Tap("icon_user_default.png"), "示例科技有限公司", $"[entry PleaseInputQQ: {qq}]");
         }
 
         [Fact]

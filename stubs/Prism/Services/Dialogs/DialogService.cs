@@ -42,7 +42,7 @@ namespace Prism.Services.Dialogs
                     ?? throw new InvalidOperationException("Dialogs are shown over a ContentPage.");
 
                 View content = null;
-                var overlay = new AbsoluteLayout();
+                var overlay = new DialogContainer();
                 Action<IDialogParameters> close = null;
                 close = result =>
                 {
@@ -60,6 +60,7 @@ namespace Prism.Services.Dialogs
                     callback?.Invoke(new DialogResult { Parameters = result ?? new DialogParameters() });
                 };
                 dialogAware.RequestClose += close;
+                overlay.Dismiss = close;
                 dialogAware.OnDialogOpened(parameters ?? new DialogParameters());
 
                 content = page.Content;
@@ -100,5 +101,16 @@ namespace Prism.Services.Dialogs
                 callback?.Invoke(new DialogResult { Parameters = new DialogParameters() });
             }
         }
+    }
+
+    /// <summary>The layout a dialog is shown in; Dismiss closes it where the dialog allows, as the Android back button does.</summary>
+    public interface IDialogContainer
+    {
+        Action<IDialogParameters> Dismiss { get; }
+    }
+
+    internal sealed class DialogContainer : AbsoluteLayout, IDialogContainer
+    {
+        public Action<IDialogParameters> Dismiss { get; set; }
     }
 }
