@@ -83,15 +83,15 @@ namespace TORNERIA.Mobile.Tests
             var s = StartAsAdmin();
             s.Tap("Application");
             s.Tap("审批");
-            TapTile(s, "Wait Mine Approval");
+            s.Tap("Wait Mine Approval");
             Has(s.Show(), first, second);
             s.Tap("BatchApproval");
-            TapOn(Cover(s, first));
+            s.Tap(first);
             s.Tap("Refuse(1)");
             Assert.Contains("(toast) PleaseFillInTheRejectionReason", s.Tap("ConfirmRefuse"));
             Assert.Equal(ApproveStatus.Pending, StatusOf(first));
 
-            TapOn(Cover(s, second));
+            s.Tap(second);
             s.Tap("Agree(2)");
             s.Type("PleaseFillInTheDescription", "ok " + first);
             Assert.Contains("BatchApprovalSuccess", s.Tap("ConfirmAgree"));
@@ -132,7 +132,7 @@ namespace TORNERIA.Mobile.Tests
             var s = StartAsAdmin();
             s.Tap("Application");
             s.Tap("审批");
-            TapTile(s, "Mine Recive");
+            s.Tap("Mine Recive");
             Has(s.Tap("(2)"), "== TapPrasie ==", "- 张三 | 销售部", "- 管理员 | 总经办");
             s.Back();
             s.Tap(text);
@@ -151,7 +151,7 @@ namespace TORNERIA.Mobile.Tests
             var s = StartAsAdmin();
             s.Tap("Application");
             s.Tap("审批");
-            TapTile(s, "Mine Recive");
+            s.Tap("Mine Recive");
             var list = s.Show();
             Assert.Contains("- UnDecide\n- Had Approval\n- Had Refuse", list);
             Assert.Contains(text, list);
@@ -165,7 +165,7 @@ namespace TORNERIA.Mobile.Tests
             var s = StartAsZhang();
             s.Tap("Application");
             s.Tap("日志");
-            TapTile(s, "Week Report Log");
+            s.Tap("Week Report Log");
             var monday = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
             Has(s.Show(), $"{monday:yyyy.MM.dd} - {monday.AddDays(6):MM.dd}", "【张三】本周共 ", "【李四】本周共 ");
             Has(s.Tap("Fliter"), "- [ ] | 总经办", "- [ ] | 销售部", "- [ ] | 财务部");
@@ -189,7 +189,7 @@ namespace TORNERIA.Mobile.Tests
             Environment.SetEnvironmentVariable("TORNERIA_WIFI", null);
             s.Back();
             s.Tap("日志");
-            TapTile(s, "Week Report Log");
+            s.Tap("Week Report Log");
             var days = Enumerable.Range(0, 7).Select(i => i == ((int)DateTime.Today.DayOfWeek + 6) % 7 ? "1" : "0");
             Assert.Contains("【张三】本周共 1 笔，本月共 1 笔 | WeekDayOne | WeekDayTwo | WeekDayThree | WeekDayFour | WeekDayFive | WeekDaySix | WeekDaySeven | "
                 + string.Join(" | ", days) + "\n", s.Show());
@@ -209,15 +209,13 @@ namespace TORNERIA.Mobile.Tests
             s.Hold("费用报销");
             s.Tap("Template Stop");
             Assert.Contains("- 费用报销 | Template Had Stop", s.WaitFor("Had Stop"));
-            s.Back();
-            Assert.DoesNotContain("费用报销", Tiles());
+            Assert.DoesNotContain("费用报销", s.Back());
 
             s.Tap("Manage");
             s.Hold("费用报销");
             s.Tap("Template Start");
             Assert.Contains("- 费用报销 | Template Had Start", s.WaitFor("费用报销 | Template Had Start"));
-            s.Back();
-            Assert.Contains("费用报销", Tiles());
+            Assert.Contains("费用报销", s.Back());
         }
 
         /// <summary> zhang writes a leave approval (J27), approver admin by the leave template </summary>
@@ -226,7 +224,7 @@ namespace TORNERIA.Mobile.Tests
             var s = StartAsZhang();
             s.Tap("Application");
             s.Tap("审批");
-            TapTile(s, "请假申请");
+            s.Tap("请假申请");
             s.Type("Please Input", text);
             Assert.Contains("Create Success Notice", s.Tap("Publish"));
             Assert.Contains("[Manage]", s.WaitFor("[Manage]"));
@@ -256,7 +254,7 @@ namespace TORNERIA.Mobile.Tests
         {
             s.Tap("Application");
             s.Tap("审批");
-            TapTile(s, tile);
+            s.Tap(tile);
             if (tab != null)
             {
                 s.Tap(tab);
@@ -298,38 +296,5 @@ namespace TORNERIA.Mobile.Tests
             s.Back();
             return s;
         }
-
-        /// <summary> The cover a batch-approval list lays over the document showing text (a tappable place with no text of its own) </summary>
-        private static View Cover(Screen s, string text)
-        {
-            s.Show();
-            return MainThread.Run(() =>
-            {
-                var items = ((ITemplatedItemsView<Cell>)All<ListView>(Current).First()).TemplatedItems;
-                var cell = Enumerable.Range(0, items.Count).SelectMany(g => items.GetGroup(g)).OfType<ViewCell>()
-                    .First(c => (c.BindingContext as TORNERIA.Mobile.Core.Models.OA.OACellModel)?.Content?.Contains(text) == true);
-                return ((Grid)cell.View).Children[1];
-            });
-        }
-
-        /// <summary> Taps the last tappable place showing the image (the host taps the first of places that look alike) </summary>
-        private static string TapLast(Screen s, string image)
-        {
-            s.Show();
-            var view = MainThread.Run(() =>
-            {
-                var page = (ContentPage)PageUtilities.GetCurrentPage(Xamarin.Forms.Application.Current.MainPage);
-                var last = Views(page.Content).Where(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()
-                    && Views(v).OfType<Image>().Any(i => (i.Source as FileImageSource)?.File == image)).Last();
-                last.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(last);
-                return last;
-            });
-            var g = view.GestureRecognizers.OfType<TapGestureRecognizer>().First();
-            return $"{view.GetType()} {view.BindingContext} {g.Command} {g.CommandParameter}\n" + s.Show();
-
-            static System.Collections.Generic.IEnumerable<View> Views(Element e) =>
-                (e is View v ? new[] { v } : Enumerable.Empty<View>()).Concat((e as ILayoutController)?.Children.SelectMany(Views) ?? Enumerable.Empty<View>());
-        }
-
     }
 }
