@@ -141,12 +141,12 @@ namespace TORNERIA.Mobile.Tests
         {
             var screen = WithTwoCompanies();
             var other = screen.Tap("Application");
-            Assert.Contains("- 日志", other);
-            Assert.DoesNotContain("- 任务", other);
+            Assert.Contains("| 日志", other);
+            Assert.DoesNotContain("| 任务", other);
 
             Assert.Contains("--- dialog ---", screen.Tap(OtherCompany));
             var first = screen.Tap(Company);
-            Assert.Contains("- 任务", first);
+            Assert.Contains("| 任务", first);
             Assert.DoesNotContain(OtherCompany, first);
             LogOffOtherCompany(screen);
         }
