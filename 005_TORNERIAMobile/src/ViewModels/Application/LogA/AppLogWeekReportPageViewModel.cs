@@ -84,7 +84,7 @@ namespace TORNERIA.Mobile.ViewModels.Application.LogA
                     UserSign = user.UserSign,
                     UserName = user.UserName,
                     WeekCount = week.Sum(d => d.Count),
-                    MonthCount = await MonthCountAsync(company, user.UserSign),
+                    MonthCount = await MonthCountAsync(company, user.UserSign, monday, week),
                     Items = week
                 });
                 rows.Add(row);
@@ -110,15 +110,16 @@ namespace TORNERIA.Mobile.ViewModels.Application.LogA
         }
 
         /// <summary>
-        /// The user's records in the month of the chosen day: the days of the month in the weeks that cover it.
+        /// The user's records in the month of the chosen day: the days of the month in the weeks that cover it
+        /// (the week shown, already asked for, is not asked again).
         /// </summary>
-        private async Task<int> MonthCountAsync(CompanyModel company, int userSign)
+        private async Task<int> MonthCountAsync(CompanyModel company, int userSign, DateTime shownMonday, List<WeekSummaryModel> shownWeek)
         {
             var first = new DateTime(_date.Year, _date.Month, 1);
             var count = 0;
             for (var monday = Monday(first); monday < first.AddMonths(1); monday = monday.AddDays(7))
             {
-                var week = await WeekAsync(company, monday, userSign) ?? new List<WeekSummaryModel>();
+                var week = (monday == shownMonday ? shownWeek : await WeekAsync(company, monday, userSign)) ?? new List<WeekSummaryModel>();
                 count += week.Where(d => monday.AddDays(((int)d.DayOfWeek + 6) % 7).Month == first.Month).Sum(d => d.Count);
             }
             return count;
