@@ -54,6 +54,28 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void Approver_s_list_and_the_detail_show_the_template_values_as_written()
+        {
+            var text = NewText("taxi");
+            var s = StartAsZhang();
+            s.Tap("Application");
+            s.Tap("审批");
+            s.Tap("费用报销");
+            s.Type("Please Input", text);
+            s.Type("Must Input", "860");
+            s.Type("费用类型", "交通费");
+            Assert.Contains("Create Success Notice", s.Tap("Publish"));
+            s.WaitFor("[Manage]");
+
+            s = StartAsAdmin();
+            s.Tap("Application");
+            s.Tap("审批");
+            s.Tap("Wait Mine Approval");
+            Has(s.WaitFor(text), "- 金额 | 860 | 费用类型 | 交通费\n- " + text);
+            Has(s.Tap(text), "- 金额 | 860 | 费用类型 | 交通费\n- " + text);
+        }
+
+        [Fact]
         public void Approver_refuses_only_with_a_reason()
         {
             var text = NewText("refuse");
