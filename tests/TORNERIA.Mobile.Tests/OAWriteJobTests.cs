@@ -156,7 +156,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void Task_finish_time_typed_in_the_date_picker_is_stored()
+        public void Task_finish_time_typed_in_the_date_and_time_pickers_is_stored()
         {
             var text = NewText("deadline");
             var s = Start();
@@ -168,14 +168,15 @@ namespace TORNERIA.Mobile.Tests
             s.Tap("Colleague");
             s.Tap("张三");
             s.Tap("Confirm");
-            Has(s.Tap("Task Finished Time"), "--- dialog ---", $"[date {DateTime.Today:yyyy-MM-dd}]");
+            Has(s.Tap("Task Finished Time"), "--- dialog ---", $"[date {DateTime.Today:yyyy-MM-dd}]\n[time ");
             s.Type("date", "2030-05-06");
-            Has(s.Tap("Confirm"), "Task Finished Time\n[entry Please Choose: 2030.05.06 00:00](read-only)");
+            s.Type("time", "14:30");
+            Has(s.Tap("Confirm"), "Task Finished Time\n[entry Please Choose: 2030.05.06 14:30](read-only)");
             Has(s.Tap("Publish"), "(toast) Create Success Notice");
             s.WaitFor("[Manage]");
 
             s.Tap("Mine Send");
-            Has(s.WaitFor(text), "End Time | 2030.05.06");
+            Has(s.WaitFor(text), "End Time | 2030.05.06 (Monday) 14:30");
         }
 
         /// <summary> The seeded admin logged in to the seeded company (J2, J8), on the main page </summary>

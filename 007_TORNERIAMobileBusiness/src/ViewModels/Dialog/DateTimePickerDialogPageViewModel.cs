@@ -53,6 +53,15 @@ namespace TORNERIA.Mobile.Business.ViewModels.Dialog
                 SetProperty(ref dateTime, value);
             }
         }
+        private TimeSpan time;
+        public TimeSpan CTime
+        {
+            get => time;
+            set
+            {
+                SetProperty(ref time, value);
+            }
+        }
         public Command ConfirmCommand
         {
             get
@@ -61,10 +70,10 @@ namespace TORNERIA.Mobile.Business.ViewModels.Dialog
                 {
                     var result = new DialogParameters
                     {
-                        {"Result", CDateTime }
+                        {"Result", CDateTime.Date + CTime }
                     };
-                    // The returned value is CDateTime as it stands, which is the opened value if
-                    // the picker was never changed.
+                    // The returned value is the date and time of the pickers as they stand, which
+                    // is the opened value if they were never changed.
                     RequestClose?.Invoke(result);
                 });
             }
@@ -84,6 +93,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Dialog
             
             DateTimeType = tp;
             CDateTime = time;
+            CTime = time.TimeOfDay;
         }
     }
 }
