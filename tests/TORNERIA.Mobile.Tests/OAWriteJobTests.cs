@@ -60,6 +60,27 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void Leave_template_date_and_list_fields_take_the_picked_date_and_item_and_reach_the_server()
+        {
+            var text = NewText("leave");
+            var s = Start();
+            s.Tap("Application");
+            s.Tap("审批");
+            s.Tap("请假申请");
+            s.Type("Please Input", text);
+            Has(s.Tap("Label"), "--- dialog ---", "[date ");
+            s.Type("date", "2030-05-06");
+            Has(s.Tap("Confirm"), "天数\n2030.05.06\n请假类型\n[Label]");
+            Has(s.Tap("Label"), "[事假]\n[病假]\n[年假]");
+            Has(s.Tap("病假"), "请假类型\n病假");
+            Has(s.Tap("Publish"), "(toast) Create Success Notice");
+            s.WaitFor("[Manage]");
+
+            s.Tap("Mine Send");
+            Has(s.WaitFor(text), "- 天数 | 2030.05.06 | 请假类型 | 病假 | 事由\n- " + text);
+        }
+
+        [Fact]
         public void Leaving_an_unsent_form_keeps_a_draft_that_reopens_with_its_text_and_goes_once_sent()
         {
             var text = NewText("draft");
