@@ -162,6 +162,33 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void Profile_avatar_from_the_album_sex_and_birthday_are_saved_on_the_platform_and_shown_after_logging_in_again()
+        {
+            var photo = NewText("face").Replace(' ', '_') + ".png";
+            var album = Path.Combine(Environment.GetEnvironmentVariable("XDG_DATA_HOME"), "sdcard", "Pictures");
+            Directory.CreateDirectory(album);
+            File.WriteAllBytes(Path.Combine(album, photo), Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8BQDwAEhQGAhKmMIQAAAABJRU5ErkJggg=="));
+            var screen = _app.StartLoggedIn("13900000002");
+            screen.Tap("Mine");
+            screen.Tap("icon_user_default.png");
+            Has(screen.Tap("HeadIcon"), "[Album]", "[TakePhoto]");
+            Has(screen.Tap("Album"), $"- [{photo}]");
+            var page = screen.Tap(photo);
+            Has(page, "(toast) Change Success");
+            var icon = page.Split('\n').SkipWhile(l => l != "HeadIcon").ElementAt(1);
+            Assert.NotEqual("[icon_user_default.png]", icon);
+            screen.Tap("Gender");
+            Has(screen.Tap("Female"), "(toast) Change Success");
+            screen.Tap("Birthday");
+            screen.Type("date", "1990-05-06");
+            Has(screen.Tap("Confirm"), "(toast) Change Success");
+
+            screen = _app.StartLoggedIn("13900000002");
+            screen.Tap("Mine");
+            Has(screen.Tap(icon.Trim('[', ']')), "HeadIcon\n" + icon, "[entry : Female]", "[entry : 1990.05.06]");
+        }
+
+        [Fact]
         public void Drafts_lists_the_user_drafts_deletes_one_from_its_menu_and_empties_the_rest()
         {
             var screen = StartWithCompany();

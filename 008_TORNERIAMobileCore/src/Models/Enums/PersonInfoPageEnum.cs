@@ -22,7 +22,6 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         Remark,
         ChangePassword,
         ClearCompanyCache,
-        Head,
         NickerName,
         Telephone,
         LeaderName,
@@ -31,5 +30,6 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         ResetAccount,
         MyBoss,
         MyAssitant,
+        Head = HeadIcon,
     }
 }

@@ -23,7 +23,7 @@ namespace TORNERIA.Mobile.Core.Models.Storage
 
         public string PlatformLoginUserData
         {
-            get => _platformLoginUserData;
+            get => _platformLoginUser == null ? _platformLoginUserData : JsonHelper.Serialize(_platformLoginUser, false);
             set { _platformLoginUserData = value; _platformLoginUser = null; }
         }
         string _platformLoginUserData;
