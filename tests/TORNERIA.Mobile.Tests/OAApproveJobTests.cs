@@ -119,6 +119,25 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void Row_footer_of_a_tab_page_list_likes_and_comments_the_document()
+        {
+            var text = NewText("row");
+            CreateApproval(text);
+            var s = StartAsAdmin();
+            s.Tap("Application");
+            s.Tap("审批");
+            s.Tap("Mine Recive");
+            s.WaitFor(text);
+            Assert.Contains("[icon_oa_footer_praise_sel.png] | 1", s.Tap("Tap Prasie"));
+            s.Tap("icon_oa_footer_comments.png");
+            s.Tap("Comment");
+            s.Type("Let Me Say", "row note " + text);
+            s.Tap("Publish");
+            s.WaitFor("- UnDecide");
+            Has(s.Tap(text), "[Comment(1)] | [Praise(1)]", "row note " + text);
+        }
+
+        [Fact]
         public void Document_cc_range_location_images_and_likers_open_their_pages()
         {
             var text = NewText("trip");
