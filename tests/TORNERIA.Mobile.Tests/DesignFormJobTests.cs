@@ -45,12 +45,16 @@ namespace TORNERIA.Mobile.Tests
             var s = OpenList();
             s.Tap("right_bar_add_icon.png");
             s.Type("门店", store);
+            s.Tap("MobileDesignLabelEx 2");
+            s.Type("time", "09:30");
+            s.Tap("Confirm");
             s.Tap("Save");
 
             OpenList().WaitFor(store);
             var doc = s.Tap(store);
             Assert.Contains("巡店记录详情", doc);
             Assert.Contains(store, doc);
+            Has(doc, "到店时间\n09:30");
             s.Tap("dynamic_rightbtn.png");
             Assert.Contains("Delete Success", s.Tap("DeleteBill"));
             Assert.DoesNotContain(store, OpenList().Show());
