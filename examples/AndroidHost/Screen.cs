@@ -6,9 +6,11 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Acr.UserDialogs;
 using Prism.Common;
@@ -338,7 +340,8 @@ namespace AndroidHost
                 }
                 Line("tabs: " + string.Join(" | ", tabs));
             }
-            var tools = chain.SelectMany(p => p.ToolbarItems).ToList();
+            // An item with neither text nor icon shows nothing on the phone.
+            var tools = chain.SelectMany(p => p.ToolbarItems).Where(t => !string.IsNullOrEmpty(t.Text) || t.IconImageSource != null).ToList();
             if (tools.Count > 0)
             {
                 Line("toolbar: " + string.Join(" ", tools.Select(t => $"[{ItemText(t)}]")));
@@ -420,6 +423,19 @@ namespace AndroidHost
             var name = !string.IsNullOrEmpty(file) ? file : view.AutomationId ?? view.GetType().Name;
             _imageNames[name] = _imageNames.TryGetValue(name, out var count) ? count + 1 : 1;
             return _imageNames[name] == 1 ? name : $"{name} {_imageNames[name]}";
+        }
+
+        /// <summary>What a user reads of an HTML page: the body's text without tags, a line a block, a table row's cells joined by " | ".</summary>
+        void PageText(string html, List<string> row)
+        {
+            html = Regex.Replace(html ?? "", @"<(head|script|style)\b.*?</\1\s*>", "", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+            html = Regex.Replace(html, @"\s+", " ");
+            html = Regex.Replace(html, @"</t[dh]>\s*(?=<t[dh]\b)", " | ", RegexOptions.IgnoreCase);
+            html = Regex.Replace(html, @"<(br|/?(p|div|tr|table|h[1-6]|li|ul|ol))\b[^>]*>", "\n", RegexOptions.IgnoreCase);
+            foreach (var line in WebUtility.HtmlDecode(Regex.Replace(html, "<[^>]*>", "")).Split('\n'))
+            {
+                Put(line.Trim(), row);
+            }
         }
 
         void Line(string text)
@@ -538,9 +554,10 @@ namespace AndroidHost
                 case Image _:
                 case ImageViewEx _:
                 case View tappable when !(tappable is ILayoutController) && !(tappable is BoxView) && tappable.GestureRecognizers.Count > 0:
-                    // Shown where a tap on it does something of its own, outside list rows, or in a tapped part of a row.
+                    // Shown where a tap on it does something of its own, outside list rows, or in a tapped part of a row; a picked photo always.
                     var picture = (View)element;
-                    if (picture.GestureRecognizers.Count > 0 || row == null && (tap != null || hold != null) || row != null && tap != null && tap != _rowTap)
+                    if (picture.GestureRecognizers.Count > 0 || row == null && (tap != null || hold != null) || row != null && tap != null && tap != _rowTap
+                        || picture is OAAlbumImageViewEx { AlbumModel: not null })
                     {
                         var imageName = ImageName(picture);
                         Put($"[{imageName}]", row);
@@ -586,7 +603,23 @@ namespace AndroidHost
                     }
                     break;
                 case WebView web:
-                    Put($"[web {(web.Source as UrlWebViewSource)?.Url}]", row);
+                    // A local file (CrossWebViewEx.LoadURL, which its renderer loads) or HTML shows where the phone's web view
+                    // loads it (Android's asset address for HTML without its own), then its text.
+                    var localFile = (web as CrossWebViewEx)?.LoadURL;
+                    if (!string.IsNullOrEmpty(localFile) && !localFile.StartsWith("http"))
+                    {
+                        Put($"[web file://{localFile}]", row);
+                        PageText(System.IO.File.Exists(localFile) ? System.IO.File.ReadAllText(localFile) : "", row);
+                    }
+                    else if (web.Source is HtmlWebViewSource htmlSource)
+                    {
+                        Put($"[web {htmlSource.BaseUrl ?? "file:///android_asset/"}]", row);
+                        PageText(htmlSource.Html, row);
+                    }
+                    else
+                    {
+                        Put($"[web {(web.Source as UrlWebViewSource)?.Url}]", row);
+                    }
                     break;
                 case ListView list:
                     WalkList(list);
@@ -595,7 +628,8 @@ namespace AndroidHost
                     WalkItems(items);
                     break;
                 case AbsoluteLayout layout:
-                    int targetsBefore = _targets.Count, fieldsBefore = _fields.Count;
+                    // A Prism dialog covers the whole window (title bar, tabs, toolbar too); another overlay only its layout.
+                    int targetsBefore = layout is IDialogContainer ? 0 : _targets.Count, fieldsBefore = layout is IDialogContainer ? 0 : _fields.Count;
                     foreach (var child in layout.Children.ToList())
                     {
                         // A child over the whole layout (a mask, an overlay) takes the taps meant for the ones under it.

@@ -17,7 +17,7 @@ namespace TORNERIA.Mobile.Tests
 
         public void Dispose()
         {
-            foreach (var name in new[] { "TORNERIA_LOCATION", "TORNERIA_POIS", "TORNERIA_ADDRESS", "TORNERIA_WIFI" })
+            foreach (var name in new[] { "TORNERIA_LOCATION", "TORNERIA_POIS", "TORNERIA_ADDRESS", "TORNERIA_WIFI", "TORNERIA_CAMERA_PHOTO" })
                 Environment.SetEnvironmentVariable(name, null);
         }
 
@@ -70,9 +70,13 @@ namespace TORNERIA.Mobile.Tests
             Assert.Contains("张江园区", popup);
             var remark = "客户现场" + Guid.NewGuid().ToString("N").Substring(0, 6);
             screen.Type("Input Clock In Remark", remark);
+            var photo = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllBytes(photo, new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 }); // the camera's shot
+            Environment.SetEnvironmentVariable("TORNERIA_CAMERA_PHOTO", photo);
+            Assert.Matches("\\[oa_write_add_image\\]\n\\[\\d+\\.jpg\\]\n", screen.Tap("oa_write_add_image"));
             Assert.Contains("Punch Success", screen.Tap("打卡"));
             screen.Tap("我知道了");
-            Assert.Matches("\\| 外勤 \\| Home \\| 31.301,121.601张江园区 \\| " + remark + " \\|", screen.WaitFor(remark));
+            Assert.Matches("\\| 外勤 \\| \\[\\w+\\] \\| Home \\| 31.301,121.601张江园区 \\| " + remark + " \\|", screen.WaitFor(remark));
         }
 
         [Fact]

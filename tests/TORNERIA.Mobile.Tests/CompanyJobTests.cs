@@ -109,6 +109,11 @@ namespace TORNERIA.Mobile.Tests
             Assert.Contains("--- dialog ---", dialog);
             Assert.Contains(Company, dialog);
             Assert.DoesNotContain("--- dialog ---", screen.Back());
+
+            // Each start of this user now asks for the company's login over the tabs: the other jobs start logged out.
+            screen.Tap("Mine");
+            screen.Tap("Setting");
+            screen.Tap("LoginOut");
         }
 
         [Fact]

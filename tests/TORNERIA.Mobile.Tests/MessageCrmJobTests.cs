@@ -258,6 +258,25 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void J46_a_create_time_range_picked_in_the_filter_narrows_the_customer_list()
+        {
+            var screen = Company();
+            screen.Tap("Application");
+            screen.Tap("客户管理");
+            screen.Tap("Fliter");
+            foreach (var (field, day) in new[] { ("CreateTime Start", "2026-11-10"), ("CreateTime End", "2026-11-20") })
+            {
+                screen.Tap(field);
+                screen.Type("date", day);
+                screen.Tap("Confirm"); // the dialog's, not the page's toolbar item under it
+            }
+            var ranged = screen.Tap("Confirm");
+            Assert.Contains("北京京北科技有限公司", ranged); // created 2026-11-16
+            Assert.DoesNotContain("上海华东贸易有限公司", ranged); // 2026-11-02
+            Assert.DoesNotContain("上海南京路商贸有限公司", ranged); // 2026-11-23
+        }
+
+        [Fact]
         public void J47_a_customers_detail_shows_its_data_and_an_edit_is_stored()
         {
             var screen = Company();

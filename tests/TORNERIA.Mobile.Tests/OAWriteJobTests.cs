@@ -102,6 +102,7 @@ namespace TORNERIA.Mobile.Tests
             s.Tap("Mine Send");
             var list = s.WaitFor(text);
             Assert.Contains(text + "\n- Excutor | 张三", list);
+            Assert.DoesNotContain("toolbar:", list); // the tab page's right button has no text on the task tabs
         }
 
         [Fact]

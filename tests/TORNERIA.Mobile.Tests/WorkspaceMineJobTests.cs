@@ -106,13 +106,8 @@ namespace TORNERIA.Mobile.Tests
         {
             var screen = StartWithCompany();
             screen.Tap("Application");
-            Has(screen.Tap("销售订单查询"), "销售订单查询");
-
-            var web = All<WebView>(Current).Single();
-            Until(() => web.Source != null);
-            var html = ((HtmlWebViewSource)web.Source).Html;
-            Assert.Contains("上海华东贸易有限公司", html);
-            Assert.Contains("12000.00", html);
+            screen.Tap("销售订单查询");
+            Has(screen.WaitFor("12000.00"), "销售订单查询", "[web file:///android_asset/]\n销售订单报表\nDocNum | CardName | DocTotal\n1001 | 上海华东贸易有限公司 | 12000.00\n");
         }
 
         [Fact]
@@ -220,10 +215,7 @@ namespace TORNERIA.Mobile.Tests
             // the message tab fetches the package at start and unpacks it
             Until(() => !string.IsNullOrEmpty(TORNERIA.Mobile.Core.Models.Application.DashboardModel.IndexHtmlFolderPath));
             screen.Tap("Application");
-            screen.Tap("工作台");
-            var web = All<CrossWebViewEx>(Current).Single();
-            Assert.EndsWith("/preview.html", web.LoadURL);
-            Assert.Contains("<h3>工作台</h3>", File.ReadAllText(web.LoadURL));
+            Has(screen.Tap("工作台"), "/preview.html]\n工作台\n今日待办、审批与销售概览\n");
         }
 
         /// <summary> Zhang's call to the server from his own phone; the reply's Result </summary>
