@@ -50,9 +50,10 @@ public static class OaRoutes
         27 or 52 => WaitsFor(d, u),                                         // ApprovalWaitMe, WaitHandle: Wait Mine Approval
         28 or 35 => Handled(d, u, Pass),                                    // ApprovedByMe, HadHandle: Had Approval
         36 or 45 => Handled(d, u, Rejected),                                // HadRefure, RefusedMe: Had Refuse
-        46 or 47 => L(d, "UserSign") == u.UserSign,                         // Send, SendFormByMe: Mine Send
-        43 or 44 or 48 => Visible(d, u) && (L(d, "UserSign") != u.UserSign || Staged(d, u) || Recipients(d).Contains(u.UserSign)), // Receive, ReceiveFormByMe, TaskReceiveByMe: Mine Recive
+        46 or 47 or 51 or 32 => L(d, "UserSign") == u.UserSign,             // Send, SendFormByMe, Town, Creator: Mine Send
+        43 or 44 or 48 or 26 or 22 => Visible(d, u) && (L(d, "UserSign") != u.UserSign || Staged(d, u) || Recipients(d).Contains(u.UserSign)), // Receive, ReceiveFormByMe, TaskReceiveByMe, Applicant, Aduitor: Mine Recive
         33 => L(d, "ExecUser") == u.UserSign,                               // ExecuteTask: Mine Excute
+        29 or 53 => L(d, "ExecUser") == u.UserSign && L(d, "UserSign") != u.UserSign, // Comment, WaitMineApproval: the visit report and summary homes' Mine Comment
         34 => Follows(c, d, u),                                             // FocusTask: Mine Follow
         49 => ToScore(d, u),                                                // TaskWaitMeComment: Wait Mine Score
         37 => L(d, "ScoreUser") == u.UserSign,                              // LogMineWrite: Had Score (the tile Mine Comment)

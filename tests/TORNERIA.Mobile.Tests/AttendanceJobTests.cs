@@ -203,13 +203,35 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void Visitor_report_and_summary_modules_open_their_pages()
+        public void Visitor_report_summary_and_extended_list_tiles_open_their_documents_and_designed_pages()
         {
+            const string visit = "拜访上海华东贸易有限公司：新品推介", summary = "总结：十一月完成销售额20万元";
             var screen = StartWithCompany();
             screen.Tap("Application");
             Assert.StartsWith("==  ==\nVistore Report\n", screen.Tap("拜访报告"));
+            Assert.Contains("- " + visit, screen.Tap("Mine Comment"));
+            Assert.Contains("[Comment(0)] | [Praise(0)]", screen.Tap(visit));
             screen.Back();
+            screen.Back();
+            screen.Tap("All Vistor");
+            Assert.Contains("- " + visit, screen.Tap("Mine Recive"));
+            screen.Back();
+            Assert.Contains("拜访报告\ntoolbar: [right_bar_add_icon.png]", screen.Tap("Vistore Report"));
+            screen.Back();
+            screen.Back();
+
             Assert.StartsWith("==  ==\nApproval\n", screen.Tap("总结"));
+            Assert.Contains("- " + summary, screen.Tap("Mine Comment"));
+            screen.Back();
+            screen.Tap("All");
+            Assert.Contains("- " + summary, screen.Tap("Mine Recive"));
+            screen.Back();
+            Assert.Contains("- 姓名 | 张三 | 总结 | 3 | 平均分 | 86", screen.Tap("总结"));
+            screen.Back();
+            screen.Back();
+
+            Assert.Contains("- 李四 | 客户回访单 | ", screen.Tap("客户回访单"));
+            Assert.Contains("[Comment(0)] | [Praise(0)]", screen.Tap("回访北京京北科技有限公司：产品使用良好"));
         }
 
         [Fact]
