@@ -163,13 +163,17 @@ public static class Attendance
             });
             return Page(days, 1, 31);
         });
-        // the week of WeekDate of a user's punches (UserSign, default the caller): each day with its DayOfWeek and count; the year's by month
+        // the week of WeekDate of a user's punches (UserSign, default the caller), or with an OrderType his OA documents of that type
+        // (and of FormID when one is sent): each day with its DayOfWeek and count; the year's by month
         Co(app, "POST", "/api/WifiSign/V1/WeekSummary", (r, c, u) =>
         {
             var date = DateTimeOffset.TryParse(r.Str("WeekDate"), out var w) ? w.LocalDateTime : DateTime.Now;
             var start = date.Date.AddDays(-(((int)date.DayOfWeek + 6) % 7));
             var x = c.User(r.Int("UserSign", u.UserSign)) ?? u;
-            return Page(Enumerable.Range(0, 7).Select(i => start.AddDays(i)).Select(d => (JsonNode)new JsonObject { ["DayOfWeek"] = (int)d.DayOfWeek, ["Count"] = Records(c, x.UserSign, d).Count }), 1, 7);
+            var (type, form) = (r.Long("OrderType"), r.Str("FormID"));
+            int Count(DateTime d) => type == 0 ? Records(c, x.UserSign, d).Count : Rows(c, "OA").Count(o => !B(o, "IsDel") && L(o, "OrderType") == type
+                && L(o, "UserSign") == x.UserSign && (string.IsNullOrEmpty(form) || form == "0" || S(o, "FormID") == form) && (S(o, "CreateDate") ?? "").StartsWith(Day(d)));
+            return Page(Enumerable.Range(0, 7).Select(i => start.AddDays(i)).Select(d => (JsonNode)new JsonObject { ["DayOfWeek"] = (int)d.DayOfWeek, ["Count"] = Count(d) }), 1, 7);
         });
         Co(app, "POST", "/api/WifiSign/V1/YearSummary", (r, c, u) =>
         {

@@ -177,22 +177,40 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void Weekly_report_shows_today_s_punch_on_today_s_weekday_and_in_the_month()
+        public void Week_reports_count_the_journals_visit_reports_and_out_signs_each_of_its_own_kind()
         {
-            Environment.SetEnvironmentVariable("TORNERIA_WIFI", "Office-WiFi,00:11:22:33:44:55");
             var s = StartAsZhang();
             s.Tap("Application");
-            s.Tap("考勤打卡");
-            s.WaitFor("[wifi_sign_");
-            Assert.Contains("Punch Success", s.Tap("wifi_sign_bule"));
-            s.Tap("我知道了");
-            Environment.SetEnvironmentVariable("TORNERIA_WIFI", null);
-            s.Back();
+            var journals = WeekOfZhang(s, "日志", "Week Report Log");
+            var visits = WeekOfZhang(s, "拜访报告", "Week Report Vistor");
+            var outSigns = WeekOfZhang(s, "外出签到", "LookSee", "Statistics");
+
             s.Tap("日志");
-            s.Tap("Week Report Log");
-            var days = Enumerable.Range(0, 7).Select(i => i == ((int)DateTime.Today.DayOfWeek + 6) % 7 ? "1" : "0");
-            Assert.Contains("【张三】本周共 1 笔，本月共 1 笔 | WeekDayOne | WeekDayTwo | WeekDayThree | WeekDayFour | WeekDayFive | WeekDaySix | WeekDaySeven | "
-                + string.Join(" | ", days) + "\n", s.Show());
+            s.Tap("工作日志");
+            s.Type("Log Today Work", NewText("week"));
+            Assert.Contains("Create Success Notice", s.Tap("Publish"));
+            s.WaitFor("[Manage]");
+            s.Back();
+            Assert.Equal(journals + 1, WeekOfZhang(s, "日志", "Week Report Log"));
+            Assert.Equal(visits, WeekOfZhang(s, "拜访报告", "Week Report Vistor"));
+
+            s.Tap("拜访报告");
+            s.Tap("Vistore Report");
+            s.Tap("right_bar_add_icon.png");
+            s.Type("客户", "上海华东贸易有限公司");
+            s.Tap("Save");
+            s.Type("Please Input", NewText("visit"));
+            Assert.Contains("Create Success Notice", s.Tap("Publish"));
+            s.WaitFor("拜访报告\ntoolbar: [right_bar_add_icon.png]");
+            s.Back();
+            s.Back();
+            Assert.Equal(visits + 1, WeekOfZhang(s, "拜访报告", "Week Report Vistor"));
+
+            s.Tap("外出签到");
+            s.Type("Please Input", NewText("out"));
+            Assert.Contains("Create Success Notice", s.Tap("Publish"));
+            s.WaitFor("*Application*");
+            Assert.Equal(outSigns + 1, WeekOfZhang(s, "外出签到", "LookSee", "Statistics"));
         }
 
         [Fact]
@@ -216,6 +234,15 @@ namespace TORNERIA.Mobile.Tests
             s.Tap("Template Start");
             Assert.Contains("- 费用报销 | Template Had Start", s.WaitFor("费用报销 | Template Had Start"));
             Assert.Contains("费用报销", s.Back());
+        }
+
+        /// <summary> 张三's records of this week in the week report the taps open from the Application tab, which is shown again after </summary>
+        private static int WeekOfZhang(Screen s, params string[] taps)
+        {
+            foreach (var tap in taps) s.Tap(tap);
+            var count = int.Parse(System.Text.RegularExpressions.Regex.Match(s.WaitFor("【张三】本周共"), "【张三】本周共 (\\d+) 笔").Groups[1].Value);
+            foreach (var tap in taps) s.Back();
+            return count;
         }
 
         /// <summary> zhang writes a leave approval (J27), approver admin by the leave template </summary>

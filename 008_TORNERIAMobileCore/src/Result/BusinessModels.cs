@@ -138,6 +138,8 @@ namespace TORNERIA.EntityModel.Business.MasterData.Report
     {
         public DateTimeOffset WeekDate { get; set; }
         public int UserSign { get; set; }
+        public TORNERIA.EntityModel.Enums.OA.OAOrderType OrderType { get; set; }
+        public string FormID { get; set; }
         public int CurrentPage { get; set; }
         public int PageSize { get; set; }
     }

@@ -327,7 +327,7 @@ public enum OAOrderType : short
     Approval = Approve,
     BCDH = 31,
     CGDH = 32,
-    CheckAttentin = 33,
+    CheckAttentin = SignIn,
     Chore = 34,
     CommonLo = 35,
     CreateDate = BBS,

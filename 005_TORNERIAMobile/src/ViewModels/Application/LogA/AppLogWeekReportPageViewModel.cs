@@ -101,11 +101,11 @@ namespace TORNERIA.Mobile.ViewModels.Application.LogA
         }
 
         /// <summary>
-        /// The days of the user's week from monday, as the server sums them.
+        /// The days of the user's week from monday, as the server sums them: his documents of the order type and form the page was opened with.
         /// </summary>
-        private static async Task<List<WeekSummaryModel>> WeekAsync(CompanyModel company, DateTime monday, int userSign)
+        private async Task<List<WeekSummaryModel>> WeekAsync(CompanyModel company, DateTime monday, int userSign)
         {
-            var postData = new UserWeekSummaryParamModel { WeekDate = new DateTimeOffset(monday), UserSign = userSign, CurrentPage = 1, PageSize = 7 };
+            var postData = new UserWeekSummaryParamModel { WeekDate = new DateTimeOffset(monday), UserSign = userSign, OrderType = _paramsModel.OrderType, FormID = _paramsModel.FormID, CurrentPage = 1, PageSize = 7 };
             return (await company.WeekSummaryReport(postData))?.Result;
         }
 
