@@ -349,7 +349,9 @@ public static class OaRoutes
             var rows = Rows(c, "OA").Where(d => !B(d, "IsDel") && Visible(d, u)
                 && (type == 0 || L(d, "OrderType") == type) && (string.IsNullOrEmpty(form) || form == "0" || S(d, "FormID") == form)
                 && (target == 0 || L(d, "UserSign") == target) && (string.IsNullOrEmpty(text) || (S(d, "Content") ?? "").Contains(text))
-                && AnyOf(r.Node("MeRelats"), x => Relates(c, d, u, x)) && AnyOf(r.Node("StatusRelats"), x => InStatus(d, x)));
+                && AnyOf(r.Node("MeRelats"), x => Relates(c, d, u, x)) && AnyOf(r.Node("StatusRelats"), x => InStatus(d, x))
+                // a customer's, contact's or project's page (AroundType 1, 2, 3): the documents naming it (attachment MediaType 6, 7, 8)
+                && (r.Long("AroundType") is not (1 or 2 or 3) || ((d["Attachments"] as JsonArray)?.Any(a => L(a, "MediaType") == r.Long("AroundType") + 5 && S(a, "BaseRef") == r.Str("AroundValue")) ?? false)));
             var res = Slip(rows, "UpdateTimeMS", r);
             res["PendingCount"] = Rows(c, "OA").Count(d => !B(d, "IsDel") && WaitsFor(d, u));
             return res;

@@ -375,7 +375,46 @@ namespace TORNERIA.Mobile.Tests
             screen.Tap("Application");
             screen.Tap("客户管理");
             screen.Tap("上海华东贸易有限公司");
-            Assert.Contains("Contact\n- 陈经理 | ", screen.Tap("Contact"));
+            Assert.Contains("\n- 陈经理 | ", screen.Tap("Contact"));
+        }
+
+        [Fact]
+        public void J50_customer_contact_and_colleague_pages_list_their_documents_in_a_tab_per_document_module()
+        {
+            var screen = Company();
+            var (visit, other) = (Unique("回访任务"), Unique("任务"));
+            As("zhang", "POST", "/api/OA/V1/Create", new { OrderType = 6, Content = visit, ExecUser = 1, Attachments = new object[]
+            {
+                new { MediaType = 6, BaseRef = "C0001", Content = "上海华东贸易有限公司" }, new { MediaType = 7, BaseRef = "1", Content = "陈经理" },
+            } });
+            As("zhang", "POST", "/api/OA/V1/Create", new { OrderType = 6, Content = other, ExecUser = 1 });
+
+            screen.Tap("Application");
+            screen.Tap("客户管理");
+            Assert.Contains("\nContact\n", screen.Tap("上海华东贸易有限公司"));
+            screen.Tap("任务");
+            var customer = screen.WaitFor(visit);
+            Assert.Contains(visit, customer);
+            Assert.DoesNotContain(other, customer);
+            screen.Back();
+            screen.Back();
+
+            screen.Tap("联系人管理");
+            screen.Tap("陈经理");
+            screen.Tap("任务");
+            var contact = screen.WaitFor(visit);
+            Assert.Contains(visit, contact);
+            Assert.DoesNotContain(other, contact);
+            screen.Back();
+            screen.Back();
+
+            // the colleague card's header opens the colleague's page: all he wrote
+            screen.Tap("AddressList");
+            screen.Tap("示例科技有限公司");
+            screen.Tap("张三");
+            Assert.Contains("张三\n销售部\n职员\n", screen.Tap("icon_user_default.png"));
+            screen.Tap("任务");
+            Assert.Contains(other, screen.WaitFor(visit));
         }
 
         [Fact]

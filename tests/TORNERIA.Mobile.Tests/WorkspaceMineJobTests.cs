@@ -102,6 +102,40 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void A_designed_and_a_query_module_removed_from_the_home_are_offered_back_and_open_again()
+        {
+            var screen = StartWithCompany();
+            screen.Tap("Application");
+            screen.Tap(Mark(screen.Tap("Manage"), "巡店记录"));
+            screen.Tap(Mark(screen.Show(), "销售订单查询"));
+            var home = screen.Tap("Confirm");
+            Has(home, "用章申请", "客户订单查询");
+            Assert.DoesNotContain("巡店记录", home);
+            Assert.DoesNotContain("销售订单查询", home);
+
+            // offered in the server's order after the two modules never on the home; all four are added
+            Has(screen.Tap("synergy_add.png"), "- 分享 | [Add]\n- 客户 | [Add]\n- 销售订单查询 | [Add]\n- 巡店记录 | [Add]");
+            for (var i = 0; i < 4; i++)
+            {
+                screen.Tap("Add");
+            }
+            Has(screen.Tap("Confirm"), "销售订单查询", "巡店记录");
+            Has(screen.Tap("巡店记录"), "巡店记录", "[search Search: ]");
+            screen.Back();
+            Has(screen.Tap("销售订单查询"), "销售订单查询", "[web");
+            screen.Back();
+
+            // the two others leave the home again
+            screen.Tap(Mark(screen.Tap("Manage"), "分享"));
+            screen.Tap(Mark(screen.Show(), "客户"));
+            Assert.DoesNotContain("分享", screen.Tap("Confirm"));
+        }
+
+        /// <summary> The delete mark of a module on the manage page </summary>
+        private static string Mark(string manage, string module) =>
+            System.Text.RegularExpressions.Regex.Match(manage, $@"\[([^\]]+)\] \| {module}\n").Groups[1].Value;
+
+        [Fact]
         public void Query_module_opens_the_query_report_rendered_by_the_server()
         {
             var screen = StartWithCompany();

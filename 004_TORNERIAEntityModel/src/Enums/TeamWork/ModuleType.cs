@@ -38,16 +38,16 @@ namespace TORNERIA.EntityModel.Enums.TeamWork
         /// </summary>
         ExternalModule = 7,
         // 移动端代码使用的名称
-        Design = 8,
-        DesignModule = 9,
-        ExtendForm = 10,
-        Form = 11,
-        OADynamicList = 12,
-        OAMoudle = 13,
-        OA单 = 14,
-        ShortCutPage = 15,
-        SystemModule = 16,
-        X5Report = 17,
+        Design = Project,
+        DesignModule = Project,
+        ExtendForm = OA,
+        Form = Report,
+        OADynamicList = ModuleGroup,
+        OAMoudle = OA,
+        OA单 = OA,
+        ShortCutPage = ModuleGroup,
+        SystemModule = System,
+        X5Report = ExternalModule,
         其他 = 18,
     }
 }

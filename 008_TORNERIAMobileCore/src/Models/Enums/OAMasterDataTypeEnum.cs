@@ -14,7 +14,7 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         User,
         Company,
         All,
-        OABillApproved,
+        OABillApproved = User,
         CUSTOMER = Customer,
         BPartner = Customer,
     }
