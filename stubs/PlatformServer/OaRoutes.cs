@@ -546,6 +546,10 @@ public static class OaRoutes
         return Page(rows.Select(x => Shape(c, x)), r.Int("CurrentPage", 1), r.Int("PageSize", 20));
     }
 
+    /// <summary>A row's share users (stored as user numbers) as the app reads them: UserSign, UserName, IconUrl.</summary>
+    static JsonArray ShareUsers(Company c, JsonObject x) =>
+        new JsonArray(((x["ShareUsers"] as JsonArray)?.Select(n => (JsonNode)ViewUser(c, (int)L(n, null))).Where(v => v != null) ?? Enumerable.Empty<JsonNode>()).ToArray());
+
     static JsonNode Shape(Company c, JsonObject x)
     {
         var y = x.DeepClone().AsObject();
@@ -588,6 +592,7 @@ public static class OaRoutes
             var res = p.DeepClone().AsObject();
             res["Contacts"] = new JsonArray(Rows(c, "Contacts").Where(x => S(x, "CardCode") == S(p, "CardCode")).Select(x => Clone(x)).ToArray());
             res["OwnerName"] = c.User(L(p, "OwnerCode"))?.UserName;
+            res["ShareUsers"] = ShareUsers(c, p);
             res["IsConcern"] = Rows(c, "Concerns").Any(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == S(p, "CardCode"));
             return Ok(res);
         });
@@ -597,6 +602,7 @@ public static class OaRoutes
             if (p == null || !Sees(p, u)) return Fail("联系人不存在");
             var res = p.DeepClone().AsObject();
             res["OwnerName"] = c.User(L(p, "OwnerCode"))?.UserName;
+            res["ShareUsers"] = ShareUsers(c, p);
             return Ok(res);
         });
         foreach (var (kind, table, key) in new[] { ("Partner", "BPartners", "CardCode"), ("Contact", "Contacts", "ID") })

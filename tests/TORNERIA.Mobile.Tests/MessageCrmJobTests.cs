@@ -369,6 +369,24 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void J50_a_customer_shared_with_two_colleagues_opens_again_with_both_in_its_share_tab()
+        {
+            var screen = Company();
+            screen.Tap("Application");
+            screen.Tap("客户管理");
+            screen.Tap("北京京北科技有限公司");
+            screen.Tap("khgx_add_btn.png");
+            screen.Tap("Colleague");
+            screen.Tap("张三");
+            screen.Tap("李四");
+            screen.Tap("Confirm");
+
+            screen.Back();
+            var shared = screen.Tap("北京京北科技有限公司");
+            Assert.Contains("# Union Follower\n- [icon_user_default.png 2] | 张三\n- [icon_user_default.png 3] | 李四\n", shared);
+        }
+
+        [Fact]
         public void J50_a_customers_contact_tab_lists_its_contacts()
         {
             var screen = Company();
