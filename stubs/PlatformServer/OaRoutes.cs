@@ -657,7 +657,7 @@ public static class OaRoutes
         var old = Rows(c, S(map, "Rows")).FirstOrDefault(x => L(x, "DocEntry") == docEntry);
         var n = row.DeepClone().AsObject();
         n["DocEntry"] = docEntry;
-        // a new row gets its key (FormTables' Key: a contact's ID, a project's PrjCode) from its document number, by which Entry finds
+        // a new row gets its key (FormTables' Key: a customer's CardCode, a contact's ID, a project's PrjCode) from its document number, by which Entry finds
         // it again, and its creator and time
         if (S(map, "Key") is string key) n[key] = old != null ? Clone(old[key]) : docEntry;
         n["UserSign"] = old != null ? L(old, "UserSign") : u.UserSign;

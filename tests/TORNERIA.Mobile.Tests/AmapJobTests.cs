@@ -108,6 +108,31 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void Customer_added_with_a_map_location_shows_the_place_in_its_header()
+        {
+            // far from the customers the nearby list counts
+            Environment.SetEnvironmentVariable("TORNERIA_LOCATION", "30.2590,120.1300");
+            Environment.SetEnvironmentVariable("TORNERIA_POIS", "西湖,30.2595,120.1305");
+            var name = "定位客户" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var screen = StartWithCompany();
+            screen.Tap("Application");
+            screen.Tap("客户管理");
+            screen.Tap("right_bar_add_icon.png");
+            screen.Tap("ManualAddCustomer");
+            screen.Type("Customer FullName", name);
+            screen.Tap("FixLocation");
+            Assert.Contains("[editor TapToGetLocation: 30.2595,120.1305西湖]", screen.Tap("西湖"));
+            Assert.Contains("(toast) UploadSuccess", screen.Tap("Confirm"));
+
+            if (screen.WaitFor("[search").Contains("AddCustomer"))
+            {
+                screen.Back();
+            }
+            screen.Type("Search", name);
+            Assert.Contains($"{name}\n30.2595,120.1305西湖\n", screen.Tap(name));
+        }
+
+        [Fact]
         public void Out_sign_with_a_customer_picked_is_published_and_its_detail_shows_the_customer()
         {
             var screen = StartWithCompany();

@@ -207,7 +207,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
 
             foreach (OAAddCustomerCellTypeEnum cellEnum in new List<OAAddCustomerCellTypeEnum>
                 {OAAddCustomerCellTypeEnum.The, OAAddCustomerCellTypeEnum.Nature, OAAddCustomerCellTypeEnum.Type,
-                    OAAddCustomerCellTypeEnum.Address,
+                    OAAddCustomerCellTypeEnum.Location,
                     OAAddCustomerCellTypeEnum.Create, OAAddCustomerCellTypeEnum.Optional, OAAddCustomerCellTypeEnum.Phone,
                     OAAddCustomerCellTypeEnum.EMail, OAAddCustomerCellTypeEnum.Group, OAAddCustomerCellTypeEnum.Contact,
                     OAAddCustomerCellTypeEnum.Other})
@@ -696,7 +696,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
                     CustomerFieldCellAction(cellModel);
                     break;
                 }
-                case OAAddCustomerCellTypeEnum.Address:
+                case OAAddCustomerCellTypeEnum.Location:
                 {
                     await AsyncNavigatonTo("AmapNearByListPage", "IsShowSearchBar", false, false, true,
                         resultModel =>
