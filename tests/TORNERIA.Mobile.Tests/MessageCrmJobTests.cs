@@ -288,7 +288,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void J48_a_contact_added_by_hand_is_stored_and_listed()
+        public void J48_a_contact_added_by_hand_is_stored_and_listed_with_its_position_and_its_detail_keeps_the_profession()
         {
             var screen = Company();
             var name = Unique("联系人");
@@ -297,6 +297,8 @@ namespace TORNERIA.Mobile.Tests
             screen.Tap("right_bar_add_icon.png");
             screen.Tap("ManualAddContact");
             screen.Type("Name", name);
+            screen.Type("Postion", "销售总监");
+            screen.Type("Profession", "工程师");
             screen.Type("cellular", "13712345678");
             screen.Type("Company", name + "公司");
             Assert.Contains("(toast) UploadSuccess", screen.Tap("Confirm"));
@@ -306,8 +308,10 @@ namespace TORNERIA.Mobile.Tests
                 screen.Back();
             }
             var found = screen.Type("Search", name);
-            Assert.Contains($"- {name} | No Postion | 13712345678 | {name}公司", found);
+            Assert.Contains($"- {name} | 销售总监 | 13712345678 | {name}公司", found);
             Assert.DoesNotContain("陈经理", found);
+            screen.Tap(name);
+            Assert.Contains("Profession\n[entry : 工程师](read-only)\nPostion\n[entry : 销售总监](read-only)", screen.Tap("详细"));
         }
 
         [Fact]

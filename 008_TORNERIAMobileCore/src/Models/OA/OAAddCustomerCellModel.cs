@@ -382,7 +382,7 @@ namespace TORNERIA.Mobile.Core.Models.OA
                             CellType = cellType,
                             Title = AppResource.Postion,
                             PlaceHolder = input,
-                            ContentBinding = "Profession"
+                            ContentBinding = "Position"
                         };
                     }
                     break;
