@@ -350,7 +350,9 @@ public static class OaRoutes
             var rows = Rows(c, "OA").Where(d => !B(d, "IsDel") && Visible(d, u)
                 && (type == 0 || L(d, "OrderType") == type) && (string.IsNullOrEmpty(form) || form == "0" || S(d, "FormID") == form)
                 && (target == 0 || L(d, "UserSign") == target) && (string.IsNullOrEmpty(text) || (S(d, "Content") ?? "").Contains(text))
-                && AnyOf(r.Node("MeRelats"), x => Relates(c, d, u, x)) && AnyOf(r.Node("StatusRelats"), x => InStatus(d, x)));
+                && AnyOf(r.Node("MeRelats"), x => Relates(c, d, u, x)) && AnyOf(r.Node("StatusRelats"), x => InStatus(d, x))
+                // a customer's, contact's or project's page (AroundType 1, 2, 3): the documents naming it (attachment MediaType 6, 7, 8)
+                && (r.Long("AroundType") is not (1 or 2 or 3) || ((d["Attachments"] as JsonArray)?.Any(a => L(a, "MediaType") == r.Long("AroundType") + 5 && S(a, "BaseRef") == r.Str("AroundValue")) ?? false)));
             var res = Slip(rows, "UpdateTimeMS", r);
             res["PendingCount"] = Rows(c, "OA").Count(d => !B(d, "IsDel") && WaitsFor(d, u));
             return res;
@@ -545,6 +547,10 @@ public static class OaRoutes
         return Page(rows.Select(x => Shape(c, x)), r.Int("CurrentPage", 1), r.Int("PageSize", 20));
     }
 
+    /// <summary>A row's share users (stored as user numbers) as the app reads them: UserSign, UserName, IconUrl.</summary>
+    static JsonArray ShareUsers(Company c, JsonObject x) =>
+        new JsonArray(((x["ShareUsers"] as JsonArray)?.Select(n => (JsonNode)ViewUser(c, (int)L(n, null))).Where(v => v != null) ?? Enumerable.Empty<JsonNode>()).ToArray());
+
     static JsonNode Shape(Company c, JsonObject x)
     {
         var y = x.DeepClone().AsObject();
@@ -587,6 +593,7 @@ public static class OaRoutes
             var res = p.DeepClone().AsObject();
             res["Contacts"] = new JsonArray(Rows(c, "Contacts").Where(x => S(x, "CardCode") == S(p, "CardCode")).Select(x => Clone(x)).ToArray());
             res["OwnerName"] = c.User(L(p, "OwnerCode"))?.UserName;
+            res["ShareUsers"] = ShareUsers(c, p);
             res["IsConcern"] = Rows(c, "Concerns").Any(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == S(p, "CardCode"));
             return Ok(res);
         });
@@ -596,6 +603,7 @@ public static class OaRoutes
             if (p == null || !Sees(p, u)) return Fail("联系人不存在");
             var res = p.DeepClone().AsObject();
             res["OwnerName"] = c.User(L(p, "OwnerCode"))?.UserName;
+            res["ShareUsers"] = ShareUsers(c, p);
             return Ok(res);
         });
         foreach (var (kind, table, key) in new[] { ("Partner", "BPartners", "CardCode"), ("Contact", "Contacts", "ID") })
@@ -650,7 +658,7 @@ public static class OaRoutes
         var old = Rows(c, S(map, "Rows")).FirstOrDefault(x => L(x, "DocEntry") == docEntry);
         var n = row.DeepClone().AsObject();
         n["DocEntry"] = docEntry;
-        // a new row gets its key (FormTables' Key: a contact's ID, a project's PrjCode) from its document number, by which Entry finds
+        // a new row gets its key (FormTables' Key: a customer's CardCode, a contact's ID, a project's PrjCode) from its document number, by which Entry finds
         // it again, and its creator and time
         if (S(map, "Key") is string key) n[key] = old != null ? Clone(old[key]) : docEntry;
         n["UserSign"] = old != null ? L(old, "UserSign") : u.UserSign;

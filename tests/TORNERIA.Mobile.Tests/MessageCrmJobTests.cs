@@ -307,7 +307,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void J48_a_contact_added_by_hand_is_stored_and_listed()
+        public void J48_a_contact_added_by_hand_is_stored_and_listed_with_its_position_and_its_detail_keeps_the_profession()
         {
             var screen = Company();
             var name = Unique("联系人");
@@ -316,6 +316,8 @@ namespace TORNERIA.Mobile.Tests
             screen.Tap("right_bar_add_icon.png");
             screen.Tap("ManualAddContact");
             screen.Type("Name", name);
+            screen.Type("Postion", "销售总监");
+            screen.Type("Profession", "工程师");
             screen.Type("cellular", "13712345678");
             screen.Type("Company", name + "公司");
             Assert.Contains("(toast) UploadSuccess", screen.Tap("Confirm"));
@@ -325,8 +327,10 @@ namespace TORNERIA.Mobile.Tests
                 screen.Back();
             }
             var found = screen.Type("Search", name);
-            Assert.Contains($"- {name} | No Postion | 13712345678 | {name}公司", found);
+            Assert.Contains($"- {name} | 销售总监 | 13712345678 | {name}公司", found);
             Assert.DoesNotContain("陈经理", found);
+            screen.Tap(name);
+            Assert.Contains("Profession\n[entry : 工程师](read-only)\nPostion\n[entry : 销售总监](read-only)", screen.Tap("详细"));
         }
 
         [Fact]
@@ -388,13 +392,70 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void J50_a_customer_shared_with_two_colleagues_opens_again_with_both_in_its_share_tab()
+        {
+            var screen = Company();
+            screen.Tap("Application");
+            screen.Tap("客户管理");
+            screen.Tap("北京京北科技有限公司");
+            screen.Tap("khgx_add_btn.png");
+            screen.Tap("Colleague");
+            screen.Tap("张三");
+            screen.Tap("李四");
+            screen.Tap("Confirm");
+
+            screen.Back();
+            var shared = screen.Tap("北京京北科技有限公司");
+            Assert.Contains("# Union Follower\n- [icon_user_default.png 2] | 张三\n- [icon_user_default.png 3] | 李四\n", shared);
+        }
+
+        [Fact]
         public void J50_a_customers_contact_tab_lists_its_contacts()
         {
             var screen = Company();
             screen.Tap("Application");
             screen.Tap("客户管理");
             screen.Tap("上海华东贸易有限公司");
-            Assert.Contains("Contact\n- 陈经理 | ", screen.Tap("Contact"));
+            Assert.Contains("\n- 陈经理 | ", screen.Tap("Contact"));
+        }
+
+        [Fact]
+        public void J50_customer_contact_and_colleague_pages_list_their_documents_in_a_tab_per_document_module()
+        {
+            var screen = Company();
+            var (visit, other) = (Unique("回访任务"), Unique("任务"));
+            As("zhang", "POST", "/api/OA/V1/Create", new { OrderType = 6, Content = visit, ExecUser = 1, Attachments = new object[]
+            {
+                new { MediaType = 6, BaseRef = "C0001", Content = "上海华东贸易有限公司" }, new { MediaType = 7, BaseRef = "1", Content = "陈经理" },
+            } });
+            As("zhang", "POST", "/api/OA/V1/Create", new { OrderType = 6, Content = other, ExecUser = 1 });
+
+            screen.Tap("Application");
+            screen.Tap("客户管理");
+            Assert.Contains("\nContact\n", screen.Tap("上海华东贸易有限公司"));
+            screen.Tap("任务");
+            var customer = screen.WaitFor(visit);
+            Assert.Contains(visit, customer);
+            Assert.DoesNotContain(other, customer);
+            screen.Back();
+            screen.Back();
+
+            screen.Tap("联系人管理");
+            screen.Tap("陈经理");
+            screen.Tap("任务");
+            var contact = screen.WaitFor(visit);
+            Assert.Contains(visit, contact);
+            Assert.DoesNotContain(other, contact);
+            screen.Back();
+            screen.Back();
+
+            // the colleague card's header opens the colleague's page: all he wrote
+            screen.Tap("AddressList");
+            screen.Tap("示例科技有限公司");
+            screen.Tap("张三");
+            Assert.Contains("张三\n销售部\n职员\n", screen.Tap("icon_user_default.png"));
+            screen.Tap("任务");
+            Assert.Contains(other, screen.WaitFor(visit));
         }
 
         [Fact]
