@@ -171,7 +171,8 @@ namespace TORNERIA.Mobile.Tests
             s.Type("Please Input", photo);
             s.Type("Must Input", "9");
             s.Tap("oawrite_image.png");
-            Has(s.Tap("Album"), $"- [{photo}] | [ ]");
+            s.Tap("Album");
+            Has(s.WaitFor(photo), $"- [{photo}] | [ ]");
             Has(s.Tap(photo), $"- [{photo}] | [x]");
             Has(s.Tap("Confirm"), "费用报销", $"- [{photo}]");
             Has(s.Tap("Publish"), "(toast) Create Success Notice");

@@ -201,7 +201,8 @@ namespace TORNERIA.Mobile.Tests
             screen.Tap("Mine");
             screen.Tap("icon_user_default.png");
             Has(screen.Tap("HeadIcon"), "[Album]", "[TakePhoto]");
-            Has(screen.Tap("Album"), $"- [{photo}]");
+            screen.Tap("Album");
+            Has(screen.WaitFor(photo), $"- [{photo}]");
             var page = screen.Tap(photo);
             Has(page, "(toast) Change Success");
             var icon = page.Split('\n').SkipWhile(l => l != "HeadIcon").ElementAt(1);
