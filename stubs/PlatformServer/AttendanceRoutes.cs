@@ -2,6 +2,7 @@
 using System.Text.Json.Nodes;
 using static PlatformServer.Program;
 using static PlatformServer.CompanyRoutes;
+using static PlatformServer.OaRoutes;
 
 namespace PlatformServer;
 
@@ -172,7 +173,7 @@ public static class Attendance
             var x = c.User(r.Int("UserSign", u.UserSign)) ?? u;
             var (type, form) = (r.Long("OrderType"), r.Str("FormID"));
             int Count(DateTime d) => type == 0 ? Records(c, x.UserSign, d).Count : Rows(c, "OA").Count(o => !B(o, "IsDel") && L(o, "OrderType") == type
-                && L(o, "UserSign") == x.UserSign && (string.IsNullOrEmpty(form) || form == "0" || S(o, "FormID") == form) && (S(o, "CreateDate") ?? "").StartsWith(Day(d)));
+                && L(o, "UserSign") == x.UserSign && OfForm(o, form) && (S(o, "CreateDate") ?? "").StartsWith(Day(d)));
             return Page(Enumerable.Range(0, 7).Select(i => start.AddDays(i)).Select(d => (JsonNode)new JsonObject { ["DayOfWeek"] = (int)d.DayOfWeek, ["Count"] = Count(d) }), 1, 7);
         });
         Co(app, "POST", "/api/WifiSign/V1/YearSummary", (r, c, u) =>

@@ -347,12 +347,13 @@ public static class OaRoutes
             var form = r.Str("FormID");
             var target = r.Long("TargetUserSign");
             var text = r.Str("SearchText") ?? r.Str("SearchField1");
+            var (around, aroundValue) = (r.Long("AroundType"), r.Str("AroundValue"));
             var rows = Rows(c, "OA").Where(d => !B(d, "IsDel") && Visible(d, u)
-                && (type == 0 || L(d, "OrderType") == type) && (string.IsNullOrEmpty(form) || form == "0" || S(d, "FormID") == form)
+                && (type == 0 || L(d, "OrderType") == type) && OfForm(d, form)
                 && (target == 0 || L(d, "UserSign") == target) && (string.IsNullOrEmpty(text) || (S(d, "Content") ?? "").Contains(text))
                 && AnyOf(r.Node("MeRelats"), x => Relates(c, d, u, x)) && AnyOf(r.Node("StatusRelats"), x => InStatus(d, x))
                 // a customer's, contact's or project's page (AroundType 1, 2, 3): the documents naming it (attachment MediaType 6, 7, 8)
-                && (r.Long("AroundType") is not (1 or 2 or 3) || ((d["Attachments"] as JsonArray)?.Any(a => L(a, "MediaType") == r.Long("AroundType") + 5 && S(a, "BaseRef") == r.Str("AroundValue")) ?? false)));
+                && (around is not (1 or 2 or 3) || ((d["Attachments"] as JsonArray)?.Any(a => L(a, "MediaType") == around + 5 && S(a, "BaseRef") == aroundValue) ?? false)));
             var res = Slip(rows, "UpdateTimeMS", r);
             res["PendingCount"] = Rows(c, "OA").Count(d => !B(d, "IsDel") && WaitsFor(d, u));
             return res;
@@ -546,6 +547,9 @@ public static class OaRoutes
             .Where(x => r.Long("Status") == 0 || Math.Max(1, L(x, "ProjectStatus")) == r.Long("Status"));
         return Page(rows.Select(x => Shape(c, x)), r.Int("CurrentPage", 1), r.Int("PageSize", 20));
     }
+
+    /// <summary>Whether an OA document is of the form asked for (none, or "0": any form).</summary>
+    public static bool OfForm(JsonNode d, string form) => string.IsNullOrEmpty(form) || form == "0" || S(d, "FormID") == form;
 
     /// <summary>A row's share users (stored as user numbers) as the app reads them: UserSign, UserName, IconUrl.</summary>
     static JsonArray ShareUsers(Company c, JsonObject x) =>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Prism.Common;
 using Xamarin.Forms;
@@ -11,6 +12,16 @@ namespace TORNERIA.Mobile.Tests
     internal static class Finger
     {
         public static string NewText(string what) => what + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
+
+        /// <summary> Puts a new 1x1 picture in the phone's album (its shared Pictures folder); answers its file name </summary>
+        public static string AlbumPhoto(string what)
+        {
+            var photo = NewText(what).Replace(' ', '_') + ".png";
+            var album = Path.Combine(Environment.GetEnvironmentVariable("XDG_DATA_HOME"), "sdcard", "Pictures");
+            Directory.CreateDirectory(album);
+            File.WriteAllBytes(Path.Combine(album, photo), Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8BQDwAEhQGAhKmMIQAAAABJRU5ErkJggg=="));
+            return photo;
+        }
 
         public static void Has(string screen, params string[] texts)
         {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.IO;
 using System.Linq;
 using AndroidHost;
 using Prism.Common;
@@ -160,10 +159,7 @@ namespace TORNERIA.Mobile.Tests
         [Fact]
         public void Image_tile_picks_a_photo_of_the_album_for_the_approval()
         {
-            var photo = NewText("photo").Replace(' ', '_') + ".png";
-            var album = Path.Combine(Environment.GetEnvironmentVariable("XDG_DATA_HOME"), "sdcard", "Pictures");
-            Directory.CreateDirectory(album);
-            File.WriteAllBytes(Path.Combine(album, photo), Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8BQDwAEhQGAhKmMIQAAAABJRU5ErkJggg=="));
+            var photo = AlbumPhoto("photo");
             var s = Start();
             s.Tap("Application");
             s.Tap("审批");

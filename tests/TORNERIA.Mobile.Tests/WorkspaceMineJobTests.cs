@@ -193,10 +193,7 @@ namespace TORNERIA.Mobile.Tests
         [Fact]
         public void Profile_avatar_from_the_album_sex_and_birthday_are_saved_on_the_platform_and_shown_after_logging_in_again()
         {
-            var photo = NewText("face").Replace(' ', '_') + ".png";
-            var album = Path.Combine(Environment.GetEnvironmentVariable("XDG_DATA_HOME"), "sdcard", "Pictures");
-            Directory.CreateDirectory(album);
-            File.WriteAllBytes(Path.Combine(album, photo), Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8BQDwAEhQGAhKmMIQAAAABJRU5ErkJggg=="));
+            var photo = AlbumPhoto("face");
             var screen = _app.StartLoggedIn("13900000002");
             screen.Tap("Mine");
             screen.Tap("icon_user_default.png");
