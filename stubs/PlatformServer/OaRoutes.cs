@@ -337,6 +337,7 @@ public static class OaRoutes
             d["ReadCount"] = reads.Count;
             var res = d.DeepClone().AsObject();
             res["IsAllowDelete"] = L(d, "UserSign") == u.UserSign;
+            res["MePraise"] = (d["Praises"] as JsonArray)?.Any(x => L(x, "UserSign") == u.UserSign) ?? false;
             res["MeConcern"] = Rows(c, "Concerns").Any(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == S(d, "DocEntry"));
             return Ok(res);
         });
@@ -354,7 +355,14 @@ public static class OaRoutes
                 && AnyOf(r.Node("MeRelats"), x => Relates(c, d, u, x)) && AnyOf(r.Node("StatusRelats"), x => InStatus(d, x))
                 // a customer's, contact's or project's page (AroundType 1, 2, 3): the documents naming it (attachment MediaType 6, 7, 8)
                 && (around is not (1 or 2 or 3) || ((d["Attachments"] as JsonArray)?.Any(a => L(a, "MediaType") == around + 5 && S(a, "BaseRef") == aroundValue) ?? false)));
-            var res = Slip(rows, "UpdateTimeMS", r);
+            // each row says whether the asking user liked and follows it, as the detail does
+            var res = Slip(rows, "UpdateTimeMS", r, d =>
+            {
+                var x = Clone(d).AsObject();
+                x["MePraise"] = (d["Praises"] as JsonArray)?.Any(p => L(p, "UserSign") == u.UserSign) ?? false;
+                x["MeConcern"] = Rows(c, "Concerns").Any(f => L(f, "UserSign") == u.UserSign && S(f, "ObjCode") == S(d, "DocEntry"));
+                return x;
+            });
             res["PendingCount"] = Rows(c, "OA").Count(d => !B(d, "IsDel") && WaitsFor(d, u));
             return res;
         });

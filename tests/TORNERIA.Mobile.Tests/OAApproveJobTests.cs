@@ -156,7 +156,18 @@ namespace TORNERIA.Mobile.Tests
             s.Type("Let Me Say", "row note " + text);
             s.Tap("Publish");
             s.WaitFor("- UnDecide");
-            Has(s.Tap(text), "[Comment(1)] | [Praise(1)]", "row note " + text);
+            s.Tap("更多");
+            Assert.Contains("(toast) Concern Success", s.Tap("Concern"));
+            // reopened, the list and the detail show the like and the follow, and the next tap takes the like back
+            s.Back();
+            Has(s.Tap("Mine Recive"), text + "\n- Approvaler | 管理员\n- (1)\n- \n- [icon_oa_footer_comments.png] | Approval | [icon_oa_footer_praise_sel.png] | 1");
+            Assert.Contains("Cancel Concern", s.Tap("更多"));
+            s.Back();
+            Has(s.Tap(text), "[Comment(1)] | [Praise(1)]", "row note " + text, "[icon_oa_footer_praise_sel.png]");
+            Assert.Contains("Cancel Concern", s.Tap("More"));
+            s.Back();
+            Has(s.Tap("icon_oa_footer_praise_sel.png"), "[Praise(0)]", "[icon_oa_footer_praise_normal.png]");
+            Assert.Equal(0, (int)As("admin", "/api/OA/V1/List", new { SearchText = text })[0]["PraiseCount"]);
         }
 
         [Fact]
