@@ -686,9 +686,11 @@ public static class OaRoutes
         if (q == null) return Fail("查询不存在");
         // every sent parameter (the body's Params, else the body) whose name is a column filters on it (contains, without case)
         var args = (r.Node("Params") as JsonObject ?? r.Obj).Where(kv => kv.Value is JsonValue && !string.IsNullOrEmpty(kv.Value.ToString())).ToList();
-        // a query naming a FormID lists the open saved documents of that form: the first row of each with its DocEntry
-        var saved = S(q, "FormID") is string form ? new JsonArray(Rows(c, "Documents").Where(x => S(x, "FormID") == form && S(x, "Status") == "O")
-            .Select(x => { var row = DataRows(x["Data"] as JsonObject).First().DeepClone().AsObject(); row["DocEntry"] = L(x, "DocEntry"); return (JsonNode)row; }).ToArray()) : null;
+        // a query naming a FormID lists the open saved documents of that form and its OA documents (a form with comments is sent as one,
+        // its tables the DataSource text): the first row of each with its DocEntry
+        var saved = S(q, "FormID") is string form ? new JsonArray(Rows(c, "Documents").Where(x => S(x, "FormID") == form && S(x, "Status") == "O").Select(x => (x["Data"] as JsonObject, L(x, "DocEntry")))
+            .Concat(Rows(c, "OA").Where(x => S(x, "FormID") == form && !B(x, "IsDel") && S(x, "DataSource") is string ds && ds != "").Select(x => (JsonNode.Parse(S(x, "DataSource")) as JsonObject, L(x, "DocEntry"))))
+            .Select(x => { var row = DataRows(x.Item1).First().DeepClone().AsObject(); row["DocEntry"] = x.Item2; return (JsonNode)row; }).ToArray()) : null;
         var rows = (saved ?? q["Rows"] as JsonArray)?.OfType<JsonObject>().Where(row => args.All(a => row[a.Key] == null || row[a.Key].ToString().Contains(a.Value.ToString(), StringComparison.OrdinalIgnoreCase)))
             ?? Enumerable.Empty<JsonObject>();
         return Tables(queryID, Page(rows.Select(x => Clone(x)), page, size));

@@ -216,7 +216,18 @@ namespace TORNERIA.Mobile.Tests
             screen.Tap("All Vistor");
             Assert.Contains("- " + visit, screen.Tap("Mine Recive"));
             screen.Back();
-            Assert.Contains("拜访报告\ntoolbar: [right_bar_add_icon.png]", screen.Tap("Vistore Report"));
+            screen.Tap("Vistore Report");
+            Assert.Contains("拜访报告\ntoolbar: [right_bar_add_icon.png]\n\n[search Search: ]\n- 客户 | 上海华东贸易有限公司 | 拜访内容 | 新品推介", screen.WaitFor("新品推介"));
+            var customer = "客户" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            screen.Tap("right_bar_add_icon.png");
+            screen.Type("客户", customer);
+            screen.Tap("Save");
+            screen.Type("Please Input", "拜访" + customer);
+            Assert.Contains("Create Success Notice", screen.Tap("Publish"));
+            screen.WaitFor("拜访报告\ntoolbar: [right_bar_add_icon.png]");
+            screen.Back();
+            screen.Tap("Vistore Report");
+            Assert.Contains("- 客户 | " + customer + " | 拜访内容", screen.WaitFor(customer));
             screen.Back();
             screen.Back();
 

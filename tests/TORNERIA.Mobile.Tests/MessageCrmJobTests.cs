@@ -416,6 +416,7 @@ namespace TORNERIA.Mobile.Tests
             screen.Tap("Application");
             screen.Tap("客户管理");
             screen.Tap("上海华东贸易有限公司");
+            Assert.Contains("上海华东贸易有限公司\n上海市浦东新区世纪大道1号\n", screen.WaitFor("世纪大道"));
             Assert.Contains("\n- 陈经理 | ", screen.Tap("Contact"));
         }
 
