@@ -227,11 +227,27 @@ namespace TORNERIA.Mobile.Tests
             Assert.Contains("- " + summary, screen.Tap("Mine Recive"));
             screen.Back();
             Assert.Contains("- 姓名 | 张三 | 总结 | 3 | 平均分 | 86", screen.Tap("总结"));
+            Assert.Contains("- 姓名 | 张三 | 总结 | 3", screen.Tap("张三"));
             screen.Back();
             screen.Back();
 
             Assert.Contains("- 李四 | 客户回访单 | ", screen.Tap("客户回访单"));
             Assert.Contains("[Comment(0)] | [Praise(0)]", screen.Tap("回访北京京北科技有限公司：产品使用良好"));
+            var revisit = "回访" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            screen.Back();
+            screen.Tap("right_bar_add_icon.png");
+            screen.WaitFor("客户回访单\ntoolbar: [right_bar_add_icon.png]");
+            screen.Tap("right_bar_add_icon.png");
+            Assert.Contains("新建客户回访单", screen.WaitFor("回访内容"));
+            screen.Type("客户", "上海华东贸易有限公司");
+            screen.Tap("Save");
+            screen.Type("Please Input", revisit);
+            Assert.Contains("Create Success Notice", screen.Tap("Publish"));
+            screen.WaitFor("客户回访单\ntoolbar: [right_bar_add_icon.png]");
+            screen.Back();
+            screen.Back();
+            screen.Tap("客户回访单");
+            Assert.Contains("- " + revisit, screen.WaitFor(revisit));
         }
 
         [Fact]

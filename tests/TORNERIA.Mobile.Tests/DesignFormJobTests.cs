@@ -153,6 +153,7 @@ namespace TORNERIA.Mobile.Tests
             var list = s.WaitFor("2003");
             Has(list, "客户订单", "- 单号 | 2001 | 客户 | 上海华东贸易有限公司");
             Assert.DoesNotContain("北京京北科技有限公司", list);
+            Has(s.Tap("2001"), "客户订单", "- 单号 | 2001");
         }
 
         private Screen StartAsAdmin() => StartAs("13900000001", "管理员", "admin");
