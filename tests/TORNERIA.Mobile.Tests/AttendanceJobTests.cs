@@ -236,8 +236,6 @@ namespace TORNERIA.Mobile.Tests
             var revisit = "回访" + Guid.NewGuid().ToString("N").Substring(0, 6);
             screen.Back();
             screen.Tap("right_bar_add_icon.png");
-            screen.WaitFor("客户回访单\ntoolbar: [right_bar_add_icon.png]");
-            screen.Tap("right_bar_add_icon.png");
             Assert.Contains("新建客户回访单", screen.WaitFor("回访内容"));
             screen.Type("客户", "上海华东贸易有限公司");
             screen.Tap("Save");

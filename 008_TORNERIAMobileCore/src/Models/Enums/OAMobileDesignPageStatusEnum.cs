@@ -18,6 +18,7 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         // 005/007 的名称
         New = Add,
         NomoralCreate = Add,
+        OADocType = Add,
         CheckApproveHistory = Add,
         View = Brows,
         Check = Brows,
@@ -27,7 +28,6 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         ListBand = List,
         CellMobileDesign = List,
         Flow = List,
-        OADocType = List,
         ErpreportStatistical = List,
         MessageAlarm = AlertList,
     }
