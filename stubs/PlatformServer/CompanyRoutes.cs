@@ -376,13 +376,16 @@ public static class CompanyRoutes
         var x = Clone(m).AsObject();
         if (L(m, "ModuleType") == 2 && (m["SubItems"] as JsonArray)?.Count is null or 0)
             x["SubItems"] = new JsonArray(Rows(c, "Templates").Where(t => L(t, "OrderType") == L(m, "OAOrderType") && !(without?.Contains("Mobile_5_" + L(t, "TemplateID")) ?? false))
-                .Select(t => (JsonNode)new JsonObject
-                {
-                    ["ModuleCode"] = "Mobile_5_" + L(t, "TemplateID"), ["ModuleName"] = S(t, "Name"), ["ModuleType"] = 5, ["OAOrderType"] = L(t, "OrderType"),
-                    ["TemplateID"] = L(t, "TemplateID"), ["FormID"] = S(t, "FormID") ?? "", ["ImageUrl"] = S(t, "ImageUrl") ?? "", ["SystemModule"] = false,
-                }).ToArray());
+                .Select(TemplateItem).ToArray());
         return x;
     }
+
+    /// <summary>A template as a layout's sub-item.</summary>
+    public static JsonNode TemplateItem(JsonObject t) => new JsonObject
+    {
+        ["ModuleCode"] = "Mobile_5_" + L(t, "TemplateID"), ["ModuleName"] = S(t, "Name"), ["ModuleType"] = 5, ["OAOrderType"] = L(t, "OrderType"),
+        ["TemplateID"] = L(t, "TemplateID"), ["FormID"] = S(t, "FormID") ?? "", ["ImageUrl"] = S(t, "ImageUrl") ?? "", ["SystemModule"] = false,
+    };
 
     static HashSet<string> Codes(JsonArray a) => a.OfType<JsonObject>().SelectMany(x => new[] { x }.Concat((x["SubItems"] as JsonArray)?.OfType<JsonObject>() ?? Enumerable.Empty<JsonObject>())).Select(x => S(x, "ModuleCode")).ToHashSet();
 

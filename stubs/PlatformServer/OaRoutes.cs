@@ -434,6 +434,9 @@ public static class OaRoutes
             t["UserSign"] = u.UserSign;
             t["IsCustom"] = true;
             c.T("Templates").Add(Names(t));
+            // a saved layout of its creator takes it into its OA module of that order type, as an unsaved one gives it
+            foreach (var m in u.Layout?.OfType<JsonObject>().Where(m => L(m, "ModuleType") == 2 && L(m, "OAOrderType") == L(t, "OrderType")) ?? Enumerable.Empty<JsonObject>())
+                (m["SubItems"] ??= new JsonArray()).AsArray().Add(TemplateItem(t));
             return Ok(Clone(t));
         });
         Co(app, "POST", "/api/OA/V1/ModifyTemplate/{templateID}", (r, c, u) =>
@@ -447,6 +450,9 @@ public static class OaRoutes
             n["UserSign"] = L(t, "UserSign");
             n["IsCustom"] = B(t, "IsCustom");
             list[list.IndexOf(t)] = Names(n);
+            // the users' saved layouts show it changed, as an unsaved one does
+            foreach (var subs in c.Users.Where(x => x.Layout != null).SelectMany(x => x.Layout.OfType<JsonObject>()).Select(m => m["SubItems"] as JsonArray).Where(a => a != null))
+                foreach (var x in subs.OfType<JsonObject>().Where(x => L(x, "TemplateID") == L(t, "TemplateID")).ToList()) subs[subs.IndexOf(x)] = TemplateItem(n);
             return Ok(Clone(n));
         });
         Co(app, "DELETE", "/api/OA/V1/Template/{templateID}", (r, c, u) =>

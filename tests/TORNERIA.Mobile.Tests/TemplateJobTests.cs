@@ -20,6 +20,13 @@ namespace TORNERIA.Mobile.Tests
         {
             var name = "出差" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var s = OpenManage();
+            // a stop and start saves the admin's layout, which then takes in the new template
+            s.Hold("费用报销");
+            s.Tap("Template Stop");
+            s.WaitFor("费用报销 | Template Had Stop");
+            s.Hold("费用报销");
+            s.Tap("Template Start");
+            s.WaitFor("费用报销 | Template Had Start");
             Assert.Contains("Template Name", s.Tap("right_bar_add_icon.png"));
             s.Type("Template Name", name);
             // the users who may use it: a whole department, ticked in the picker
@@ -39,7 +46,14 @@ namespace TORNERIA.Mobile.Tests
             s.Type("Field Title PlaceHolder", "StartDate");
             Assert.Contains("[entry Field Title PlaceHolder: ]\nDate\n", s.Tap("Save"));
             s.Tap("Save");
-            Assert.Contains(name + " | Template Had", s.WaitFor(name));
+            Assert.Contains(name + " | Template Had Start", s.WaitFor(name));
+            // the 审批 home shows it, and it opens its write page with its date field
+            s.Back();
+            s.WaitFor("| " + name);
+            s.Tap(name);
+            Finger.Has(s.WaitFor("[Label]"), name + "\n示例科技有限公司\ntoolbar: [Publish]", "[editor Please Input: ]\n[Label]");
+            s.Back();
+            s.Tap("Manage");
 
             // editing loads the template the server stored and saves it renamed
             s.Hold(name);
