@@ -143,6 +143,13 @@ namespace TORNERIA.Mobile.Tests
             var list = s.WaitFor(text);
             Assert.Contains("Log Today Work:" + text, list);
             Assert.Contains("Log Tomorrow Plan:merge " + text, list);
+
+            // a colleague's journal written without a template shows each text under its title, in the list and in its detail
+            var journal = new[] { "- Log Today Summary | 核对十二月应收账款", "- Log Tomorrow Plan | 整理供应商对账单", "- Log Experience | 对账宜每周进行" };
+            s.Tap("Mine Recive");
+            Has(s.WaitFor("核对十二月应收账款"), journal);
+            s.Tap("核对十二月应收账款");
+            Has(s.WaitFor("[Comment("), journal.Prepend("- 李四 | ").ToArray());
         }
 
         [Fact]
