@@ -33,6 +33,20 @@ public static class OaRoutes
     static bool Read(JsonObject d, CUser u) => (d["Reads"] as JsonArray)?.Any(x => L(x, "UserSign") == u.UserSign) ?? false;
     static bool Follows(Company c, JsonObject d, CUser u) =>
         L(d, "FollowUser") == u.UserSign || Rows(c, "Concerns").Any(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == S(d, "DocEntry"));
+
+    /// <summary>The answer res for document d, with whether the asking user liked it (MePraise) and follows it (MeConcern).</summary>
+    static JsonObject Mine(Company c, JsonObject d, CUser u, JsonObject res)
+    {
+        res["MePraise"] = (d["Praises"] as JsonArray)?.Any(x => L(x, "UserSign") == u.UserSign) ?? false;
+        res["MeConcern"] = Rows(c, "Concerns").Any(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == S(d, "DocEntry"));
+        return res;
+    }
+
+    /// <summary>The entries of template t in the users' saved layouts, each with the sub-item list holding it.</summary>
+    static List<(JsonArray, JsonObject)> LayoutEntries(Company c, JsonObject t) =>
+        c.Users.Where(x => x.Layout != null).SelectMany(x => x.Layout.OfType<JsonObject>()).Select(m => m["SubItems"] as JsonArray).Where(a => a != null)
+            .SelectMany(subs => subs.OfType<JsonObject>().Where(x => L(x, "TemplateID") == L(t, "TemplateID")).Select(x => (subs, x))).ToList();
+
     static bool TaskOpen(JsonObject d) => L(d, "Status") is not (TaskCancel or TaskFinish or TaskScored or TaskClose);
     static bool Overdue(JsonObject d) => DateTime.TryParse(S(d, "FinishDate"), out var f) && f.Year > 1 && f < DateTime.Now;
 
@@ -337,9 +351,7 @@ public static class OaRoutes
             d["ReadCount"] = reads.Count;
             var res = d.DeepClone().AsObject();
             res["IsAllowDelete"] = L(d, "UserSign") == u.UserSign;
-            res["MePraise"] = (d["Praises"] as JsonArray)?.Any(x => L(x, "UserSign") == u.UserSign) ?? false;
-            res["MeConcern"] = Rows(c, "Concerns").Any(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == S(d, "DocEntry"));
-            return Ok(res);
+            return Ok(Mine(c, d, u, res));
         });
         // ---- I4 list, I5 count, C18 list from a message title ----
         Co(app, "POST", "/api/OA/V1/List", (r, c, u) =>
@@ -356,13 +368,7 @@ public static class OaRoutes
                 // a customer's, contact's or project's page (AroundType 1, 2, 3): the documents naming it (attachment MediaType 6, 7, 8)
                 && (around is not (1 or 2 or 3) || ((d["Attachments"] as JsonArray)?.Any(a => L(a, "MediaType") == around + 5 && S(a, "BaseRef") == aroundValue) ?? false)));
             // each row says whether the asking user liked and follows it, as the detail does
-            var res = Slip(rows, "UpdateTimeMS", r, d =>
-            {
-                var x = Clone(d).AsObject();
-                x["MePraise"] = (d["Praises"] as JsonArray)?.Any(p => L(p, "UserSign") == u.UserSign) ?? false;
-                x["MeConcern"] = Rows(c, "Concerns").Any(f => L(f, "UserSign") == u.UserSign && S(f, "ObjCode") == S(d, "DocEntry"));
-                return x;
-            });
+            var res = Slip(rows, "UpdateTimeMS", r, d => Mine(c, d, u, Clone(d).AsObject()));
             res["PendingCount"] = Rows(c, "OA").Count(d => !B(d, "IsDel") && WaitsFor(d, u));
             return res;
         });
@@ -459,8 +465,7 @@ public static class OaRoutes
             n["IsCustom"] = B(t, "IsCustom");
             list[list.IndexOf(t)] = Names(n);
             // the users' saved layouts show it changed, as an unsaved one does
-            foreach (var subs in c.Users.Where(x => x.Layout != null).SelectMany(x => x.Layout.OfType<JsonObject>()).Select(m => m["SubItems"] as JsonArray).Where(a => a != null))
-                foreach (var x in subs.OfType<JsonObject>().Where(x => L(x, "TemplateID") == L(t, "TemplateID")).ToList()) subs[subs.IndexOf(x)] = TemplateItem(n);
+            foreach (var (subs, x) in LayoutEntries(c, t)) subs[subs.IndexOf(x)] = TemplateItem(n);
             return Ok(Clone(n));
         });
         Co(app, "DELETE", "/api/OA/V1/Template/{templateID}", (r, c, u) =>
@@ -470,8 +475,7 @@ public static class OaRoutes
             if (L(t, "UserSign") != u.UserSign && !u.IsAdmin) return Fail("只能删除自己的模板");
             c.T("Templates").Remove(t);
             // the template leaves the users' layouts with it
-            foreach (var subs in c.Users.Where(x => x.Layout != null).SelectMany(x => x.Layout.OfType<JsonObject>()).Select(m => m["SubItems"] as JsonArray).Where(a => a != null))
-                foreach (var x in subs.OfType<JsonObject>().Where(x => L(x, "TemplateID") == L(t, "TemplateID")).ToList()) subs.Remove(x);
+            foreach (var (subs, x) in LayoutEntries(c, t)) subs.Remove(x);
             return Ok(true);
         });
         Co(app, "GET", "/api/OA/V1/ExpType", (r, c, u) => Ok(Clone(c.T("ExpTypes"))));
