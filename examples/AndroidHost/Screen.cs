@@ -285,7 +285,9 @@ namespace AndroidHost
             var targets = _targets.Where(can).OrderBy(t => t.Low).ToList();
             return targets.FirstOrDefault(t => t.Text == text)
                 ?? targets.FirstOrDefault(t => string.Equals(t.Text, text, StringComparison.OrdinalIgnoreCase))
-                ?? targets.FirstOrDefault(t => t.Text.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
+                ?? targets.FirstOrDefault(t => t.Text.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0)
+                // "TEXT N": the Nth of the taps that show TEXT, as an image's "NAME N"
+                ?? (Regex.Match(text, @"^(.+) (\d+)$") is { Success: true } m ? targets.Where(t => t.Text == m.Groups[1].Value).ElementAtOrDefault(int.Parse(m.Groups[2].Value) - 1) : null);
         }
 
         /// <summary>The screen as it is now.</summary>

@@ -378,7 +378,7 @@ public static class OaRoutes
             var docs = Rows(c, "Messages").Where(x => L(x, "UserSign") == u.UserSign && !B(x, "Deleted") && L(x, "MessageType") == r.Long("MessageType")
                     && (string.IsNullOrEmpty(r.Str("BaseType")) || S(x, "BaseType") == r.Str("BaseType")))
                 .Select(x => Doc(c, L(x, "DocEntry"))).Where(d => d != null).Distinct();
-            return Slip(docs, "UpdateTimeMS", r);
+            return Slip(docs, "UpdateTimeMS", r, d => Mine(c, d, u, Clone(d).AsObject()));
         });
         // ---- C19 comments on my documents and @me; C20 their counts ----
         Co(app, "POST", "/api/OA/V1/CommentMeList", (r, c, u) =>

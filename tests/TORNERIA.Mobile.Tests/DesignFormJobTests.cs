@@ -140,6 +140,8 @@ namespace TORNERIA.Mobile.Tests
             Has(zhang.WaitFor("用章 " + seal), $"- 印章 | {seal}", "\n- 新建用章申请\n");
             Has(zhang.Tap("用章 " + seal), "Approvaler | 张三", "icon_oa_footer_approve.png", "\n- 新建用章申请\n");
             Has(zhang.Tap("印章"), "用章申请详情", $"[entry : {seal}](read-only)");
+            zhang.Back();
+            Has(zhang.Tap("新建用章申请 4"), "用章申请详情", $"[entry : {seal}](read-only)");
         }
 
         [Fact]

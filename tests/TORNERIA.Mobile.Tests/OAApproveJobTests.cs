@@ -163,6 +163,11 @@ namespace TORNERIA.Mobile.Tests
             Has(s.Tap("Mine Recive"), text + "\n- Approvaler | 管理员\n- (1)\n- \n- [icon_oa_footer_comments.png] | Approval | [icon_oa_footer_praise_sel.png] | 1");
             Assert.Contains("Cancel Concern", s.Tap("更多"));
             s.Back();
+            // so does the list opened from the approval message, where the detail opens
+            s.Back();
+            s.Back();
+            s.Tap("Message");
+            Has(s.Tap("审批"), text + "\n- Approvaler | 管理员\n- (1)\n- \n- [icon_oa_footer_comments.png] | Approval | [icon_oa_footer_praise_sel.png] | 1");
             Has(s.Tap(text), "[Comment(1)] | [Praise(1)]", "row note " + text, "[icon_oa_footer_praise_sel.png]");
             Assert.Contains("Cancel Concern", s.Tap("More"));
             s.Back();

@@ -187,6 +187,17 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
 			ConfigContentArrayInfo();
 		});
 
+		public Command SelectItemCommand => new Command(async t => {
+			// A link row opens what it links to: an approval's form, the base document or a target document.
+			var cell = t as OACellModel;
+			if (cell?.LinkTargetType == "Approve")
+				MobileDesignCellCommand.Execute(cell);
+			else if (cell?.LinkTargetType == "Connect")
+				await AsyncNavigatonTo(PageName.OABillDetailPage, new OABaseModel { OrderType = (OAOrderType)int.Parse(cell.BaseType), DocEntry = cell.BaseEntry });
+			else if (cell?.TargetModel != null)
+				await AsyncNavigatonTo(PageName.OABillDetailPage, new OABaseModel { OrderType = (OAOrderType)cell.TargetModel.TargetType, DocEntry = cell.TargetModel.TargetEntry });
+		});
+
 		public Command DetailDelOrCommentCommand => new Command(t => {
 			var model = t as OADetailCommentModel;
 			if (model != null)
