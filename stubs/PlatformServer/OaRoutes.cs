@@ -31,14 +31,15 @@ public static class OaRoutes
         || (L(d, "OrderType") != OrderApprove && !Recipients(d).Any());
 
     static bool Read(JsonObject d, CUser u) => (d["Reads"] as JsonArray)?.Any(x => L(x, "UserSign") == u.UserSign) ?? false;
-    static bool Follows(Company c, JsonObject d, CUser u) =>
-        L(d, "FollowUser") == u.UserSign || Rows(c, "Concerns").Any(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == S(d, "DocEntry"));
+    static bool Follows(Company c, JsonObject d, CUser u) => L(d, "FollowUser") == u.UserSign || Concerned(c, S(d, "DocEntry"), u);
+    /// <summary>Whether the user follows what code names (table Concerns: a document, customer, contact or project)</summary>
+    static bool Concerned(Company c, string code, CUser u) => Rows(c, "Concerns").Any(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == code);
 
     /// <summary>The answer res for document d, with whether the asking user liked it (MePraise) and follows it (MeConcern).</summary>
     static JsonObject Mine(Company c, JsonObject d, CUser u, JsonObject res)
     {
         res["MePraise"] = (d["Praises"] as JsonArray)?.Any(x => L(x, "UserSign") == u.UserSign) ?? false;
-        res["MeConcern"] = Rows(c, "Concerns").Any(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == S(d, "DocEntry"));
+        res["MeConcern"] = Concerned(c, S(d, "DocEntry"), u);
         return res;
     }
 
@@ -543,7 +544,7 @@ public static class OaRoutes
         1 => L(x, "UserSign") == u.UserSign,
         2 => c.User((int)L(x, "OwnerCode"))?.Leader == u.UserSign,
         3 => (x["ShareUsers"] as JsonArray)?.Any(n => L(n, null) == u.UserSign) ?? false,
-        4 or 11 => Rows(c, "Concerns").Any(f => L(f, "UserSign") == u.UserSign && S(f, "ObjCode") == S(x, key)),
+        4 or 11 => Concerned(c, S(x, key), u),
         5 or 9 => L(x, "OwnerCode") == u.UserSign,
         _ => true
     };
@@ -616,7 +617,7 @@ public static class OaRoutes
             res["Contacts"] = new JsonArray(Rows(c, "Contacts").Where(x => S(x, "CardCode") == S(p, "CardCode")).Select(x => Clone(x)).ToArray());
             res["OwnerName"] = c.User(L(p, "OwnerCode"))?.UserName;
             res["ShareUsers"] = ShareUsers(c, p);
-            res["IsConcern"] = Rows(c, "Concerns").Any(x => L(x, "UserSign") == u.UserSign && S(x, "ObjCode") == S(p, "CardCode"));
+            res["IsConcern"] = Concerned(c, S(p, "CardCode"), u);
             return Ok(res);
         });
         Co(app, "GET", "/api/MasterData/V1/ContactHome/{code}", (r, c, u) =>
