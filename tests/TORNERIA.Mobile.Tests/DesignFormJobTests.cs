@@ -34,8 +34,13 @@ namespace TORNERIA.Mobile.Tests
             s.Tap("OK");
             s.Type("门店", store);
             Assert.Contains("Create Success Notice", s.Tap("Save"));
+            s.WaitFor("toolbar: [right_bar_add_icon.png]");
 
-            Has(OpenList().WaitFor(store), $"- 门店 | {store} | 得分 | 88");
+            var list = OpenList();
+            Has(list.WaitFor(store), $"- 门店 | {store} | 得分 | 88");
+            list.Back();
+            list.Tap("Mine");
+            Assert.DoesNotContain("新建巡店记录", list.Tap("Drafts"));
         }
 
         [Fact]
@@ -129,9 +134,15 @@ namespace TORNERIA.Mobile.Tests
             var s = OpenList("用章申请");
             s.Tap("right_bar_add_icon.png");
             s.Type("印章", seal);
+            s.Back();
+            s.Back();
+            s.Tap("Mine");
+            s.Tap("Drafts");
+            Has(s.Tap("新建用章申请"), $": {seal}]");
             Has(s.Tap("Save"), "[entry Please Choose: 张三](read-only)");
             s.Type("Please Input", "用章 " + seal);
             Has(s.Tap("Publish"), "Create Success Notice");
+            Assert.DoesNotContain("新建用章申请", s.WaitFor("toolbar: [Empty]"));
 
             var zhang = StartAsZhang();
             zhang.Tap("Application");

@@ -1831,7 +1831,11 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                 {
                     if (addDataBack.Code == 0)
                     {
-
+                        _paramsModel.IsChangedForDraft = false;
+                        if (!string.IsNullOrEmpty(_paramsModel.DraftID))
+                        {
+                            await DraftModel.DeleteDraft(_paramsModel.DraftID);
+                        }
                         await ToastHelper.ShowToastSuccessAsync(AppResource.Create_Success_Notice);
                         await AsyncGoBack(_paramsModel.DataSource);
                     }
@@ -1907,6 +1911,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
             model.OAIconUrl = _paramsModel.OAIconUrl;
             model.NeedScore = _paramsModel.ProjectModel.NeedScore;
             model.UseFormIDGetProject = _paramsModel.UseFormIDGetProject;
+            model.DraftID = _paramsModel.DraftID;
             await AsyncNavigatonTo(nameof(OAWritePage), model, transCallBack: (t) => { });
         }
 
@@ -1952,6 +1957,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
             model.ProjectCode = _paramsModel.ProjectCode;
             model.OAIconUrl = _paramsModel.OAIconUrl;
             model.UseFormIDGetProject = _paramsModel.UseFormIDGetProject;
+            model.DraftID = _paramsModel.DraftID;
             await AsyncNavigatonTo(nameof(OAWritePage), model, transCallBack: (t) => { });
         }
 
