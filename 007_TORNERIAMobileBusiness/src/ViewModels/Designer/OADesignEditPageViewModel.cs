@@ -1832,10 +1832,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                     if (addDataBack.Code == 0)
                     {
                         _paramsModel.IsChangedForDraft = false;
-                        if (!string.IsNullOrEmpty(_paramsModel.DraftID))
-                        {
-                            await DraftModel.DeleteDraft(_paramsModel.DraftID);
-                        }
+                        await DraftModel.DeleteDraft(_paramsModel.DraftID);
                         await ToastHelper.ShowToastSuccessAsync(AppResource.Create_Success_Notice);
                         await AsyncGoBack(_paramsModel.DataSource);
                     }
