@@ -184,6 +184,7 @@ namespace TORNERIA.Mobile.Tests
                 Assert.All(forms.Where(f => f != form), f => Assert.DoesNotContain(f, list));
             }
             screen.Back();
+            screen.WaitFor("张三: " + post);
 
             // the forum's Un Read tab lists the new posts; the one read is listed under Had Read, the other not
             Assert.Contains("BBS", screen.Tap("张三: " + post));
