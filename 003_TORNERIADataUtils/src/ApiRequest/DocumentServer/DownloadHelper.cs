@@ -193,6 +193,7 @@ namespace TORNERIA.DataUtils.ApiRequest.DocumentServer
                         // already running finish.
                         if (this.ErrorBlocks.Count >= 1)
                         {
+                            ThreadDispose();
                             break;
                         }
 
@@ -303,8 +304,8 @@ namespace TORNERIA.DataUtils.ApiRequest.DocumentServer
 
                     var data = await this.GetAsync(from, to);
                     // A response shorter than the requested range counts as a failure and is
-                    // retried. A longer response, such as a full 200 reply, is written in full
-                    // from the block's offset.
+                    // retried. A full 200 reply is first cut to the requested range; any other
+                    // longer response is written in full from the block's offset.
                     if (data.Length < ((to - from) + 1))
                     {
                         throw new Exception("数据长度错误!");
@@ -352,7 +353,15 @@ namespace TORNERIA.DataUtils.ApiRequest.DocumentServer
                 throw new Exception("StatusCode Error：" + res.StatusCode);
             }
 
-            return await res.Content.ReadAsByteArrayAsync();
+            var bytes = await res.Content.ReadAsByteArrayAsync();
+            if (res.StatusCode == HttpStatusCode.OK && bytes.Length > to)
+            {
+                var part = new byte[(to - from) + 1];
+                Array.Copy(bytes, from, part, 0, part.Length);
+                return part;
+            }
+
+            return bytes;
         }
 
         /// <summary> 结果解析 </summary>
