@@ -12,7 +12,7 @@ namespace TORNERIA.DataUtils.Converter
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer) => writer.WriteValue((bool)value ? 1 : 0);
 
         //反序列化时将int转换成bool
-        public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer) => reader.Value == null ? false : reader.Value.ToString() == "1";
+        public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer) => reader.Value == null ? false : reader.TokenType == JsonToken.Boolean ? (bool)reader.Value : reader.Value.ToString() == "1";
 
         /// <summary>
         /// Only exact bool is claimed, so bool? properties are not handled by this converter.
