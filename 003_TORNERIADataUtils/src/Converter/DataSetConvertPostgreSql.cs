@@ -2,6 +2,7 @@ using TORNERIA.DataUtils.Helper;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 
@@ -397,10 +398,9 @@ namespace TORNERIA.DataUtils.Converter
                         }
                         else
                         {
-                            // Numbers go in unquoted through ToString, which follows the current
-                            // culture, so a culture using a comma decimal separator changes the
-                            // literal.
-                            value = dr[column, DataRowVersion.Original].ToString();
+                            // Numbers go in unquoted and are formatted with the invariant culture,
+                            // so the decimal separator is always a period.
+                            value = Convert.ToString(dr[column, DataRowVersion.Original], CultureInfo.InvariantCulture);
                         }
 
                     }
@@ -436,7 +436,7 @@ namespace TORNERIA.DataUtils.Converter
                             }
                             else
                             {
-                                value = dr[column, DataRowVersion.Original].ToString();
+                                value = Convert.ToString(dr[column, DataRowVersion.Original], CultureInfo.InvariantCulture);
                             }
                         }
                         else
@@ -468,7 +468,7 @@ namespace TORNERIA.DataUtils.Converter
                             }
                             else
                             {
-                                value = dr[column].ToString();
+                                value = Convert.ToString(dr[column], CultureInfo.InvariantCulture);
                             }
                         }
                     }
@@ -501,7 +501,7 @@ namespace TORNERIA.DataUtils.Converter
                         }
                         else
                         {
-                            value = dr[column].ToString();
+                            value = Convert.ToString(dr[column], CultureInfo.InvariantCulture);
                         }
 
 
