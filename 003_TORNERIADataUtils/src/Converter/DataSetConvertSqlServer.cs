@@ -50,11 +50,11 @@ namespace TORNERIA.DataUtils.Converter
 				string strSqlType;
 				if (dcType == typeof(string) || dcType == typeof(TimeSpan))
 				{
-					// MaxLength is -1 when no limit is set. Lengths over 7999 also map to MAX,
-					// even though NVARCHAR(n) only allows up to 4000.
+					// MaxLength is -1 when no limit is set. Lengths over 4000 also map to MAX,
+					// since NVARCHAR(n) only allows up to 4000.
 					if (dc.MaxLength == -1)
 						strSqlType = " NVARCHAR(MAX) COLLATE DATABASE_DEFAULT";
-					else if (dc.MaxLength > 7999)
+					else if (dc.MaxLength > 4000)
 						strSqlType = " NVARCHAR(MAX) COLLATE DATABASE_DEFAULT";
 					else if (dc.MaxLength == 1)
 						strSqlType = " CHAR(1)";
@@ -242,7 +242,7 @@ namespace TORNERIA.DataUtils.Converter
 					datetimetmp.Add(ns, "");
 				else if (dc.DataType == typeof(DateTimeOffset))
 					datetimeOffsettmp.Add(ns, "");
-				else if (dc.DataType == typeof(string) || dc.DataType == typeof(TimeSpan))
+				else if (dc.DataType == typeof(string) || dc.DataType == typeof(TimeSpan) || dc.DataType == typeof(Guid))
 					stringtmp.Add(ns, "");
 				else if (dc.DataType == typeof(char))
 					charTmp.Add(ns, "");
@@ -273,12 +273,11 @@ namespace TORNERIA.DataUtils.Converter
 			var paramstmp = new string[n];
 
 			System.Data.DataRow[] tmpRows;
-			// dt.Select() with no filter returns rows in their current order and excludes deleted
-			// rows, so deleted rows only show up when a condition selects them.
+			// Current rows and deleted rows are both selected, so deleted rows are handled below.
 			if (string.IsNullOrEmpty(condition))
-				tmpRows = dt.Select();
+				tmpRows = dt.Select(string.Empty, string.Empty, DataViewRowState.CurrentRows | DataViewRowState.Deleted);
 			else
-				tmpRows = dt.Select(condition);
+				tmpRows = dt.Select(condition, string.Empty, DataViewRowState.CurrentRows | DataViewRowState.Deleted);
 
 			// The first row, and the first row after each 900-row batch, uses the full "INSERT
 			// INTO ... VALUES (...)" template. Later rows use the ",(...)" template so they join
