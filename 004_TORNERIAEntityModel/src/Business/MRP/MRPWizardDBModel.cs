@@ -334,7 +334,7 @@ namespace TORNERIA.EntityModel.Business.MRP
     /// <summary>
     /// Mrp向导销售订单标记类
     /// </summary>
-    [TableInfo("T_OINV")]
+    [TableInfo("T_ORDR")]
     public class MRPWizardMarkOrderModel
     {
         /// <summary>
