@@ -16,6 +16,7 @@ namespace TORNERIA.EntityModel.Business.OA.OABase
         /// <summary>
         /// OA单据
         /// </summary>
+        [ColumnInfo(PrimaryKey = true)]
         public long DocEntry { get; set; }
         /// <summary>
         /// OA单据类型
@@ -75,8 +76,8 @@ namespace TORNERIA.EntityModel.Business.OA.OABase
         /// <returns></returns>
         public bool Equals(OaReadRecordModel x, OaReadRecordModel y)
         {
-            // Matches on DocEntry, OrderType and UserSign. DocEntry is compared here but is not
-            // one of the columns marked as primary key. Null on either side is not equal.
+            // Matches on DocEntry, OrderType and UserSign, the columns marked as primary key.
+            // Null on either side is not equal.
             return (x != null) && (y != null)
                                && (x.DocEntry == y.DocEntry)
                                && (x.OrderType == y.OrderType)
