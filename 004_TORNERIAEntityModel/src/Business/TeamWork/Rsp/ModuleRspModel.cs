@@ -69,14 +69,17 @@ namespace TORNERIA.EntityModel.Business.TeamWork.Rsp
             get => templateList ?? new List<ModuleTemplateModel>();
             set
             {
-                // Clears the list currently held before the reference is swapped. A list assigned
-                // earlier is emptied here, including the caller's own instance.
-                templateList.Clear();
+                // Swaps the reference only. A list assigned earlier is left untouched, including
+                // the caller's own instance.
                 if (value != null)
                 {
                     // The assigned list is kept by reference, not copied, and caller changes show
-                    // through. Assigning null leaves the previous list cleared and in place.
+                    // through. Assigning null replaces the previous list with a new empty one.
                     templateList = value;
+                }
+                else
+                {
+                    templateList = new List<ModuleTemplateModel>();
                 }
             }
         }
