@@ -498,14 +498,14 @@ namespace TORNERIA.EntityModel.CalcDocument
                                     lineSum = currPriceAfVATFrgn * (vatRate / 100) / (1 + vatRate / 100) * (docMaster.DocDpmRate / 100);
                                     vatSumFrgn = calcContext.Round(lineSum, FieldType.Sum);
                                     vatSumCurr = calcContext.Round(vatSumFrgn * LineCurrencyRate, FieldType.Sum);
+                                    VatSum = vatSumCurr;
                                 }
                                 else
                                 {
                                     vatSumFrgn = calcContext.Round(currPriceAfVATFrgn * (vatRate / 100) / (1 + vatRate / 100) * (1 - docDiscountPercent / 100), FieldType.Sum);
                                     vatSumCurr = calcContext.Round(vatSumFrgn * LineCurrencyRate, FieldType.Sum);
-                                    // VatSum is set only in the non-prepayment path. For a
-                                    // prepayment order in this branch, VatSum keeps its previous
-                                    // value while the row gets vatSumCurr.
+                                    // VatSum takes the same value that the row gets as
+                                    // vatSumCurr.
                                     VatSum = vatSumCurr;
                                     // Dividing the discounted VAT back by (1 - discount) gives the
                                     // undiscounted VAT, which is subtracted from the gross to get
