@@ -412,7 +412,7 @@ namespace TORNERIA.EntityModel.CalcDocument
                     }
                     else
                     {
-                        fieldname = "DrawnSumFc";
+                        fieldname = "GrossFc";
                     }
                 }
                 return fieldname;
@@ -920,7 +920,7 @@ namespace TORNERIA.EntityModel.CalcDocument
         /// target, then settles any remaining rounding gap.
         /// </summary>
         public void UpdateDocTotal(decimal value) {	
-            decimal expTotal = ((this.Expense == null) ? decimal.Zero : ((this.Expense.GetLineTotal() + 
+            decimal expTotal = ((this.Expense == null) ? decimal.Zero : ((this.Expense.GetTableFieldSumTotal(this.ExpenseTotalField) + 
                 this.Expense.GetTableFieldSumTotal(this.LineVatSumField))));
             // TotalDiff is the target minus expenses and their VAT, so only the line part of the
             // total is fitted to the target.
@@ -983,7 +983,7 @@ namespace TORNERIA.EntityModel.CalcDocument
                 // rebuilt from the adjusted local value, and the method ends here.
                 if (GetPriceMode() == PriceModeType.UnitPrice) {
                     decimal t1 = DataSetHelper.GetFieldValue<decimal>(drDetail, "LineTotal", false);
-                    t1 = t1 + -diffValue;
+                    t1 = t1 + -diffValue * DocCurrencyRate;
                     drDetail["LineTotal"] = _calcContext.Round(t1,FieldType.Sum);
                     // Dividing by SysCurrencyRate converts local to system currency, e.g. 700 / 7
                     // = 100.
