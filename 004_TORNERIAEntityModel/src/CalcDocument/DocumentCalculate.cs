@@ -600,7 +600,7 @@ namespace TORNERIA.EntityModel.CalcDocument
                 // of 1000 gives DiscPrcnt 5.
                 SF_BefDiscTotal = Round(Details.Sum(c => c.LineTotal), FieldType.Sum);
                 //折扣百分比
-                DiscPrcnt = Round(DiscSum / SF_BefDiscTotal * 100m, FieldType.Rate);
+                DiscPrcnt = SF_BefDiscTotal == decimal.Zero ? DiscPrcnt : Round(DiscSum / SF_BefDiscTotal * 100m, FieldType.Rate);
                 //本位币金额
                 DiscSumSy = Round(DiscSum / SysRate, FieldType.Sum);
                 //外币金额
@@ -626,7 +626,7 @@ namespace TORNERIA.EntityModel.CalcDocument
                 //电子币金额
                 DiscSum = Round(DiscSumFC * DocRate, FieldType.Sum);
                 //本位币金额
-                DiscSumSy = Round(RoundDifFC * DocRate / DocRate, FieldType.Sum);
+                DiscSumSy = Round(DiscSumFC * DocRate / SysRate, FieldType.Sum);
             }
             // Lines are recalculated so that tax is based on the new discount before the totals
             // are rebuilt.
@@ -853,16 +853,16 @@ namespace TORNERIA.EntityModel.CalcDocument
                 if (DocSourceCurrency != DocSourceCurrencyType.Local)
                 {
                     // In gross mode, the currencies other than the source are scaled from the line
-                    // gross totals by DiscPrcnt as it stands here.
-                    DocTotal = Round(Details.Sum(c => c.GTotal) * DiscPrcnt / 100, FieldType.Sum);
+                    // gross totals by the share left after DiscPrcnt as it stands here.
+                    DocTotal = Round(Details.Sum(c => c.GTotal) * (1 - decDisc), FieldType.Sum);
                 }
                 if (DocSourceCurrency != DocSourceCurrencyType.BPCurrency)
                 {
-                    DocTotalFC = Round(Details.Sum(c => c.GTotalFC) * DiscPrcnt / 100, FieldType.Sum);
+                    DocTotalFC = Round(Details.Sum(c => c.GTotalFC) * (1 - decDisc), FieldType.Sum);
                 }
                 if (DocSourceCurrency != DocSourceCurrencyType.System)
                 {
-                    DocTotalSy = Round(Details.Sum(c => c.GTotalSC) * DiscPrcnt / 100, FieldType.Sum);
+                    DocTotalSy = Round(Details.Sum(c => c.GTotalSC) * (1 - decDisc), FieldType.Sum);
                 }
             }
         }
