@@ -425,11 +425,11 @@ namespace TORNERIA.EntityModel.CalcDocument
                 return;
             _isChanged = true;
             var inQuantity = Quantity;
-            // Without a price before discount the line total itself is used as the price, so the
-            // discount works out to 0 for quantity 1.
-            if (PriceBefDi == 0)
-                PriceBefDi = GetLineTotal();
             if (inQuantity == 0) inQuantity = 1;
+            // Without a price before discount the line total per unit is used as the price, so the
+            // discount works out to 0.
+            if (PriceBefDi == 0)
+                PriceBefDi = DocMaster.Round(GetLineTotal() / inQuantity,FieldType.Price);
             if (PriceBefDi == 0)
             {
                 DiscPrcnt = 100;
@@ -613,7 +613,7 @@ namespace TORNERIA.EntityModel.CalcDocument
                         // instead.
                         GTotal = VatSum + LineTotal;
                         GTotalSC = DocMaster.Round(GTotal / DocMaster.SysRate,FieldType.Sum);
-                        GTotalFC = DocMaster.IsWriteFc ? DocMaster.Round(GTotal * DocMaster.DocRate,FieldType.Sum) : 0;
+                        GTotalFC = DocMaster.IsWriteFc ? DocMaster.Round(GTotal / DocMaster.DocRate,FieldType.Sum) : 0;
                     }
                     else
                     {
@@ -659,6 +659,8 @@ namespace TORNERIA.EntityModel.CalcDocument
 
                 // Prices are back-calculated from the new totals per unit and undiscounted, which
                 // needs a discount below 100 percent.
+                if (discPrcnt == 0)
+                    return;
                 if (DocMaster.PriceMode == PriceModeType.UnitPrice)
                 {
                     GPBefDisc = DocMaster.Round(GetLineGTotal() * DocMaster.DocRate / Rate / inQuantity / discPrcnt,FieldType.Price);
