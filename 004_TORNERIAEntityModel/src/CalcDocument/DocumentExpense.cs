@@ -198,7 +198,7 @@ namespace TORNERIA.EntityModel.CalcDocument
 			this.VatSumSy = this.DocMaster.Round((this.LineTotal * this.VatPrcnt / 100) * this.DocMaster.SysRate, FieldType.Sum);
 			// The foreign VAT is filled only when IsWriteFc is set; otherwise it is forced to
 			// zero.
-			this.VatSumFrgn = this.DocMaster.IsWriteFc ? this.DocMaster.Round((this.LineTotal * this.VatPrcnt / 100) * this.DocMaster.DocRate, FieldType.Sum) : Decimal.Zero;
+			this.VatSumFrgn = this.DocMaster.IsWriteFc ? this.DocMaster.Round((this.LineTotal * this.VatPrcnt / 100) / this.DocMaster.DocRate, FieldType.Sum) : Decimal.Zero;
 		}
 
 		public void ModifyLineTotal()
