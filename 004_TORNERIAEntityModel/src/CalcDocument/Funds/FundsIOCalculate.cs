@@ -204,7 +204,7 @@ namespace TORNERIA.EntityModel.CalcDocument.Funds
             // The lines are re-derived for the new rate first, so the totals are computed from
             // updated line values.
             Details.ForEach(c => c.Modify());
-            DetailAccounts.ForEach(c => c.ModifyCurrency());
+            DetailAccounts.ForEach(c => { c.ModifyCurrency(); c.ModifyLineTotal(); });
             AcceptChanged();
         }
     }
