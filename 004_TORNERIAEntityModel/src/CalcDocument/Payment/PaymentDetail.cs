@@ -381,11 +381,11 @@ namespace TORNERIA.EntityModel.CalcDocument.Payment
             this.SF_Rounddiff = this.DocMaster.Round(dr.GetFieldValue<decimal>("SF_Rounddiff"), EnumConfig.FieldType.Sum);
             this.SF_VatApplied = this.DocMaster.Round(dr.GetFieldValue<decimal>("SF_VatApplied"), EnumConfig.FieldType.Sum);
             this.SF_SumApplied = this.DocMaster.Round(dr.GetFieldValue<decimal>("SF_SumApplied"), EnumConfig.FieldType.Sum);
-            // The tax percentage is rounded with the Rate precision while SF_SysRate below is
-            // rounded with the Sum precision.
+            // The tax percentage and SF_SysRate below are both rounded with the Rate
+            // precision.
             this.SF_VatPrcnt = this.DocMaster.Round(dr.GetFieldValue<decimal>("SF_VatPrcnt"), EnumConfig.FieldType.Rate);
             this.SF_ExpiredSum = this.DocMaster.Round(dr.GetFieldValue<decimal>("SF_ExpiredSum"), EnumConfig.FieldType.Sum);
-            this.SF_SysRate = this.DocMaster.Round(dr.GetFieldValue<decimal>("SF_SysRate"), EnumConfig.FieldType.Sum);
+            this.SF_SysRate = this.DocMaster.Round(dr.GetFieldValue<decimal>("SF_SysRate"), EnumConfig.FieldType.Rate);
             // SF_SysRate is a divisor in AdjustSum, so 0 becomes 1 here to keep those divisions
             // from throwing.
             if (this.SF_SysRate == 0)
