@@ -562,9 +562,9 @@ namespace TORNERIA.EntityModel.CalcDocument.SelfOrder
             decimal vatSum;
             decimal appliedSum = this.GetRowFieldDecimalValue(this.drvMaster, this.AppliedSumField, TORNERIA.EntityModel.Enums.Config.FieldType.Sum);
             decimal useDownPayment = this.GetRowFieldDecimalValue(this.drvMaster, this.UseDownPaymentField, TORNERIA.EntityModel.Enums.Config.FieldType.Sum);
-            // Unlike CalcTotal, this assumes that the SF_PaidSum and SF_OpenPaidSum columns exist,
-            // and the indexer throws if either is missing.
-            decimal paidSum = this.GetRowFieldDecimalValue(this.drvMaster, "SF_PaidSum", TORNERIA.EntityModel.Enums.Config.FieldType.Sum);
+            // As in CalcTotal, a missing SF_PaidSum column counts as zero paid and SF_OpenPaidSum
+            // is written only when present.
+            decimal paidSum = this.drvMaster.Table.Columns.Contains("SF_PaidSum") ? this.GetRowFieldDecimalValue(this.drvMaster, "SF_PaidSum", TORNERIA.EntityModel.Enums.Config.FieldType.Sum) : decimal.Zero;
             decimal openApplied = value - appliedSum - useDownPayment - paidSum;
             decimal closedSum = this.GetRowFieldDecimalValue(this.drvMaster, this.ClosedSumField, TORNERIA.EntityModel.Enums.Config.FieldType.Sum);
             decimal openPaidSum = openApplied - closedSum;
@@ -607,7 +607,10 @@ namespace TORNERIA.EntityModel.CalcDocument.SelfOrder
             this.drvMaster["DocTotalFC"] = (this.IsWriteFc ? this.calcContext.Round(value, TORNERIA.EntityModel.Enums.Config.FieldType.Sum) : decimal.Zero);
             this.drvMaster["OpenApplied"] = this.calcContext.Round(openApplied * this.DocRate, TORNERIA.EntityModel.Enums.Config.FieldType.Sum);
             this.drvMaster["OpenAppliedFC"] = (this.IsWriteFc ? this.calcContext.Round(openApplied, TORNERIA.EntityModel.Enums.Config.FieldType.Sum) : decimal.Zero);
-            this.drvMaster["SF_OpenPaidSum"] = this.calcContext.Round(openPaidSum, TORNERIA.EntityModel.Enums.Config.FieldType.Sum);
+            if (this.drvMaster.Table.Columns.Contains("SF_OpenPaidSum"))
+            {
+                this.drvMaster["SF_OpenPaidSum"] = this.calcContext.Round(openPaidSum, TORNERIA.EntityModel.Enums.Config.FieldType.Sum);
+            }
             this.drvMaster.EndEdit();
         }
         /// <summary>
