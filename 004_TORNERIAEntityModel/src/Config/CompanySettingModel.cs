@@ -176,7 +176,7 @@ namespace TORNERIA.EntityModel.Config
 
                 if (PercentDec == 0)//百分比
                 {
-                    fieldTypeFormat.PercentFormat = "###,###,###,###,###,###";
+                    fieldTypeFormat.PercentFormat = "###,###,###,###,###,##0";
                 }
                 else
                 {
@@ -184,7 +184,7 @@ namespace TORNERIA.EntityModel.Config
                 }
                 if (PercentDec == 0)//百分比
                 {
-                    fieldTypeFormat.PercentSymbol = "###,###,###,###,###,###%";
+                    fieldTypeFormat.PercentSymbol = "###,###,###,###,###,##0%";
                 }
                 else
                 {
@@ -323,7 +323,7 @@ namespace TORNERIA.EntityModel.Config
                     case FieldType.Percent:
                         {
                             var dsp = ConvertHelper.ConvertType<decimal>(objValue);
-                            return dsp.ToString(string.IsNullOrEmpty(mask) ? FieldTypeFormat.PriceFormat : mask);
+                            return dsp.ToString(string.IsNullOrEmpty(mask) ? FieldTypeFormat.PercentFormat : mask);
                         }
                     case FieldType.PercentSymbol:
                         {
