@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using TORNERIA.EntityModel.Enums.Config;
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
 using MessagePack;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -186,23 +187,38 @@ namespace TORNERIA.EntityModel.Config
                 if (listControl == null)
                 {
                     listControl = new ObservableCollection<ControlSettingModel>();
+                    listControl.CollectionChanged += OnControlsChanged;
                 }
                 return listControl;
             }
             set
             {
                 // Assigning null is allowed. The next read replaces it with a fresh empty
-                // collection, so a null assignment acts as a reset. The ID lookup cache is left
-                // stale by this.
+                // collection, so a null assignment acts as a reset. The ID lookup cache is reset
+                // by this.
+                if (listControl != null)
+                {
+                    listControl.CollectionChanged -= OnControlsChanged;
+                }
                 listControl = value;
+                if (listControl != null)
+                {
+                    listControl.CollectionChanged += OnControlsChanged;
+                }
+                _oDictControls = null;
             }
         }
 
         /// <summary>
         /// This is a lazy cache for GetControlSetting(string), keyed by ControlID. It is filled on
-        /// first use and never rebuilt.
+        /// first use and cleared whenever Controls changes.
         /// </summary>
         Dictionary<string, ControlSettingModel> _oDictControls = null;
+
+        private void OnControlsChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            _oDictControls = null;
+        }
 
         /// <summary>
         /// 按照控件ID获取配置
@@ -216,9 +232,9 @@ namespace TORNERIA.EntityModel.Config
             if (string.IsNullOrWhiteSpace(controlID)) {
                 return null;
             }
-            // The lookup dictionary is built once, on the first call, from whatever Controls holds
-            // at that moment. Controls added or removed afterwards, or a new list assigned through
-            // the setter, are not seen by this overload, because the cache is never reset.
+            // The lookup dictionary is built on the first call after Controls last changed, from
+            // whatever Controls holds at that moment. Adding or removing controls, or assigning a
+            // new list through the setter, resets the cache.
             if (_oDictControls == null) {
                 // ToDictionary throws when two controls share the same ControlID, and also when
                 // any ControlID is null. A duplicate ID in the configuration therefore surfaces
