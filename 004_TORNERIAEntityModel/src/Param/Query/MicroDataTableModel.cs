@@ -169,6 +169,7 @@ namespace TORNERIA.EntityModel.Param.Query
             }
             else if (typeof(T) == typeof(DateTimeOffset))
             {
+                if (rowValue is DateTimeOffset) return (T)rowValue;
                 var arrValues = rowValue.ToString().Split(",");
                 return ConvertHelper.ConvertType<T>(new DateTimeOffset(long.Parse(arrValues[0]), new TimeSpan(long.Parse(arrValues[1]))));
             }
