@@ -116,15 +116,18 @@ namespace TORNERIA.Mobile.ViewModels.Application
             // Zero means no company is chosen, so there is nothing to load.
             if (curChooseCompanyID == 0)
             {
+                IsRefreshing = false;
                 return;
             }
 
+            int tRequestCompanyID = curChooseCompanyID;
             this._companyModel = await CompanyService.GetCompanyAsync(curChooseCompanyID);
             // A company with no logged-in user gets a prompt title, and its list is left as it
             // was.
-            if (this._companyModel.LoginUser == null)
+            if (this._companyModel == null || this._companyModel.LoginUser == null)
             {
                 Title = AppResource.PleaseChooseLoginedCompany;
+                IsRefreshing = false;
                 return;
             }
 
@@ -178,6 +181,11 @@ namespace TORNERIA.Mobile.ViewModels.Application
 
             //2.网络请求
             var tLoginAndFollowResult = await ApplicationService.GetTeamworkUserLayout(this._companyModel);
+            // A reply for a company that is no longer chosen is dropped; the newer load fills the list.
+            if (tRequestCompanyID != curChooseCompanyID)
+            {
+                return;
+            }
             var success = tLoginAndFollowResult.hasGet;
             List<MobileMoudleItemModel> tAllMoudleModels = tLoginAndFollowResult.Item2;
             bool isAddOwnModel = false;
