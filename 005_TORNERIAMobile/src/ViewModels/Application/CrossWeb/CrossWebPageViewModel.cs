@@ -190,14 +190,14 @@ namespace TORNERIA.Mobile.ViewModels.Application.CrossWeb
                         if (String.IsNullOrEmpty(requestURLModel.PostData)) //get请求
                         {
                             object getValue = await ApiClient.GetAsync<object>(requestURLModel.URL,
-                                MediaFormatterType.Json, 0, "", _urlModel.CompanyModel.LoginUser?.Token);
+                                MediaFormatterType.Json, 0, "", TokenForURL(requestURLModel.URL));
                             SendDataToJS(CrossWebTypeEnum.RequestData, getValue);
                         }
                         else //Post请求
                         {
                             object postValue = await ApiClient.PostAsync<object>(requestURLModel.URL,
                                 requestURLModel.PostData, MediaFormatterType.Json, false, 0, "", "",
-                                _urlModel.CompanyModel.LoginUser?.Token);
+                                TokenForURL(requestURLModel.URL));
                             SendDataToJS(CrossWebTypeEnum.RequestData, postValue);
                         }
 
@@ -217,6 +217,26 @@ namespace TORNERIA.Mobile.ViewModels.Application.CrossWeb
                 }
                     break;
             }
+        }
+
+        //仅向与当前页面或公司服务器同一主机的地址附带Token
+        private string TokenForURL(string url)
+        {
+            if (Uri.TryCreate(url, UriKind.Absolute, out Uri target) && !string.IsNullOrEmpty(target.Host))
+            {
+                if (!IsSameHost(target, _urlModel.URL) && !IsSameHost(target, _urlModel.CompanyModel.WebServer))
+                {
+                    return null;
+                }
+            }
+
+            return _urlModel.CompanyModel.LoginUser?.Token;
+        }
+
+        private static bool IsSameHost(Uri target, string address)
+        {
+            return Uri.TryCreate(address, UriKind.Absolute, out Uri other) &&
+                   string.Equals(target.Host, other.Host, StringComparison.OrdinalIgnoreCase);
         }
 
         //Native主动发消息给H5
@@ -340,7 +360,7 @@ namespace TORNERIA.Mobile.ViewModels.Application.CrossWeb
         //获取定位
         private void QueryCurLocation()
         {
-            if (_amapModel != null)
+            if (_amapModel != null && remberWebType != CrossWebTypeEnum.SingleReLocate)
             {
                 HandleAddressInfo(_amapModel);
             }
