@@ -87,8 +87,8 @@ namespace TORNERIA.Mobile.ViewModels.Application.Knowledge
 
         /// <summary>
         /// Records the folder as current, fetches and caches its contents, then makes the view
-        /// re-read ContentArray. A folder already in fileDic is not fetched again, so a refresh on
-        /// it only re-reads the cache. This is async void, so callers do not wait.
+        /// re-read ContentArray. A folder already in fileDic is not fetched again; pull to refresh
+        /// drops the cached entry first. This is async void, so callers do not wait.
         /// </summary>
         private async void StartWebRequest(long chooseFolderID)
         {
@@ -153,6 +153,7 @@ namespace TORNERIA.Mobile.ViewModels.Application.Knowledge
             {
                 return new Command((t) =>
                 {
+                    fileDic.Remove(remberFileID);
                     StartWebRequest(remberFileID);
                 });
             }
@@ -374,7 +375,11 @@ namespace TORNERIA.Mobile.ViewModels.Application.Knowledge
                 transM.FormID = "38001";
 
                 // Looks in the folder requested last. If no file ID matches, FileModel stays null.
-                var allFile = fileDic[remberFileID];
+                FolderDBModel allFile;
+                if (!fileDic.TryGetValue(remberFileID, out allFile) || allFile == null)
+                {
+                    return;
+                }
 
                 foreach (var item in allFile.Files)
                 {
