@@ -190,6 +190,11 @@ namespace TORNERIA.Mobile.ViewModels.Application.Template
         /// </summary>
         private async void StartUpLoadInfo()
         {
+            if (_templateModel == null)
+            {
+                return;
+            }
+
             if (string.IsNullOrEmpty(_templateModel.TemplateName))
             {
                 ToastHelper.ShowToastError(AppResource.Please_Input + AppResource.Template_Name);
