@@ -346,6 +346,10 @@ namespace TORNERIA.Mobile.ViewModels.Application.Template
                             ToastHelper.HideLoading();
                             UpdateLayoutUIInfo();
                         }
+                        else
+                        {
+                            ToastHelper.HideLoading();
+                        }
                     }
                     else
                     {
@@ -354,6 +358,10 @@ namespace TORNERIA.Mobile.ViewModels.Application.Template
                         {
                             ToastHelper.HideLoading();
                             UpdateLayoutUIInfo();
+                        }
+                        else
+                        {
+                            ToastHelper.HideLoading();
                         }
                     }
                 }
@@ -410,6 +418,10 @@ namespace TORNERIA.Mobile.ViewModels.Application.Template
                     if (item.ModuleCode == _transModel.ModuleCode)
                     {
                         _transModel = item;
+                        if (_transModel.SubItems == null)
+                        {
+                            _transModel.SubItems = new List<MobileMoudleItemModel>();
+                        }
                         foreach (var subItem in _transModel.SubItems)
                         {
                             subItem.ImageUrl = subItem.ImageUrl == null ? null : URLCategory.URLAddress(subItem.ImageUrl, _companyModel);
