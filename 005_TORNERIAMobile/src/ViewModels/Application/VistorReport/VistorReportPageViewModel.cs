@@ -70,8 +70,8 @@ namespace TORNERIA.Mobile.ViewModels.Application.VistorReport
             }
             var secondArray = new SAPGroupArrayModel() { GroupTitle = AppResource.Application };
             var app = new OAIconModuleModel(OAIconModuleEnum.VistorReport, "icon_synergy_code_2_23_0.png", AppResource.Vistore_Report);
-            // Needs a module item to have been passed already; with none, this line throws.
-            if(!string.IsNullOrEmpty(_moudleItem.ImageUrl))
+            // Uses the module item's image when one has been passed; otherwise the default icon stays.
+            if(!string.IsNullOrEmpty(_moudleItem?.ImageUrl))
             {
                 app.ImageUrl = _moudleItem.ImageUrl;
             }
