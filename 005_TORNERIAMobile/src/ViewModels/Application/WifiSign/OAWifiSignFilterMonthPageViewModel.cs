@@ -26,10 +26,11 @@ namespace TORNERIA.Mobile.ViewModels.Application.WifiSign
 
 
         /// <summary>
-        /// Guards StartWebRequest so that only one request runs at a time; while it is set, further
-        /// page or refresh requests are dropped rather than queued.
+        /// Guards StartWebRequest so that only one page request runs at a time; while it is set, further
+        /// later-page requests are dropped, and a page-1 request replaces the one in flight.
         /// </summary>
         private bool isReadDataing = false;
+        private int _requestVersion = 0;
         /// <summary>
         /// Only ever reset to false here, so the isReadOver check in UpKRefreshCommand never stops
         /// paging and paging ends only when the last row is no longer reached.
@@ -83,9 +84,10 @@ namespace TORNERIA.Mobile.ViewModels.Application.WifiSign
         /// </summary>
         private async void StartWebRequest(int currentPage =1)
         {
-            if (isReadDataing)
+            if (isReadDataing && currentPage != 1)
                 return;
             isReadDataing = true;
+            var requestVersion = ++_requestVersion;
 
             if(currentPage==1)
             {
@@ -103,6 +105,8 @@ namespace TORNERIA.Mobile.ViewModels.Application.WifiSign
             // If the call returns null or a null Result, the old list stays as it is but the busy
             // and refreshing flags are still cleared below.
             var respData = await WifiSignService.StatMonthAsync(_companyModel,queryModel);
+            if (requestVersion != _requestVersion)
+                return;
 
 
             if (respData != null && respData.Result != null)
@@ -241,8 +245,10 @@ namespace TORNERIA.Mobile.ViewModels.Application.WifiSign
             if ((int)t != ContentArray.Count - 1)
                 return;
 
-            // The counter is increased before the call, so a request dropped by the busy guard
-            // still moves the counter past a page that was never loaded.
+            // The counter is increased only when no request is running, so the busy guard never
+            // drops a request after the counter has moved.
+            if (isReadDataing)
+                return;
             StartWebRequest(++_currentPageNum);
         });
 
