@@ -23,6 +23,7 @@ namespace TORNERIA.Mobile.ViewModels.Application.WifiSign
         private CompanyModel _companyModel;
         private DateTime _curDateTime = DateTime.Now;
         private DateTime _selDate = DateTime.Now;
+        private int _requestVersion;
 
         #region 绑定成员变量
         private List<OACalendarModel> _calendarList;
@@ -90,8 +91,11 @@ namespace TORNERIA.Mobile.ViewModels.Application.WifiSign
             // The old day's records are cleared before the await, so the list stays empty if the
             // reply is null or has no items.
             ContentArray = new List<OAWifiSignModel>();
+            var requestVersion = ++_requestVersion;
 
             var respData = await WifiSignService.RecordGetAsync(_companyModel,queryModel);
+            if (requestVersion != _requestVersion)
+                return;
 
 
 
