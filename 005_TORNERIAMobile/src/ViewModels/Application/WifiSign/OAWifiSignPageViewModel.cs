@@ -440,6 +440,11 @@ namespace TORNERIA.Mobile.ViewModels.Application.WifiSign
                         //根据是否是更新打卡位置确认是否是新打卡
                         PopSignSuccessNotice(updateIndex != -1);
                     }
+                    else
+                    {
+                        ToastHelper.HideLoading();
+                        ToastHelper.ShowToastError(AppResource.UploadFailed);
+                    }
                 }
             }
         }
