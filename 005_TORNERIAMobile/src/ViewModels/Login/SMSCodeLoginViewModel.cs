@@ -335,11 +335,13 @@ namespace TORNERIA.Mobile.ViewModels.Login
                         infoModel.Region, infoModel.PhoneNum, infoModel.SMSCode, infoModel.ValidCode);
                     if (result == null)
                     {
+                        ToastHelper.HideLoading();
                         ToastHelper.ShowToastError(AppResource.NetRequestFailed);
                         return;
                     }
                     if (result.Code != 0)
                     {
+                        ToastHelper.HideLoading();
                         ToastHelper.ShowToastError(result.Msg);
                         return;
                     }
@@ -373,6 +375,10 @@ namespace TORNERIA.Mobile.ViewModels.Login
                     model.Password = AESEncryptor.PlatformEncrypt(Password, "AES_KEY_PLACEHOLDER_32_CHARACTER", "0001020304050607");
                     await CompanyService.SaveAsync(model);
                     await AsyncGoBack("1", infoModel.UseModalNavigation);
+                }
+                else
+                {
+                    ToastHelper.ShowToastError(changeResult == null ? AppResource.NetRequestFailed : changeResult.Msg);
                 }
 
                 return;
