@@ -368,6 +368,11 @@ namespace TORNERIA.Mobile.ViewModels.Login
                     ToastHelper.HideLoading();
                     await AsyncGoBack(companyInfo.First().ID, false, 0, true);
                 }
+                else
+                {
+                    ToastHelper.HideLoading();
+                    ToastHelper.ShowToastError("返回公司为空");
+                }
             }
             catch (Exception ex)
             {
