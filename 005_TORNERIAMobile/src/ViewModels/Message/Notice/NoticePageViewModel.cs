@@ -253,7 +253,7 @@ namespace TORNERIA.Mobile.ViewModels.Message.Notice
                         ToastHelper.ShowToastError(result.Msg);
                         return;
                     }
-                    else if (result.Result != null && result.Result.Count == 0)
+                    else if (result.Result == null || result.Result.Count == 0)
                     {
                         ToastHelper.ShowToastError(AppResource.NotFindPrintTemplate);
                         return;
