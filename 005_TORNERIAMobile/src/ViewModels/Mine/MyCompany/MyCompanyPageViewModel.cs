@@ -110,6 +110,7 @@ namespace TORNERIA.Mobile.ViewModels.Mine.MyCompany
                 {
                     modelList[0].IsSelected = true;
                 }
+                _selIndex = 0;
                 CompanyInfoData = modelList;
             }
             return true;
@@ -143,11 +144,11 @@ namespace TORNERIA.Mobile.ViewModels.Mine.MyCompany
         /// </summary>
         private void UpdateUI()
         {
-            ScrollViewIsVisible = CompanyInfoData.Count > 0;
+            ScrollViewIsVisible = CompanyInfoData?.Count > 0;
             // The selector strip is shown only when there is more than one organisation to pick
             // from.
-            CollectionViewIsVisible = CompanyInfoData.Count > 1;
-            if(CompanyInfoData.Count == 0)
+            CollectionViewIsVisible = CompanyInfoData?.Count > 1;
+            if(CompanyInfoData == null || CompanyInfoData.Count == 0)
             {
                 return;
             }
