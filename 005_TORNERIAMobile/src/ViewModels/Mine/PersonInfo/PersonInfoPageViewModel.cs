@@ -647,6 +647,7 @@ namespace TORNERIA.Mobile.ViewModels.Mine.PersonInfo
                                 ToastHelper.ShowLoading(AppResource.Changing);
                                 // The working copy is changed before the request, and only the
                                 // edited field is touched.
+                                string oldQQ = curCompanyUserInfo.QQ, oldEmail = curCompanyUserInfo.Email, oldName = curCompanyUserInfo.UserName;
                                 if (cType == PersonInfoPageEnum.QQ)
                                 {
                                     curCompanyUserInfo.QQ = cValue;
@@ -662,12 +663,19 @@ namespace TORNERIA.Mobile.ViewModels.Mine.PersonInfo
 
                                 ApiItemResult<bool> bdd = await MineNetService.SaveCompanyUserInfoAsync(currentCompany, curCompanyUserInfo);
                                 ToastHelper.HideLoading();
-                                if (bdd.Code == 0)
+                                if (bdd != null && bdd.Code == 0)
                                 {
                                     ToastHelper.ShowToastSuccess(AppResource.Change_Success);
                                     // The reload after a save brings in the server's version of
                                     // the company rows.
                                     UpdateContent();
+                                }
+                                else
+                                {
+                                    curCompanyUserInfo.QQ = oldQQ;
+                                    curCompanyUserInfo.Email = oldEmail;
+                                    curCompanyUserInfo.UserName = oldName;
+                                    ToastHelper.ShowToastError(bdd == null ? AppResource.NetRequestFailed : bdd.Msg);
                                 }
                             }
                         }
