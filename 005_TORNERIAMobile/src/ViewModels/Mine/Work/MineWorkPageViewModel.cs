@@ -108,8 +108,8 @@ namespace TORNERIA.Mobile.ViewModels.Mine.Work
 
         private async void StartWebRequest(bool upSlide = false) 
         {
-            // Guards against overlapping loads; a search, refresh or tab change while a load runs
-            // is dropped, not queued.
+            // Guards against overlapping loads; a search or refresh while a load runs is dropped,
+            // not queued. A tab change is picked up when the running load returns.
             if (this.isReadDataing == true)
             {
                 return;
@@ -136,6 +136,12 @@ namespace TORNERIA.Mobile.ViewModels.Mine.Work
             }
             var dataResult = await MineNetService.GetMyWorkList(this._companyModel,
                                                                 queryParams);
+            if (queryParams.WorkType != (MyWorkType)this._selIndex)
+            {
+                this.isReadDataing = false;
+                this.StartWebRequest();
+                return;
+            }
             if (dataResult != null)
             {
                 this._isReadOver = dataResult.ReadOver;
