@@ -121,7 +121,7 @@ namespace TORNERIA.Mobile.Droid.Service
             if (mModel.Contains("xiaomi") && ShouldMiInit())
             {
                 mipushReceiver = new MiPushMessageReceiver();
-                curTivity.RegisterReceiver(mipushReceiver, new Android.Content.IntentFilter("com.xiaomi.mipush.RECEIVE_MESSAGE"));
+                curTivity.ApplicationContext.RegisterReceiver(mipushReceiver, new Android.Content.IntentFilter("com.xiaomi.mipush.RECEIVE_MESSAGE"));
                 MiPushClient.RegisterPush(curTivity, "YOUR_MIPUSH_APP_ID", "YOUR_MIPUSH_APP_KEY");
                 return;
             }
@@ -153,7 +153,7 @@ namespace TORNERIA.Mobile.Droid.Service
             else if (mModel.Contains("vivo"))
             {
                 receiver = new PushMessageReceiverImpl();
-                curTivity.RegisterReceiver(receiver, new Android.Content.IntentFilter("com.vivo.pushclient.action.RECEIVE"));
+                curTivity.ApplicationContext.RegisterReceiver(receiver, new Android.Content.IntentFilter("com.vivo.pushclient.action.RECEIVE"));
                 // The Vivo reg ID is read and uploaded only after TurnOnPush reports state 1.
                 PushClient.GetInstance(curTivity.ApplicationContext).TurnOnPush(new VIVOPushActionListener(t =>
                 {
@@ -222,15 +222,17 @@ namespace TORNERIA.Mobile.Droid.Service
         public void LoginOut()
         {
             var curTivity = CurActivityManager.GetInstance().GetCurrentActivity();
-            // Receivers are unregistered on the current activity, so it must be the same one that
-            // registered them, or Android throws.
+            // Receivers are registered and unregistered on the application context, so the current
+            // activity need not be the one that registered them.
             if (receiver != null)
             {
-                curTivity.UnregisterReceiver(receiver);
+                curTivity.ApplicationContext.UnregisterReceiver(receiver);
+                receiver = null;
             }
             if (mipushReceiver != null)
             {
-                curTivity.UnregisterReceiver(mipushReceiver);
+                curTivity.ApplicationContext.UnregisterReceiver(mipushReceiver);
+                mipushReceiver = null;
             }
 
             try
