@@ -947,9 +947,11 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
             {
                 config.Add(AppResource.Delete, () => 
                 {
-                    // Delete only swaps the display to the placeholder image. UploadValue and the
-                    // data source are not changed here.
+                    // Delete swaps the display to the placeholder image and clears the stored
+                    // value in the data source.
                     oaColumnBandModel.DisValue = "oa_write_add_image.png";
+                    oaColumnBandModel.UploadValue = "";
+                    UpdatePublicDataSource(oaColumnBandModel);
                 });
             }
             config.SetCancel(AppResource.Cancel);
@@ -1050,7 +1052,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                                 FormatSearchModel = serchM,
                                 CompanyModel = _paramsModel.CompanyModel,
                                 DataSource = OADesignHandDataHandle.CopyDataSource(_paramsModel),
-                                IsMultiChoose = columnModel.ChooseValue.Multiple,
+                                IsMultiChoose = columnModel.ChooseValue?.Multiple ?? false,
                                 Title = columnModel.Caption,
                                 FormID = _paramsModel.FormID,
                                 FormModeType = OADesignHandDataHandle.GetFormModeType(_paramsModel),
@@ -1095,7 +1097,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                                 DataSource = OADesignHandDataHandle.CopyDataSource(_paramsModel),
                                 IsQuery = true,
                                 FormID = _paramsModel.FormID,
-                                IsMultiChoose = columnModel.ChooseValue.Multiple,
+                                IsMultiChoose = columnModel.ChooseValue?.Multiple ?? false,
                                 Title = columnModel.Caption,
                                 ControlModel = oaColumnBandModel.ControlModel
                             };
@@ -1259,8 +1261,8 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
             if(rowBandModel != null)
             {
                 // The scan starts marking at the deleted row and takes the first linked-query
-                // control found from there on. Rows before the deleted row end the section scan
-                // early because search is still false.
+                // control found from there on. Rows before the deleted row are skipped because
+                // search is still false.
                 foreach (var rows in DynamicItemSource)
                 {
                     bool search = false;
@@ -1288,7 +1290,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                                 break;
                             }
                         }
-                        if (!search)
+                        if (!string.IsNullOrEmpty(connectQueryControlId))
                         {
                             break;
                         }
