@@ -113,12 +113,12 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
 
         /// <summary>
         /// Returns every selected item in list order, or an empty list when none is selected.
-        /// Assumes ContentArray has been loaded; a null list throws here.
+        /// A list that has not been loaded yet counts as having no selection.
         /// </summary>
         async void GoBackAction()
         {
             List<ExpTypeModel> dataArray = new List<ExpTypeModel>();
-            foreach (var item in ContentArray)
+            foreach (var item in ContentArray ?? new List<CommonTitleContentModel>())
             {
                 if (item.IsSelected)
                 {
