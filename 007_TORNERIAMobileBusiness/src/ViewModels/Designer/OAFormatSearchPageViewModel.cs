@@ -136,8 +136,8 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
             }
         }
         /// <summary>
-        /// Calls that arrive while a request is in flight are dropped rather than queued. The page
-        /// counter is still advanced by the caller, so a dropped call can skip a page.
+        /// Calls that arrive while a request is in flight are dropped rather than queued. The
+        /// paging caller checks for a request in flight before advancing its counter.
         /// </summary>
         public async void StartWebRequest(int page = 1, string blurStr = null)
         {
@@ -162,6 +162,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                     if (page == 1)
                     {
                         _oriDataSource.Clear();
+                        chooseArray.Clear();
                     }
                     isReadOver = mod.CurrentPage >= mod.TotalPage;
                     int index = _oriDataSource.Count;
@@ -273,7 +274,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
             {
                 return new Command((t) =>
                 {
-                    if (isReadOver)
+                    if (isReadOver || isReadDataing)
                     {
                         return;
                     }
@@ -346,8 +347,8 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
             }
         }
         /// <summary>
-        /// Picked rows are looked up by index in _oriDataSource. A page-1 reload clears that list,
-        /// so earlier picks may point to other rows or fall outside it.
+        /// Picked rows are looked up by index in _oriDataSource. A page-1 reload clears that list
+        /// together with the picks.
         /// </summary>
         async void GoBack()
         {
