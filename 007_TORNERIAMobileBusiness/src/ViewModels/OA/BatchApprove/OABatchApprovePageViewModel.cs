@@ -457,8 +457,8 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.BatchApprove
 
         /// <summary>
         /// Submits the first selected document, and after success removes it and calls itself again
-        /// until the list is empty. When a submission fails, the loop ends and the success toast is
-        /// still shown. A selected DocEntry with no approval record in _originalData stops the loop
+        /// until the list is empty. When a submission fails, the loop ends and the failure message is
+        /// shown. A selected DocEntry with no approval record in _originalData stops the loop
         /// with an error.
         /// </summary>
         private async void StartBatchApprove()
@@ -495,6 +495,12 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.BatchApprove
                         _selBatchApproveList.Remove(docentry);
                         UpdateBottomShowInf();
                         StartBatchApprove();
+                        return;
+                    }
+                    else
+                    {
+                        ToastHelper.HideLoading();
+                        ToastHelper.ShowToastError(string.IsNullOrEmpty(approveResult.Item2?.Msg) ? AppResource.NetRequestFailed : approveResult.Item2.Msg);
                         return;
                     }
                 }
