@@ -34,6 +34,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Contact
 
 		private OACRMParamsModel _paramsModel;
 		bool isReadDataing = false;
+		bool _reloadPending = false;
 		int _currentPage = 1;
 		string _searchStr = "";
 		private IDialogService _dialogService;
@@ -101,11 +102,19 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Contact
 
 			// Drops requests while one is in flight, so a fast scroll cannot load the same page
 			// twice.
-			if (isReadDataing) return;
+			if (isReadDataing)
+			{
+				// A new query started while a load is running is run again once that load ends.
+				if (!shouldAddOne) _reloadPending = true;
+				return;
+			}
 			isReadDataing = true;
 
 			//开始读取页码会增加
 			if (shouldAddOne) _currentPage += 1;
+
+			// A new query starts from page 1, so paging is enabled again.
+			if (_currentPage == 1) _paramsModel.ReadOver = false;
 
 			// If Company is null, the awaited task is null and the await throws, so Company must
 			// be set before loading.
@@ -170,6 +179,13 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Contact
 			this.IsRefreshingEx = false;
 			isReadDataing = false;
 			ToastHelper.HideLoading();
+
+			if (_reloadPending)
+			{
+				_reloadPending = false;
+				_currentPage = 1;
+				StartWebRequest();
+			}
 		}
 
 		private ContactListParamModel GetSelCustomerPostParams()
