@@ -29,6 +29,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
     {
         #region prop
         private bool isReadDataing;
+        private int _requestVersion;
 
         private OACRMParamsModel _paramsModel;
         private IDialogService _dialogService;
@@ -109,16 +110,17 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
 
         #region Web
         /// <summary>
-        /// async void: callers can't await it, so isReadDataing is what stops overlapping loads; a
-        /// second call while one runs is dropped, not queued.
+        /// async void: callers can't await it, so isReadDataing is what stops overlapping page
+        /// loads; a load-more call while one runs is dropped, while a reload supersedes it.
         /// </summary>
         private async void StartWebRequest(bool shouldAddOne = false)
         {
-            if (isReadDataing)
+            if (isReadDataing && shouldAddOne)
             {
                 return;
             }
             isReadDataing = true;
+            int version = ++_requestVersion;
 
             // The page number goes up only after the busy check passes, so a skipped call doesn't
             // skip a page.
@@ -129,6 +131,12 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
 
             // If this call throws, isReadDataing is never reset and no later load will run.
             ApiItemPageResult<LookBPartnerListItemModel> itemList = await OAService.BPartnerListAsync(_paramsModel.Company, GetSelCustomerPostParams());
+
+            // A newer load has started since this one; its result replaces this one.
+            if (version != _requestVersion)
+            {
+                return;
+            }
 
             //储存数据
             List<OACustomerModel> cusArray = new List<OACustomerModel>();
