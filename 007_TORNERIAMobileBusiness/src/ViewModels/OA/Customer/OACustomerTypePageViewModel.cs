@@ -40,8 +40,8 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
         #region Web
 
         /// <summary>
-        /// The same busy guard as the list page; an exception from the service leaves it set, and
-        /// later refreshes do nothing.
+        /// The same busy guard as the list page; it is cleared when the request ends, even if the
+        /// service throws.
         /// </summary>
         private async void StartWebRequest()
         {
@@ -50,6 +50,8 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
                 return;
             }
             isReadDataing = true;
+            try
+            {
             // The company is looked up once and reused for each refresh.
             if (_companyModel == null)
             {
@@ -79,11 +81,17 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
             }
 
             ContentArray = cusArray;
-
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
             IsRefreshingEx = false;
 
             isReadDataing = false;
             ToastHelper.HideLoading();
+            }
         }
         #endregion
         #region Property
