@@ -342,8 +342,8 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
 
             itemArray.Add(itemArray1);
 
-            // Runs after the cells are built, so IsEnable follows PageCanEdit for every cell. This
-            // includes picker cells that were set to false above.
+            // Runs after the cells are built, so IsEnable follows PageCanEdit for every cell. Custom
+            // field picker cells that were set to false above stay disabled.
             foreach (List<object> array in itemArray)
             {
                 foreach (var obj in array)
@@ -351,11 +351,14 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
                     OAAddCustomerCellModel cellModel = obj as OAAddCustomerCellModel;
                     if (cellModel != null)
                     {
-                        cellModel.IsEnable = PageCanEdit;
+                        cellModel.IsEnable = PageCanEdit &&
+                                             !(cellModel.CellType == OAAddCustomerCellTypeEnum.CustomerField &&
+                                               cellModel.IsShowRightArrow);
                     }
                 }
             }
 
+            ImageAttach = GetImageAttach();
             CellItemSource = itemArray;
         }
 
