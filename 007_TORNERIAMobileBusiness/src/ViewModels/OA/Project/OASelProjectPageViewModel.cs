@@ -135,7 +135,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Project
 			ObservableCollection<OAProjectModel> sel_project_array = contentDic[_buttonIndex];
 			// Page 1 means a refresh, search or filter change, so the old rows are dropped. Later
 			// pages append.
-			if (pageDic[_buttonIndex] == 1)
+			if (pageDic[_buttonIndex] == 1 && !shouldAddOne)
 			{
 				sel_project_array.Clear();
 			}
@@ -338,11 +338,16 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Project
 							return;
 						}
 
+						if (isReadDataing)
+						{
+							return;
+						}
+
 						this.Title = m.Content;
 						this._filterType = (MasterDataSourceFilter) int.Parse(m.AssitantStr);
-						// A new filter resets only the visible tab. Other tabs keep rows loaded
-						// under the old filter.
+						// A new filter resets every tab, so other tabs reload when shown.
 						this.pageDic[_buttonIndex] = 1;
+						ResetOtherTabs();
 						StartWebRequest();
 					}
 				});
@@ -372,10 +377,11 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Project
 
                 // The same text submitted again is ignored. Null or non-string input counts as an
                 // empty search.
-                if (_searchStr != tempStr)
+                if (_searchStr != tempStr && !isReadDataing)
                 {
                     _searchStr = tempStr;
                     pageDic[_buttonIndex] = 1;
+                    ResetOtherTabs();
                     StartWebRequest();
                 }
                 
@@ -544,6 +550,18 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Project
 			}
 		}
 
+
+		private void ResetOtherTabs()
+		{
+			foreach (var key in new List<TabBarsButtonEnum>(contentDic.Keys))
+			{
+				if (key != _buttonIndex)
+				{
+					pageDic[key] = 1;
+					contentDic[key].Clear();
+				}
+			}
+		}
 
 		void UpdateSelStr()
 		{
