@@ -150,9 +150,9 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite.Attached
 
         /// <summary>
         /// Page 1 replaces the tab's rows and any later page appends to them. The tab is read from
-        /// _selIndex when the response arrives, so switching tabs mid-request files the result
-        /// under the new tab. The refresh spinner is cleared on every outcome except the early
-        /// return.
+        /// _selIndex when the request starts, so switching tabs mid-request files the result
+        /// under the tab that asked for it. The refresh spinner is cleared on every outcome except
+        /// the early return.
         /// </summary>
         private async void StartWebRequest(int currentPage = 1)
         {
@@ -163,12 +163,13 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite.Attached
 
             // If CompanyModel is null the null-conditional yields a null task, and awaiting that
             // throws. Because the method is async void, that exception is not caught here.
-            ApiItemPageResult<UserFileModel> resultData = await _paramsModel.CompanyModel?.GetUserFilesAsync(_selIndex, currentPage);
+            int tabIndex = _selIndex;
+            ApiItemPageResult<UserFileModel> resultData = await _paramsModel.CompanyModel?.GetUserFilesAsync(tabIndex, currentPage);
             if (resultData != null)
             {
                 if (resultData.Code == 0)
                 {
-                    var oriInfo = oriInfoDic[_selIndex];
+                    var oriInfo = oriInfoDic[tabIndex];
                     if (currentPage == 1)
                     {
                         oriInfo.Clear();
@@ -177,11 +178,11 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite.Attached
                     {
                         oriInfo.AddRange(resultData.Result);
                     }
-                    readOverDic[_selIndex] = resultData.ReadOver;
+                    readOverDic[tabIndex] = resultData.ReadOver;
                     // The page counter advances only on success, so a failed load-more retries the
                     // same page next time.
-                    currentPageDic[_selIndex] = currentPage;
-                    UpdateContentUI();
+                    currentPageDic[tabIndex] = currentPage;
+                    UpdateContentUI(tabIndex);
                 }
                 else
                 {
@@ -201,9 +202,9 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite.Attached
         /// with spaces, for example "Name 2023.01.02 10:30 1.2M". A row is marked selected when its
         /// ID is already in choosedFileList, so selection survives paging and refresh.
         /// </summary>
-        private void UpdateContentUI()
+        private void UpdateContentUI(int tabIndex)
         {
-            var oriMineSendInfo = oriInfoDic[_selIndex];
+            var oriMineSendInfo = oriInfoDic[tabIndex];
             List<OAFileChooseCellModel> cellModels = new List<OAFileChooseCellModel>();
             foreach (var item in oriMineSendInfo)
             {
@@ -227,7 +228,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite.Attached
             }
             // Tab 2 rows are never rebuilt here; the local list is kept directly in
             // LocalFileArray.
-            switch (_selIndex)
+            switch (tabIndex)
             {
                 case 0:
                     MineSendArray = cellModels;
