@@ -84,8 +84,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite.Attached
                 {
 
                     OANoticeItemModel selModel = null;
-                    // Only the first selected item is returned even when several are toggled on;
-                    // null goes back when none is.
+                    // The selected item is returned; null goes back when none is.
                     foreach (var item in NoticeItems)
                     {
                         if (item.IsSel)
@@ -151,14 +150,15 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite.Attached
                         var index = NoticeItems.IndexOf(model);
                         // The last offset (two days) can never be toggled.
                         if (index == NoticeItems.Count - 1) return;
-                        // Tapping a selected cell clears it, so selection is multi-toggle rather
-                        // than single choice.
+                        // Tapping a selected cell clears it; tapping another cell replaces the
+                        // selection, so at most one cell is chosen.
                         if (_chooseCellList.Contains(index))
                         {
                             _chooseCellList.Remove(index);
                         }
                         else
                         {
+                            _chooseCellList.Clear();
                             _chooseCellList.Add(index);
                         }
                         var count = NoticeItems.Count;
