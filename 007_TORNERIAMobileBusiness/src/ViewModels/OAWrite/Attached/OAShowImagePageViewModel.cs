@@ -153,12 +153,12 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite.Attached
 
             // A thumbnail address keeps everything before the first "_thu" and gets the original
             // extension re-appended. Path.GetExtension already includes the dot, so "a_thu.jpg"
-            // becomes "a" + "." + ".jpg", which is "a..jpg".
+            // becomes "a" + ".jpg", which is "a.jpg".
             if (oriURL.Contains("_thu"))
             {
                 curBigURL = oriURL.Split("_thu", StringSplitOptions.None)[0];
                 string extend = System.IO.Path.GetExtension(oriURL);
-                curBigURL = curBigURL + "." + extend;
+                curBigURL = curBigURL + extend;
             }
             // Every "-s" in the address is removed, wherever it appears, not only a suffix.
             curBigURL = curBigURL.Replace("-s", "");
