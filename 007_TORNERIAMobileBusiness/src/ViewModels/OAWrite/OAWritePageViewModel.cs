@@ -1779,7 +1779,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite
             _writeModel.FolderImageAttachList();
             bool isSucc1; ApiItemResult<long> reslut;
             // For a create, success navigates back carrying the new DocEntry. On failure the
-            // loading indicator is not hidden in this branch, and the page stays where it is.
+            // loading indicator is hidden, the error is shown, and the page stays where it is.
             if (_writeModel.ReplyType == OAReplyTypeEnum.CreateOrder)
             {//创建
                 if (_writeModel.oaModel.OrderType == OAOrderType.Approve)
@@ -1798,6 +1798,11 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite
                     _writeModel.oaModel.DocEntry = reslut.Result;
                     DelayBack(_writeModel.oaModel);
                 }
+                else
+                {
+                    ToastHelper.HideLoading();
+                    ToastHelper.ShowToastError(string.IsNullOrEmpty(reslut?.Msg) ? AppResource.NetRequestFailed : reslut.Msg);
+                }
             }
             else
             {//回复
@@ -1811,7 +1816,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite
                     case OAReplyTypeEnum.ApproveDisagree:
                     case OAReplyTypeEnum.ApproveTransfer:
                         {
-                            (isSucc1, _) = await OAService.OAApproveOrderComment(_companyModel, _writeModel.replyModel);
+                            (isSucc1, data) = await OAService.OAApproveOrderComment(_companyModel, _writeModel.replyModel);
                             if (isSucc1)
                             {
                                 ToastHelper.HideLoading();
@@ -1822,6 +1827,11 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite
                                     await ToastHelper.ShowToastSuccessAsync(_writeModel.GetCreateSuccessNotice());
                                     DelayBack(data.Result);
                                 }
+                            }
+                            else
+                            {
+                                ToastHelper.HideLoading();
+                                ToastHelper.ShowToastError(string.IsNullOrEmpty(data?.Msg) ? AppResource.NetRequestFailed : data.Msg);
                             }
                         }
                         break;
