@@ -43,6 +43,9 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite.PubInfoApproval
             if (approveSections != null && approveSections.Count > 0)
             {
                 ContentArray = approveSections;
+                foreach (var item in approveSections)
+                    if (item.Index >= sectionIndex)
+                        sectionIndex = item.Index + 1;
             }
             else
             {
