@@ -227,7 +227,7 @@ namespace TORNERIA.Mobile.Business.Views.Designer
                 // The arrow is sized 30 by 30 and placed by these bounds and flags after all other
                 // children, so it draws on top of them.
                 AbsoluteLayout.SetLayoutBounds (rightArrow, new Rectangle(1, 0.5, 30,30));
-                AbsoluteLayout.SetLayoutFlags (rightArrow, AbsoluteLayoutFlags.WidthProportional | AbsoluteLayoutFlags.HeightProportional);
+                AbsoluteLayout.SetLayoutFlags (rightArrow, AbsoluteLayoutFlags.PositionProportional);
                 Children.Add(rightArrow);
             }
         }
