@@ -214,9 +214,9 @@ namespace TORNERIA.Mobile.Business.Views.Designer
                 this.Children.Add(rowBandView);
             }
 
-            // ListBandModel is read here without a null check, so this path needs ListBandModel
-            // set before LayoutItem; the spacer is skipped for the last cell.
-            if (!ListBandModel.IsLastCell && ListBandModel.RowDistance > 0)
+            // The spacer is added only when ListBandModel is set
+            // before LayoutItem; the spacer is skipped for the last cell.
+            if (ListBandModel != null && !ListBandModel.IsLastCell && ListBandModel.RowDistance > 0)
             {
                 var rowDistanceView = new StackLayout
                 {
