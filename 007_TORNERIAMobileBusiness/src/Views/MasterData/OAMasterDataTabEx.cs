@@ -123,6 +123,7 @@ namespace TORNERIA.Mobile.Business.Views.MasterData
 
         //兼容排序主列表
         Dictionary<int, WeakReference<ContentPage>> weakDic = new Dictionary<int, WeakReference<ContentPage>>();
+        Dictionary<int, ContentPage> _pageDic = new Dictionary<int, ContentPage>();
         
         void loadAllPage()
         {
@@ -161,6 +162,7 @@ namespace TORNERIA.Mobile.Business.Views.MasterData
                             this.Children.Add(cPage.Content);
                             _locIndexDic[pageConfig.Index] = this.Children.Count;
                             weakDic[pageConfig.Index] =  new WeakReference<ContentPage>(cPage);
+                            _pageDic[pageConfig.Index] = cPage;
 #if !A005 && !RELEASE_PROD
                             Debug.WriteLine($"【{GetType().Name}-{pageConfig.Index}】：添加page成功");
 #endif
