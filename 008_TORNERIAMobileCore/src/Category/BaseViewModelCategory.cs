@@ -32,6 +32,8 @@ namespace TORNERIA.Mobile.Core.Category
         /// <param name="companyID">0,默认查看上一次公司ID</param>
         public static async void ApplicationModualJumpLogical(this SAPCallBackBaseModel baseModel, MobileMoudleItemModel userLayoutModel,bool isInTabPage =false,int companyID = 0)
         {
+            try
+            {
             // A companyID of 0 means "use the company last selected", so callers can leave it out;
             // any non-zero value is used as given.
             companyID = companyID == 0 ? Services.EnvironmentService.LastSelectCompanyID : companyID;
@@ -214,6 +216,11 @@ namespace TORNERIA.Mobile.Core.Category
 
                     baseModel.NavToMobileDesignPage(designPageModel, isInTabPage);
                     break;
+            }
+            }
+            catch (Exception ex)
+            {
+                ToastHelper.ShowToastError(ex.Message);
             }
         }
     }
