@@ -44,9 +44,9 @@ namespace TORNERIA.Mobile.Core.Category
             }
             else if (chooseAlbumCallBack != null)
             {
-                // This path does not pass hadChoosedList, so the album page starts with no earlier
-                // selection and the count check inside ChooseAlbum is skipped.
-                ChooseAlbum(t, chooseAlbumCallBack, chooseAlbumMaxNum, allowsEditing: allowsEditing);
+                // This path passes hadChoosedList, so the album page starts with the earlier
+                // selection.
+                ChooseAlbum(t, chooseAlbumCallBack, chooseAlbumMaxNum, hadChoosedList: hadChoosedList, allowsEditing: allowsEditing);
             }
             else if (takePhotoCallBack != null)
             {
