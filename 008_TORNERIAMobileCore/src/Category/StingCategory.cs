@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Globalization;
 
 namespace TORNERIA.Mobile.Core.Category
 {   
@@ -23,16 +24,16 @@ namespace TORNERIA.Mobile.Core.Category
             {
                 var josnLng = coorArry[0];
                 var josnLat = coorArry[1];
-               return (Convert.ToDecimal(josnLng), Convert.ToDecimal(josnLat));
+               return (Convert.ToDecimal(josnLng, CultureInfo.InvariantCulture), Convert.ToDecimal(josnLat, CultureInfo.InvariantCulture));
             }
             return (Decimal.Zero, Decimal.Zero);
         }
 
         public static string ToLngLatStr(decimal longitude,decimal latitude) 
         {
-            // The decimals are formatted in the current culture. Where the decimal separator is a
-            // comma, the output cannot be parsed back by ToLngLat.
-            return string.Format("{0},{1}", longitude.ToString(), latitude.ToString());
+            // The decimals are formatted in the invariant culture, so the output can be parsed
+            // back by ToLngLat.
+            return string.Format("{0},{1}", longitude.ToString(CultureInfo.InvariantCulture), latitude.ToString(CultureInfo.InvariantCulture));
         }
 
         /// <summary>
