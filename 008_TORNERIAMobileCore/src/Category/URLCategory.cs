@@ -26,7 +26,7 @@ namespace TORNERIA.Mobile.Core.Category
             
             if (string.IsNullOrEmpty(fileID)) { return ""; }
             // http 开头直接返回
-            if (fileID.ToLower().Contains("http")) return fileID;
+            if (!fileID.StartsWith("url:") && fileID.ToLower().Contains("http")) return fileID;
 
             // 获取系统图标
             if (fileID.StartsWith("sys:")) 
