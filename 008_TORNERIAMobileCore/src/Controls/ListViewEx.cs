@@ -106,6 +106,11 @@ BindableProperty.Create("ShowRightIndex", typeof(bool), typeof(ListViewEx), true
         /// </summary>
         int lastIndexPath = 0;
 
+        /// <summary>
+        /// Item at the last row that already requested more rows.
+        /// </summary>
+        object lastItem = null;
+
         private void LoadMoreListView_ItemAppearing(object sender, ItemVisibilityEventArgs e)
         {
             // Only IList sources can trigger loading more.
@@ -124,13 +129,15 @@ BindableProperty.Create("ShowRightIndex", typeof(bool), typeof(ListViewEx), true
                 if (m_index == count - 1)
                 {
                     // Fires once per list length: with 20 rows index 19 triggers, and it fires
-                    // again only once the list has grown, say to 40 rows, when index 39 appears.
-                    if (lastIndexPath == m_index)
+                    // again once the list has grown, say to 40 rows, when index 39 appears,
+                    // or once the last row holds a different item.
+                    if (lastIndexPath == m_index && lastItem == item)
                     {
                         return;
                     }
 
                     lastIndexPath = m_index;
+                    lastItem = item;
                     if (this.UpRefreshCommand != null)
                     {
                         // The command receives the index of the last row.
