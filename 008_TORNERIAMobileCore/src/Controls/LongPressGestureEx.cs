@@ -38,21 +38,21 @@ namespace TORNERIA.Mobile.Core.Controls
         }
 
         /// <summary>
-        /// The parameter is typed as ICommand, so only command objects can be stored as a
+        /// The parameter is typed as object, so any value can be stored as a
         /// parameter.
         /// </summary>
         public static readonly BindableProperty CommandParameterProperty = BindableProperty.Create(
            propertyName: "CommandParameter",
-           returnType: typeof(ICommand),
+           returnType: typeof(object),
            declaringType: typeof(LongPressGestureEx), defaultValue:null,
            defaultBindingMode: BindingMode.OneWay);
 
-        public ICommand GetCommandParameter(BindableObject view)
+        public object GetCommandParameter(BindableObject view)
         {
-            return (ICommand)view.GetValue(CommandParameterProperty);
+            return view.GetValue(CommandParameterProperty);
         }
 
-        public void SetCommandParameter(BindableObject view, ICommand value)
+        public void SetCommandParameter(BindableObject view, object value)
         {
             view.SetValue(CommandParameterProperty, value);
         }
