@@ -32,7 +32,7 @@ namespace TORNERIA.Mobile.Core.Controls
             // An empty placeholder leaves the current text untouched.
             if (!string.IsNullOrEmpty(placeHolerStr))
             {
-                UpdateMDTextValue("");
+                UpdateMDTextValue(MDText);
             }
         }
 
