@@ -158,9 +158,9 @@ namespace TORNERIA.Mobile.Core.Controls
                     HorizontalOptions = LayoutOptions.Center,
                     VerticalOptions = LayoutOptions.FillAndExpand
                 };
-                // This label gets text only through TitleChanged. A Title set before ShowDownArrow
-                // became true is not copied here until Title is set again.
-                navViewEx.titleArrayLabel = new Label { FontSize = 17, HorizontalOptions = LayoutOptions.Center, VerticalOptions = LayoutOptions.FillAndExpand, VerticalTextAlignment = TextAlignment.Center };
+                // This label starts with the current Title, and TitleChanged keeps it updated
+                // afterwards.
+                navViewEx.titleArrayLabel = new Label { FontSize = 17, HorizontalOptions = LayoutOptions.Center, VerticalOptions = LayoutOptions.FillAndExpand, VerticalTextAlignment = TextAlignment.Center, Text = navViewEx.Title };
                 downArrowLayout.Children.Add(navViewEx.titleArrayLabel);
                 var downImage = new Image
                 {
@@ -328,9 +328,9 @@ namespace TORNERIA.Mobile.Core.Controls
                     HorizontalOptions = LayoutOptions.Center,
                     VerticalOptions = LayoutOptions.FillAndExpand
                 };
-                // Only TitleChanged fills this label, so setting Title after ShowDownArrow shows
-                // the text here.
-                navViewEx.titleArrayLabel = new Label { FontSize = 17, HorizontalOptions = LayoutOptions.Center, VerticalOptions = LayoutOptions.FillAndExpand, VerticalTextAlignment = TextAlignment.Center };
+                // This label starts with the current Title, and TitleChanged updates it when Title
+                // is set after ShowDownArrow.
+                navViewEx.titleArrayLabel = new Label { FontSize = 17, HorizontalOptions = LayoutOptions.Center, VerticalOptions = LayoutOptions.FillAndExpand, VerticalTextAlignment = TextAlignment.Center, Text = navViewEx.Title };
                 downArrowLayout.Children.Add(navViewEx.titleArrayLabel);
                 var downImage = new Image
                 {
