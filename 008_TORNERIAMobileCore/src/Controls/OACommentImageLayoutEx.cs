@@ -33,6 +33,7 @@ namespace TORNERIA.Mobile.Core.Controls
         }
 		void UpdateContentInfo()
 		{
+            Children.Clear();
             // Rounds Count / 3 up: 7 attachments give 2 + 1 = 3 rows, 6 give 2, and 0 give none.
             int rowCount = OAAttachModelList.Count / 3 + (OAAttachModelList.Count % 3 == 0 ? 0 : 1);
             for (int i = 0; i < rowCount; i++)
