@@ -165,12 +165,17 @@ namespace TORNERIA.Mobile.Core.Controls
                     tempWidth = oldWidth;
                 }
                 // This check runs after the width check and can override it. A tall picture keeps
-                // its aspect through the height cap, and the clamp below then bounds the width
-                // again.
+                // its aspect through the height cap, and the width is then capped again with the
+                // same aspect.
                 if (oldHeight > maxHeight)
                 {
                     tepmHeight = maxHeight;
                     tempWidth = tepmHeight * (oldWidth / oldHeight);
+                    if (tempWidth > maxWidth)
+                    {
+                        tempWidth = maxWidth;
+                        tepmHeight = tempWidth * (oldHeight / oldWidth);
+                    }
                 }
                 else
                 {
