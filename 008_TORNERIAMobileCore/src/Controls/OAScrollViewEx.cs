@@ -106,9 +106,9 @@ namespace TORNERIA.Mobile.Core.Controls
                         var tempObj = ((DataTemplate)layoutDic[(string)key]).CreateContent();
                         topStackLayout.Children.Add((View)tempObj);
                     }
-                    else if (key is Models.Common.CommonTitleContentModel model)
+                    else if (key is Models.Common.CommonTitleContentModel model && layoutDic.ContainsKey(model.TemplateName))
                     {
-                        // This branch does not check that TemplateName exists, unlike the string
+                        // This branch checks that TemplateName exists, like the string
                         // and customer-cell branches.
                         var tempObj = ((DataTemplate)layoutDic[model.TemplateName]).CreateContent();
                         if (tempObj is View tempView && model.IsBindingSelf)
