@@ -38,6 +38,13 @@ namespace TORNERIA.Mobile.Core.Controls
         public static readonly BindableProperty CellNameListProperty = BindableProperty.Create(nameof(OATableViewEx.CellNameList), typeof(string), typeof(OATableViewEx), null, propertyChanged: CellNameChanged);
         public static readonly BindableProperty ItemSourceListProperty = BindableProperty.Create(nameof(OATableViewEx.ItemSourceList), typeof(List<List<string>>), typeof(OATableViewEx), null, propertyChanged: ItemSourceListChanged);
         public static readonly BindableProperty TableScrollCommandProperty = BindableProperty.Create(nameof(OATableViewEx.TableScrollCommand), typeof(ICommand), typeof(OATableViewEx), null);
+
+        protected override void OnParentSet()
+        {
+            base.OnParentSet();
+            if (CellNameList != null)
+                CellNameChanged(this, null, CellNameList);
+        }
         
         /// <summary>
         /// Each inner list becomes one section and each string one cell, in order. Keys missing
