@@ -51,7 +51,7 @@ namespace TORNERIA.Mobile.Core.Controls
         {
             // Nothing happens unless the attachment resolves to a non-empty local file path, even
             // when VoiceLocalPath is set.
-            var theLocalPath = ImageConverter.GetLocalImageFile(OAModel.AttachmentModel.Field2, false);
+            var theLocalPath = OAModel?.AttachmentModel == null ? null : ImageConverter.GetLocalImageFile(OAModel.AttachmentModel.Field2, false);
             if (string.IsNullOrEmpty(theLocalPath))
                 return;
             if (OAAudioRecorderModel.GetInstance().isPlaying())
