@@ -231,9 +231,9 @@ namespace TORNERIA.Mobile.Core.Helpers
 
             var nowTime = DateTime.Now;
             var timeSpan = nowTime.Subtract(createTime);
-            // Within 24 hours the label is relative. Under one minute still shows "1分钟前", so the
+            // Within the past 24 hours the label is relative. Under one minute still shows "1分钟前", so the
             // text never reads zero minutes.
-            if (timeSpan.Days == 0)
+            if (timeSpan.Days == 0 && timeSpan.Ticks >= 0)
             {
                 if (timeSpan.Hours > 0)
                 {
@@ -247,8 +247,9 @@ namespace TORNERIA.Mobile.Core.Helpers
             }
             else
             {
-                // The keys are TimeSpan.Days values. Positive means the past and negative means
-                // the future. Days of 0 never reach this map because that case is handled above.
+                // The keys are calendar-day differences. Positive means the past and negative means
+                // the future. A key of 0 is used for a later time today.
+                int dayDiff = (nowTime.Date - createTime.Date).Days;
                 Dictionary<int, string> dic = new Dictionary<int, string>();
                 dic.Add(0, "今天");
                 dic.Add(1, "昨天");
@@ -258,9 +259,9 @@ namespace TORNERIA.Mobile.Core.Helpers
                 // "ddd" uses the current culture's abbreviated day name, unlike the AppResource
                 // names used in ChangeTimeToOAEndTime.
                 var weekStr = createTime.ToString("ddd");
-                if (timeSpan.Days >= -2 && timeSpan.Days <= 2)
+                if (dayDiff >= -2 && dayDiff <= 2)
                 {
-                    tempStr = string.Format("{0}({1}) {2:D2}:{3:D2}", dic[timeSpan.Days], weekStr, createTime.Hour, createTime.Minute);
+                    tempStr = string.Format("{0}({1}) {2:D2}:{3:D2}", dic[dayDiff], weekStr, createTime.Hour, createTime.Minute);
                 }
                 else
                 {
