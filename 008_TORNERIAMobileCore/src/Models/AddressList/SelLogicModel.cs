@@ -129,36 +129,44 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
             // DeptCodeLinkDic is assigned here, before any await, so callers that check it for
             // null do not start a second build.
             this.DeptCodeLinkDic = new Dictionary<string, List<string>>();
-            var allArray = await this.Company.GetAllDeptAsync();
-            MineBelongDepts = await this.Company.GetUserDeptAsync(this.Company.LoginUser.UserSign);
-            foreach (var dept in allArray)
+            try
             {
-                List<string> temp = new List<string>();
-                this.DeptCodeLinkDic[dept.DeptCode] = temp;
-            }
-            // This first pass maps each department code to its direct children only. Children
-            // whose parent code is empty or not among the loaded departments are left out of every
-            // list.
-            foreach (var dept in allArray)
-            {
-                if (dept.ParentCode == "") continue;
-                if (this.DeptCodeLinkDic.ContainsKey(dept.ParentCode))
+                var allArray = await this.Company.GetAllDeptAsync();
+                MineBelongDepts = await this.Company.GetUserDeptAsync(this.Company.LoginUser.UserSign);
+                foreach (var dept in allArray)
                 {
-                    //相加
-                    this.DeptCodeLinkDic[dept.ParentCode].Add(dept.DeptCode);
+                    List<string> temp = new List<string>();
+                    this.DeptCodeLinkDic[dept.DeptCode] = temp;
                 }
+                // This first pass maps each department code to its direct children only. Children
+                // whose parent code is empty or not among the loaded departments are left out of every
+                // list.
+                foreach (var dept in allArray)
+                {
+                    if (dept.ParentCode == "") continue;
+                    if (this.DeptCodeLinkDic.ContainsKey(dept.ParentCode))
+                    {
+                        //相加
+                        this.DeptCodeLinkDic[dept.ParentCode].Add(dept.DeptCode);
+                    }
 
+                }
+                //处理范围 最大下级 ，连同已选
+                var tempDictionary = new Dictionary<string, List<string>>();
+                foreach (var curDeptCode in this.DeptCodeLinkDic.Keys)
+                {
+                    List<string> subArray = GetSubDeptCodeArray(curDeptCode);
+                    tempDictionary[curDeptCode] = subArray;
+                }
+                // From here on, each entry holds every descendant at any depth, not only direct
+                // children. GetSelectShowString relies on this.
+                this.DeptCodeLinkDic = tempDictionary;
             }
-            //处理范围 最大下级 ，连同已选
-            var tempDictionary = new Dictionary<string, List<string>>();
-            foreach (var curDeptCode in this.DeptCodeLinkDic.Keys)
+            catch (Exception)
             {
-                List<string> subArray = GetSubDeptCodeArray(curDeptCode);
-                tempDictionary[curDeptCode] = subArray;
+                // Loading failed; the next summary request builds the tree again.
+                this.DeptCodeLinkDic = null;
             }
-            // From here on, each entry holds every descendant at any depth, not only direct
-            // children. GetSelectShowString relies on this.
-            this.DeptCodeLinkDic = tempDictionary;
         }
 
         /// <summary>
@@ -195,8 +203,8 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
         {
             string resultString = "";
             // The department tree is built lazily on the first summary request. ConfigLinkDicInfo
-            // assigns an empty DeptCodeLinkDic before its first await, so the lookups below never
-            // see null. Until both loads finish, the tree map and MineBelongDepts may still be
+            // assigns an empty DeptCodeLinkDic before its first await and sets it back to null if
+            // loading fails. Until both loads finish, the tree map and MineBelongDepts may still be
             // empty or unset.
             if (DeptCodeLinkDic == null)
             {
@@ -241,7 +249,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
             //处理部门
             foreach (var key in this.DeptChooseDic.Keys)
             {
-                if (this.DeptCodeLinkDic.ContainsKey(key))
+                if (this.DeptCodeLinkDic != null && this.DeptCodeLinkDic.ContainsKey(key))
                 {
                     var subStrArray = this.DeptCodeLinkDic[key];
                     if (subStrArray.Count > 0)
