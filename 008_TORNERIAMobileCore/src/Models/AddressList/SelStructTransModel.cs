@@ -532,7 +532,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
             }
 
             //计算 选中全部状态
-            if (IsMultiChoose)
+            if (IsMultiChoose && backArray != null)
             {
                 CalIsAllChoose(backArray);
             }
@@ -556,8 +556,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
                 return AllChooseStatusStr;
             }
 
-            // A null backArray throws here. ItemsArray can return null in the cases listed on that
-            // method.
+            // A null backArray throws here; ItemsArray, which can return null, skips this call then.
             var count = backArray.Count;
 
             var param = 0;
