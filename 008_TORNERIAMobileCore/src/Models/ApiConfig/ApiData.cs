@@ -21,13 +21,16 @@ namespace TORNERIA.Mobile.Core.Models.ApiConfig
 
         public static ApiConfigItemModel GetApiData(ApiType apiType)
         {
-            if (oDictApi.Count == 0)
+            lock (objLock1)
             {
-                InitData();
-            }
+                if (oDictApi.Count == 0)
+                {
+                    InitData();
+                }
 
-            oDictApi.TryGetValue(apiType, out ApiConfigItemModel data);
-            return data;
+                oDictApi.TryGetValue(apiType, out ApiConfigItemModel data);
+                return data;
+            }
         }
    
 
