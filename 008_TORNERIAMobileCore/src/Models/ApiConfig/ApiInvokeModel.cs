@@ -141,7 +141,7 @@ namespace TORNERIA.Mobile.Core.Models.ApiConfig
             if(CacheResultSecond!=0)
             {
                 // Token and timestamp are left out, so calls that differ only in those share one
-                // entry. The post body is not part of the key.
+                // entry. The post body is part of the key.
                 StringBuilder key = new StringBuilder(ApiUrl);
                 foreach (var kv in ApiFormatParam)
                 {
@@ -149,6 +149,7 @@ namespace TORNERIA.Mobile.Core.Models.ApiConfig
                         || kv.Key == ApiData.API_Const_TimeStamp) continue;
                     key.Append(kv.Key).Append(kv.Value);
                 }
+                key.Append(postJsonStr);
                 newUrl.CacheKey = MD5Encryptor.Md5Encryption(key.ToString());
             }
             if (ApiFormatParam != null && ApiFormatParam.Count > 0)
