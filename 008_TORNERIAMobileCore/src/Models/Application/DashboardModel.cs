@@ -41,7 +41,15 @@ namespace TORNERIA.Mobile.Core.Models.Application
                     }
                     else
                     {
-                        string downLoadZipPath = downLoadZipFile(dashboardResultModel.FullUrl);
+                        string downLoadZipPath = null;
+                        try
+                        {
+                            downLoadZipPath = downLoadZipFile(dashboardResultModel.FullUrl);
+                        }
+                        catch (Exception e)
+                        {
+                            Console.Write(e.ToString());
+                        }
                         if (string.IsNullOrEmpty(downLoadZipPath))
                         {
                             ErroMsg = "下载zip失败";
@@ -50,7 +58,16 @@ namespace TORNERIA.Mobile.Core.Models.Application
                         {
                             string oripath = IndexHtmlFolderPath;
                             //解压
-                            string fileFolder = unfolderFile(downLoadZipPath);
+                            string fileFolder;
+                            try
+                            {
+                                fileFolder = unfolderFile(downLoadZipPath);
+                            }
+                            catch (Exception e)
+                            {
+                                ErroMsg = e.Message;
+                                return;
+                            }
                             IndexHtmlFolderPath = EnvironmentService.DashboardPath + "/" + fileFolder;
 
                             dashboardResultModel.LocalFolderName = fileFolder;
