@@ -272,7 +272,7 @@ namespace TORNERIA.Mobile.Core.Models.Base
                 QueryID = queryID,
                 Title = titleStr
             };
-            await AsyncNavigatonTo("OADesignURLPage", transmodel, false);
+            await AsyncNavigatonTo("OADesignURLPage", transmodel, false, isInTabPage);
         }
 
         /// <summary>
