@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace TORNERIA.Mobile.Core.Models.Common
 {
@@ -23,10 +24,10 @@ namespace TORNERIA.Mobile.Core.Models.Common
             {
                 var strone = dataList[0];
                 var strtow = dataList[1];
-                // Convert.ToDecimal parses with the current culture and throws FormatException on
+                // Convert.ToDecimal parses with the invariant culture and throws FormatException on
                 // non-numeric text. For example, "116.40,39.90" gives Lng 116.40 and Lat 39.90.
-                this.Lng = Convert.ToDecimal(strone);
-                this.Lat = Convert.ToDecimal(strtow);
+                this.Lng = Convert.ToDecimal(strone, CultureInfo.InvariantCulture);
+                this.Lat = Convert.ToDecimal(strtow, CultureInfo.InvariantCulture);
             }
             else
             {
