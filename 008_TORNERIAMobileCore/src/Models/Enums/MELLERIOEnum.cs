@@ -9,10 +9,10 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         UserSig_Expired,
         Recive_Message,
         /// <summary>
-        /// Explicitly 1, the same value as Login_Success, so a switch on the value cannot tell them
+        /// Has its own value, distinct from Login_Success, so a switch on the value can tell them
         /// apart.
         /// </summary>
-        CallBack_Success = 1,
+        CallBack_Success,
         // 005 的名称: 被踢下线, 收到公司推送
         KICKED_OFFLINE = Force_Offline,
         COMPANY_OFFLINE = Recive_Message,
