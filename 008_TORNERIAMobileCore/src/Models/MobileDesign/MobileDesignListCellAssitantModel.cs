@@ -98,6 +98,7 @@ namespace TORNERIA.Mobile.Core.Models.MobileDesign
             }
 
 
+            isSuccess = queryList.TrueForAll(layoutDic.ContainsKey);
             return isSuccess;
         }
 
