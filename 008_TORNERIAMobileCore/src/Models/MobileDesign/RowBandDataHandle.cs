@@ -82,7 +82,7 @@ namespace TORNERIA.Mobile.Core.Models.MobileDesign
                 }
                 
                 var styleModel = value.GetUILayoutData(dataSource,disDataSource, controls,rowBand.TableName, backInfoWhenDataIsNull:backInfoWhenDataIsNull);
-                if(currentControl != null)
+                if(currentControl != null && styleModel != null)
                 {
                     styleModel.ControlStyleModel = currentControl;
                 }
