@@ -225,6 +225,10 @@ namespace TORNERIA.Mobile.Core.Models.OA
 
         public static OAAudioRecorderModel GetInstance()
         {
+            if (SInstance == null)
+            {
+                SInstance = new OAAudioRecorderModel(onlyInitPlayer:true);
+            }
             return SInstance;
         }
     }
