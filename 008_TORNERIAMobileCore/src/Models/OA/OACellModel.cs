@@ -481,14 +481,12 @@ namespace TORNERIA.Mobile.Core.Models.OA
                     case OATaskStatus.Doing:
                     case OATaskStatus.Ready:
                         var fDate = oaTaskModel.FinishDate.ChangeTimeToDate();
-                        // A task with no finish date, or whose finish date is before now, shows
-                        // the "doing" badge. The overdue badge is reached only when the finish
-                        // date is still ahead and NextFinishDate is unset, because the second
-                        // IsEarlierThanDate test repeats the first and is already false at that
-                        // point.
+                        // A task with no finish date, or whose finish date is not yet past, shows
+                        // the "doing" badge. Once the finish date has passed it shows the overdue
+                        // badge, unless NextFinishDate is set and still ahead.
                         if (fDate == DateTime.MinValue || TimeTypeHelper.IsEarlierThanDate(fDate, DateTime.Now))
                             HeadApprovelStatusImageName = "oa_status_doing.png";
-                        else if (oaTaskModel.NextFinishDate.ChangeTimeToDate() == DateTime.MinValue || TimeTypeHelper.IsEarlierThanDate(fDate, DateTime.Now))
+                        else if (oaTaskModel.NextFinishDate.ChangeTimeToDate() == DateTime.MinValue || !TimeTypeHelper.IsEarlierThanDate(oaTaskModel.NextFinishDate.ChangeTimeToDate(), DateTime.Now))
                             HeadApprovelStatusImageName = "oa_status_overdues.png";
                         else
                             HeadApprovelStatusImageName = "oa_status_doing.png";
