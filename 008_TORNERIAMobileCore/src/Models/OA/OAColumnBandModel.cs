@@ -246,7 +246,7 @@ namespace TORNERIA.Mobile.Core.Models.OA
             {
                 // Image fields return an image path, not text: the add-image placeholder when
                 // empty, a URL built from the file ID when a company is given and the value is
-                // relative, otherwise the placeholder as well.
+                // relative, otherwise the stored value itself.
                 var addImageStr = "oa_write_add_image.png";
                 if (string.IsNullOrEmpty(UploadValue))
                 {
@@ -255,6 +255,7 @@ namespace TORNERIA.Mobile.Core.Models.OA
                 else
                 {
                     //图片相对地址                      
+                    addImageStr = UploadValue;
                     if (companyModel != null && !UploadValue.StartsWith("http"))
                     {
                         //只有国际化的不为空时候才能拼接回去那个地址，cp服务没有储存地址
