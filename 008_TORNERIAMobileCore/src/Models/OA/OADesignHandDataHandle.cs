@@ -28,10 +28,10 @@ namespace TORNERIA.Mobile.Core.Models.OA
         {
             //更改初始化值
             await pModel.ChangeControlsInitValue();
-            // This counts DetailTableRowFieldBand sections in form order. Each such band merges
+            // This counts DetailTableRowFieldBand sections per table in form order. Each such band merges
             // its initial row into a different row index of its table, so two bands on the same
             // table fill rows 0 and 1 rather than both merging into row 0.
-            int detailTableInitLineIndex = 0;
+            Dictionary<string, int> detailTableInitLineIndex = new Dictionary<string, int>();
             foreach (Container up in pModel.FormView.Items)
             {
                 switch (up.BandType)
@@ -63,7 +63,9 @@ namespace TORNERIA.Mobile.Core.Models.OA
                         {
                             Dictionary<string, object> subDataModel = DetailTableRowFieldBandDataHandle.GetInitDataSource(dtrfBand, pModel.Controls, 0);
                             //添加数据源到模型数据中
-                            pModel.InsertDataSource(dtrfBand.TableName, subDataModel, detailTableInitLineIndex++, true);
+                            detailTableInitLineIndex.TryGetValue(dtrfBand.TableName, out int lineIndex);
+                            detailTableInitLineIndex[dtrfBand.TableName] = lineIndex + 1;
+                            pModel.InsertDataSource(dtrfBand.TableName, subDataModel, lineIndex, true);
                         }
                         break;
                     case BandType.MasterDetailRowFieldBand:
