@@ -90,12 +90,17 @@ namespace TORNERIA.Mobile.Core.Services.Config
             {
                 return imagePath;
             }
+            var suffix = iconUrl.Split(".").Last();
+            var suffixPath = Path.Combine(EnvironmentService.ImageFloder, string.IsNullOrEmpty(suffix) ? name : name + "." + suffix);
+            if (File.Exists(suffixPath))
+            {
+                return suffixPath;
+            }
 
             if (isDownLoadWhenNotIsExcit)
             {
-                // Passes the MD5 name, but DownLoadFileWithURL appends the URL's own extension, so
-                // a ".jpg" URL is stored as "name.jpg" and never matches the "name.png" looked up
-                // above.
+                // Passes the MD5 name; DownLoadFileWithURL appends the URL's own extension, so
+                // a ".jpg" URL is stored as "name.jpg", which the second lookup above checks.
                 DownLoadFileWithURL(iconUrl, name);
             }
             return "";
@@ -132,10 +137,9 @@ namespace TORNERIA.Mobile.Core.Services.Config
 
             var imagePath = Path.Combine(EnvironmentService.ImageFloder, fileName ?? "");
 
-            var imageByte = await ApiClient.GetByteArrayAsync(url);
-
             try
             {
+                var imageByte = await ApiClient.GetByteArrayAsync(url);
                 File.WriteAllBytes(imagePath, imageByte);
 
             }
