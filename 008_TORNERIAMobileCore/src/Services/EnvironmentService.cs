@@ -212,7 +212,7 @@ namespace TORNERIA.Mobile.Core.Services
             // Without a logged-in platform user, no session key is sent.
             if (AppSettingService.AppSetting == null || AppSettingService.AppSetting.PlatformLoginUser == null)
             {
-                model.TimeStamp = new DateTimeOffset().ToUnixTimeMilliseconds();
+                model.TimeStamp = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
             }
             else
             {
