@@ -325,7 +325,15 @@ namespace TORNERIA.Mobile.Core.Services.Message
                     }
 
                     // 圈子
-                    await company.StoreMessageGroupTitleAsync(r.Result);
+                    var storeList = r.Result;
+                    if (dataPoint != 0)
+                    {
+                        // A later page is added to the list cached from the earlier pages.
+                        storeList = await company.GetMessageGroupTitleCacheAsync();
+                        storeList.AddRange(r.Result);
+                    }
+
+                    await company.StoreMessageGroupTitleAsync(storeList);
                 }
 
                 return backDataPoint;
