@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using TORNERIA.DataUtils.Helper;
@@ -329,7 +330,7 @@ namespace TORNERIA.DataUtils.Converter
 						else if (boolTmp.ContainsKey(scols))
 							tvalue = (ConvertHelper.ConvertType<bool>(dr[scolname, DataRowVersion.Original]) ? "1" : "0");
 						else
-							tvalue = dr[scolname, DataRowVersion.Original].ToString();
+							tvalue = Convert.ToString(dr[scolname, DataRowVersion.Original], CultureInfo.InvariantCulture);
 					}
 					else
 					{
@@ -352,7 +353,7 @@ namespace TORNERIA.DataUtils.Converter
 								else if (boolTmp.ContainsKey(scols))
 									tvalue = (ConvertHelper.ConvertType<bool>(dr[scolname, DataRowVersion.Original]) ? "1" : "0");
 								else
-									tvalue = dr[scolname, DataRowVersion.Original].ToString();
+									tvalue = Convert.ToString(dr[scolname, DataRowVersion.Original], CultureInfo.InvariantCulture);
 							}
 							else
 							{
@@ -369,7 +370,7 @@ namespace TORNERIA.DataUtils.Converter
 								else if (boolTmp.ContainsKey(scols))
 									tvalue = (ConvertHelper.ConvertType<bool>(dr[scolname]) ? "1" : "0");
 								else
-									tvalue = dr[scolname].ToString();
+									tvalue = Convert.ToString(dr[scolname], CultureInfo.InvariantCulture);
 							}
 						}
 						else
@@ -387,7 +388,7 @@ namespace TORNERIA.DataUtils.Converter
 							else if (boolTmp.ContainsKey(scols))
 								tvalue = (ConvertHelper.ConvertType<bool>(dr[scolname]) ? "1" : "0");
 							else
-								tvalue = dr[scolname].ToString();
+								tvalue = Convert.ToString(dr[scolname], CultureInfo.InvariantCulture);
 						}
 					}
 					// Every cell is formatted with string.Format, so any brace in a value goes
