@@ -293,7 +293,7 @@ namespace TORNERIA.DataUtils.Converter
                         dateTimeOffsetTypeColumns.Add(key, "");
                     }
                     else
-                    if (dataType == typeof(string) || dataType == typeof(TimeSpan))
+                    if (dataType == typeof(string) || dataType == typeof(TimeSpan) || dataType == typeof(Guid))
                     {
                         stringTypeColumns.Add(key, "");
                     }
