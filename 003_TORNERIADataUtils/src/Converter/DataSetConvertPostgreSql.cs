@@ -335,13 +335,13 @@ namespace TORNERIA.DataUtils.Converter
             DataRow[] drs;
             if (string.IsNullOrEmpty(condition))
             {
-                // Select() with no filter returns rows in table order; a filter uses DataTable
-                // expression syntax, not SQL.
-                drs = dt.Select();
+                // Current rows and deleted rows are both selected, in table order; a filter uses
+                // DataTable expression syntax, not SQL.
+                drs = dt.Select(string.Empty, string.Empty, DataViewRowState.CurrentRows | DataViewRowState.Deleted);
             }
             else
             {
-                drs = dt.Select(condition);
+                drs = dt.Select(condition, string.Empty, DataViewRowState.CurrentRows | DataViewRowState.Deleted);
             }
             Boolean isHead = true;
             foreach (DataRow dr in drs)
