@@ -37,5 +37,23 @@ namespace TORNERIA.Mobile.Tests
             Assert.Equal(new[] { "bytes=0-999999", "bytes=1000000-1999999", "bytes=2000000-2499999" }, ranges.OrderBy(r => r.Length).ThenBy(r => r));
             Assert.Equal(2_500_000, finished);
         }
+
+        [Fact]
+        public async Task Knowledge_file_download_keeps_the_file_size_when_the_server_ignores_ranges()
+        {
+            var data = Enumerable.Range(0, 2_500_000).Select(i => (byte)(i % 251)).ToArray();
+            using var http = new LocalHttp((req, body) =>
+            {
+                if (req.Url.AbsolutePath == "/api/File/v1/Info/7/f2")
+                    return (200, LocalHttp.Text("{\"Code\":0,\"Result\":{\"FileID\":\"f2\",\"FileName\":\"manual.pdf\",\"FileExt\":\".pdf\",\"FileSize\":2500000}}"));
+                return (200, data);
+            });
+            var target = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "manual.pdf");
+
+            var res = await DocumentServerHelper.DownAsync(http.Url + "/", "tok", 7, "f2", target, false);
+
+            Assert.True(res.Result.IsSuccess);
+            Assert.Equal(data, File.ReadAllBytes(target));
+        }
     }
 }
