@@ -96,10 +96,10 @@ namespace TORNERIA.EntityModel.Business.OA.Read.Req
             get => meRelats;
             set
             {
-                // Empties the list currently held before swapping. A list a caller assigned
-                // earlier is cleared in place, not only detached.
-                meRelats.Clear();
-                // Assigning null leaves the same, now empty, list rather than null.
+                // Detaches the list currently held before swapping. A list a caller assigned
+                // earlier is left untouched.
+                meRelats = new List<OAFilterMeRelatType>();
+                // Assigning null leaves a new empty list rather than null.
                 if (value != null)
                 {
                     // Keeps the caller's list instance, so later changes the caller makes to it
@@ -122,9 +122,9 @@ namespace TORNERIA.EntityModel.Business.OA.Read.Req
             get => statusRelats;
             set
             {
-                // Same set rule as MeRelats: clear the old list, then adopt the new one, or stay
+                // Same set rule as MeRelats: detach the old list, then adopt the new one, or stay
                 // empty on null.
-                statusRelats.Clear();
+                statusRelats = new List<OAFilterStatusEnum>();
                 if (value != null)
                 {
                     statusRelats = value;
@@ -145,9 +145,9 @@ namespace TORNERIA.EntityModel.Business.OA.Read.Req
             get => statusRelats2 ?? new List<short>();
             set
             {
-                // Clears the held list in place before adopting the new instance. Null leaves it
+                // Detaches the held list before adopting the new instance. Null leaves it
                 // empty.
-                statusRelats2.Clear();
+                statusRelats2 = new List<short>();
                 if (value != null)
                 {
                     statusRelats2 = value;
@@ -186,7 +186,7 @@ namespace TORNERIA.EntityModel.Business.OA.Read.Req
         public FilterImportanceType Importance { get; set; }
 
         /// <summary>
-        /// Company filter list for principals. It follows the same clear-then-adopt rule as the
+        /// Company filter list for principals. It follows the same detach-then-adopt rule as the
         /// other list properties.
         /// </summary>
         private List<int> principalCompanyIDs = new List<int>();
@@ -199,9 +199,9 @@ namespace TORNERIA.EntityModel.Business.OA.Read.Req
             get => principalCompanyIDs ?? new List<int>();
             set
             {
-                // Clears the held list in place. Null leaves it empty, and a non-null value is
+                // Detaches the held list. Null leaves it empty, and a non-null value is
                 // adopted by reference.
-                principalCompanyIDs.Clear();
+                principalCompanyIDs = new List<int>();
                 if (value != null)
                 {
                     principalCompanyIDs = value;
