@@ -16,12 +16,12 @@ namespace TORNERIA.EntityModel.User
             {
                 return roleIds;
             }
-            // Each setter clears the current list, then adopts the caller's list by reference. A
-            // list read earlier from the getter is emptied by a later assignment. Null leaves the
-            // cleared list in place, so the getter never returns null.
+            // Each setter detaches the current list, then adopts the caller's list by reference. A
+            // list read earlier from the getter is left untouched by a later assignment. Null
+            // leaves a new empty list in place, so the getter never returns null.
             set
             {
-                roleIds.Clear();
+                roleIds = new List<int>();
                 if (value != null)
                 {
                     roleIds = value;
@@ -39,7 +39,7 @@ namespace TORNERIA.EntityModel.User
             }
             set
             {
-                deptCodes.Clear();
+                deptCodes = new List<string>();
                 if (value != null)
                 {
                     deptCodes = value;
@@ -57,7 +57,7 @@ namespace TORNERIA.EntityModel.User
             }
             set
             {
-                oaForceLinkUser.Clear();
+                oaForceLinkUser = new List<int>();
                 if (value != null)
                 {
                     oaForceLinkUser = value;
@@ -75,7 +75,7 @@ namespace TORNERIA.EntityModel.User
             }
             set
             {
-                underling.Clear();
+                underling = new List<int>();
                 if (value != null)
                 {
                     underling = value;
