@@ -75,32 +75,30 @@ namespace TORNERIA.DataUtils.ApiRequest.DocumentServer
                 return null;
             }
             var beginDate = DateTime.Now;
-            String requestUri = "";
             string baseApi = this.Api;
             if (baseApi.Substring(baseApi.Length - 1) == @"/")
             {
                 baseApi = baseApi.Substring(0, baseApi.Length - 1);
             }
-            requestUri = baseApi + (this.IsSecureAccess ? "/api/FileAuth/v1/Info/" : string.Format("/api/File/v1/Info/{0}/", CompanyID)) + this.FileID;
+            var requestUri = baseApi + (this.IsSecureAccess ? "/api/FileAuth/v1/Info/" : string.Format("/api/File/v1/Info/{0}/", CompanyID)) + this.FileID;
             try
             {
-                HttpClient postHttpClient = HttpFactory.HttpClientInstance(MediaFormatterType.Byte, HttpFactory.GetUrlBaseAddress(this.Api));
+                HttpClient client = HttpFactory.HttpClientInstance(MediaFormatterType.Byte, HttpFactory.GetUrlBaseAddress(this.Api));
                 if (!string.IsNullOrWhiteSpace(this.Token))
                 {
                     // The token is optional; without one, no Authorization header is set.
-                    postHttpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", this.Token);
+                    client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", this.Token);
                 }
 
                 HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, requestUri);
-                var response = await postHttpClient.SendAsync(request);
+                var response = await client.SendAsync(request);
                 if (response.StatusCode != System.Net.HttpStatusCode.OK)
                 {
                     // Any status other than 200 counts as a failure, including other 2xx codes.
-                    throw new Exception("StatusCode Error：" + response.StatusCode.ToString());
+                    throw new Exception("StatusCode Error：" + response.StatusCode);
                 }
 
-                var result = JsonHelper.Deserialize<DocumentServerItemResult<DocumentFileInfoApiRspModel>>(await response.Content.ReadAsStringAsync());
-                return result;
+                return JsonHelper.Deserialize<DocumentServerItemResult<DocumentFileInfoApiRspModel>>(await response.Content.ReadAsStringAsync());
             }
             catch (Exception ex)
             {
