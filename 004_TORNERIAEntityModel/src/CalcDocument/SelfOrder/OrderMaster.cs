@@ -665,7 +665,7 @@ namespace TORNERIA.EntityModel.CalcDocument.SelfOrder
         {
             decimal docTotal = this.GetRowFieldDecimalValue(this.drvMaster, this.DocTotalField, TORNERIA.EntityModel.Enums.Config.FieldType.Sum);
             decimal appliedSum = this.GetRowFieldDecimalValue(this.drvMaster, this.AppliedSumField, TORNERIA.EntityModel.Enums.Config.FieldType.Sum);
-            decimal paidSum = this.GetRowFieldDecimalValue(this.drvMaster, "SF_PaidSum", TORNERIA.EntityModel.Enums.Config.FieldType.Sum);
+            decimal paidSum = this.drvMaster.Table.Columns.Contains("SF_PaidSum") ? this.GetRowFieldDecimalValue(this.drvMaster, "SF_PaidSum", TORNERIA.EntityModel.Enums.Config.FieldType.Sum) : decimal.Zero;
             // The down payment is not capped, so OpenApplied may be written negative.
             decimal openApplied = docTotal - appliedSum - value - paidSum;
             decimal closedSum = this.GetRowFieldDecimalValue(this.drvMaster, this.ClosedSumField, TORNERIA.EntityModel.Enums.Config.FieldType.Sum);
@@ -679,7 +679,10 @@ namespace TORNERIA.EntityModel.CalcDocument.SelfOrder
             this.drvMaster["UseDownPaymentFC"] = (this.IsWriteFc ? this.calcContext.Round(value, TORNERIA.EntityModel.Enums.Config.FieldType.Sum) : decimal.Zero);
             this.drvMaster["OpenApplied"] = this.calcContext.Round(openApplied * this.DocRate, TORNERIA.EntityModel.Enums.Config.FieldType.Sum);
             this.drvMaster["OpenAppliedFC"] = (this.IsWriteFc ? this.calcContext.Round(openApplied, TORNERIA.EntityModel.Enums.Config.FieldType.Sum) : decimal.Zero);
-            this.drvMaster["SF_OpenPaidSum"] = this.calcContext.Round(openPaidSum, TORNERIA.EntityModel.Enums.Config.FieldType.Sum);
+            if (this.drvMaster.Table.Columns.Contains("SF_OpenPaidSum"))
+            {
+                this.drvMaster["SF_OpenPaidSum"] = this.calcContext.Round(openPaidSum, TORNERIA.EntityModel.Enums.Config.FieldType.Sum);
+            }
             this.drvMaster.EndEdit();
         }
     }
