@@ -611,7 +611,7 @@ namespace TORNERIA.EntityModel.CalcDocument
             {
                 SF_BefDiscTotal = Round(Details.Sum(c => c.TotalSumSy), FieldType.Sum);
                 //折扣百分比
-                DiscPrcnt = Round(DiscSumSy / SF_BefDiscTotal * 100m, FieldType.Rate);
+                DiscPrcnt = SF_BefDiscTotal == decimal.Zero ? DiscPrcnt : Round(DiscSumSy / SF_BefDiscTotal * 100m, FieldType.Rate);
                 //电子币金额
                 DiscSum = Round(DiscSumSy * SysRate, FieldType.Sum);
                 //外币金额
@@ -622,7 +622,7 @@ namespace TORNERIA.EntityModel.CalcDocument
             {
                 SF_BefDiscTotal = Round(Details.Sum(c => c.TotalFrgn), FieldType.Sum);
                 //折扣百分比
-                DiscPrcnt = Round(DiscSumFC / SF_BefDiscTotal * 100m, FieldType.Rate);
+                DiscPrcnt = SF_BefDiscTotal == decimal.Zero ? DiscPrcnt : Round(DiscSumFC / SF_BefDiscTotal * 100m, FieldType.Rate);
                 //电子币金额
                 DiscSum = Round(DiscSumFC * DocRate, FieldType.Sum);
                 //本位币金额
