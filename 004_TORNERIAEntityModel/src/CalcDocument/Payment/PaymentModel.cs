@@ -283,9 +283,9 @@ namespace TORNERIA.EntityModel.CalcDocument.Payment
             AcceptChanged();
         }
         public void ModifyDocRate() {
-            // A rate change only marks every account row for write-back; the account amounts are
-            // not recomputed. The detail lines are not touched here.
-            DetailAccounts.ForEach(c => c.ModifyCurrency());
+            // A rate change recomputes every account row for the new rate. The detail lines are
+            // not touched here.
+            DetailAccounts.ForEach(c => { c.ModifyCurrency(); c.ModifyLineTotal(); });
 
             AcceptChanged();
         }
