@@ -788,8 +788,8 @@ namespace TORNERIA.EntityModel.CalcDocument
             {
                 // The comparison ignores case, unlike the equality check used in
                 // InitPropertyValue.
-                bool lIsSystem = string.Compare(DocCur, DocContextParam.LocalCurr, true) == 0;
-                if (lIsSystem)
+                bool isLocalCurr = string.Compare(DocCur, DocContextParam.LocalCurr, true) == 0;
+                if (isLocalCurr)
                 {
                     beforeDisc = DocTotal;
                 }
@@ -906,8 +906,8 @@ namespace TORNERIA.EntityModel.CalcDocument
             }
             else if (CurSource == "C")
             {
-                bool lIsSystem = string.Compare(DocCur, DocContextParam.LocalCurr, true) == 0;
-                if (lIsSystem)
+                bool isLocalCurr = string.Compare(DocCur, DocContextParam.LocalCurr, true) == 0;
+                if (isLocalCurr)
                 {
                     return Details.Sum(c => c.LineTotal);
                 }
@@ -934,8 +934,8 @@ namespace TORNERIA.EntityModel.CalcDocument
             }
             else if (CurSource == "C")
             {
-                bool lIsSystem = string.Compare(DocCur, DocContextParam.LocalCurr, true) == 0;
-                if (lIsSystem)
+                bool isLocalCurr = string.Compare(DocCur, DocContextParam.LocalCurr, true) == 0;
+                if (isLocalCurr)
                 {
                     return Details.Sum(c => c.GTotal);
                 }
