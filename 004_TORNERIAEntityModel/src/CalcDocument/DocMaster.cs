@@ -56,10 +56,10 @@ namespace TORNERIA.EntityModel.CalcDocument
             // is dropped and "9" appended. Example: "ABC1" becomes "ABC9".
             string pretablename = _dtDetail.TableName;
             pretablename = pretablename.Substring(0, pretablename.Length - 1);
-            string str = string.Format("{0}9", pretablename) ;
-            if (_dtDetail.DataSet.Tables.Contains(str))
+            string prePaymentTableName = string.Format("{0}9", pretablename) ;
+            if (_dtDetail.DataSet.Tables.Contains(prePaymentTableName))
             {
-                _dtPrePayment = _dtDetail.DataSet.Tables[string.Format("{0}9", pretablename)];
+                _dtPrePayment = _dtDetail.DataSet.Tables[prePaymentTableName];
             }
             // DocPrepayment is created even when no such table exists, in which case it receives
             // null.
@@ -284,9 +284,9 @@ namespace TORNERIA.EntityModel.CalcDocument
                 // the write-back below happens only when rounding or the zero fallback changed it.
                 if (_docCurrencyRate == decimal.Zero && _drvMaster != null)
                 {
-                    string str = _drvMaster["DocRate"].ToString();
-                    if (string.IsNullOrEmpty(str)) str = "1";
-                    olddocrate = ConvertHelper.ConvertType<decimal>(str);
+                    string rateText = _drvMaster["DocRate"].ToString();
+                    if (string.IsNullOrEmpty(rateText)) rateText = "1";
+                    olddocrate = ConvertHelper.ConvertType<decimal>(rateText);
                     _docCurrencyRate = _calcContext.Round(olddocrate, FieldType.Rate);
                 }
                 if(_docCurrencyRate == decimal.Zero)
@@ -968,27 +968,27 @@ namespace TORNERIA.EntityModel.CalcDocument
             }
             // Percent arithmetic and rounding can leave the total a little off the target; when it
             // already matches, nothing more is written.
-            decimal t2 = DataSetHelper.GetFieldValue<decimal>(this._drvMaster, this.DocTotalField, false);
-            if (t2 == value) {
+            decimal docTotal = DataSetHelper.GetFieldValue<decimal>(this._drvMaster, this.DocTotalField, false);
+            if (docTotal == value) {
                 return;
             }
             decimal TotalDiscountSum = DataSetHelper.GetFieldValue<decimal>(this._drvMaster, this.DocDiscSumField, false);
             // diffValue is the rounding gap still left, e.g. total 900.02 against target 900 gives
             // 0.02.
-            decimal diffValue = t2 - value;
+            decimal diffValue = docTotal - value;
             if (this._dtDetail.Rows.Count > 0) {
                 DataRow drDetail = this._dtDetail.Rows[this._dtDetail.Rows.Count - 1];
                 // In unit price mode the gap is absorbed into the last detail line, so the
                 // document total equals the target exactly. The sys and foreign line fields are
                 // rebuilt from the adjusted local value, and the method ends here.
                 if (GetPriceMode() == PriceModeType.UnitPrice) {
-                    decimal t1 = DataSetHelper.GetFieldValue<decimal>(drDetail, "LineTotal", false);
-                    t1 = t1 + -diffValue * DocCurrencyRate;
-                    drDetail["LineTotal"] = _calcContext.Round(t1,FieldType.Sum);
+                    decimal lastLineTotal = DataSetHelper.GetFieldValue<decimal>(drDetail, "LineTotal", false);
+                    lastLineTotal = lastLineTotal + -diffValue * DocCurrencyRate;
+                    drDetail["LineTotal"] = _calcContext.Round(lastLineTotal,FieldType.Sum);
                     // Dividing by SysCurrencyRate converts local to system currency, e.g. 700 / 7
                     // = 100.
-                    drDetail["TotalSumSy"] = _calcContext.Round(t1 / this.SysCurrencyRate,FieldType.Sum);
-                    drDetail["TotalFrgn"] = IsWriteFc ?_calcContext.Round(t1 / DocCurrencyRate,FieldType.Sum):decimal.Zero;
+                    drDetail["TotalSumSy"] = _calcContext.Round(lastLineTotal / this.SysCurrencyRate,FieldType.Sum);
+                    drDetail["TotalFrgn"] = IsWriteFc ?_calcContext.Round(lastLineTotal / DocCurrencyRate,FieldType.Sum):decimal.Zero;
                     this._drvMaster["DocTotal"] = _calcContext.Round(value * this.DocCurrencyRate,FieldType.Sum);
                     this._drvMaster["DocTotalSy"] = _calcContext.Round(value * DocCurrencyRate / this.SysCurrencyRate,FieldType.Sum);
                     this._drvMaster["DocTotalFC"] = IsWriteFc ?_calcContext.Round(value , FieldType.Sum):decimal.Zero;
@@ -1003,9 +1003,9 @@ namespace TORNERIA.EntityModel.CalcDocument
             // Otherwise the gap is moved into the discount sum, and the percent is derived again
             // from that sum.
             TotalDiscountSum = TotalDiscountSum + diffValue;
-            decimal t3 = this._docDetail.GetTableFieldSumTotal(LineLineTotalField);
-            if (t3 != decimal.Zero){
-                DocDiscountPercent = ( TotalDiscountSum / t3 * new decimal(100));
+            decimal lineTotalSum = this._docDetail.GetTableFieldSumTotal(LineLineTotalField);
+            if (lineTotalSum != decimal.Zero){
+                DocDiscountPercent = ( TotalDiscountSum / lineTotalSum * new decimal(100));
             }else {
                 this.DocDiscountPercent = decimal.Zero;
                 value = decimal.Zero;
