@@ -43,15 +43,15 @@ namespace TORNERIA.EntityModel.CalcDocument.SelfOrder
 
 			// The field name goes into the expression unchecked, so it must be an existing numeric
 			// column.
-			var sumFieldSoft = dtDetail.Compute(string.Format("SUM({0})", fieldName), "");
+			var fieldSum = dtDetail.Compute(string.Format("SUM({0})", fieldName), "");
 
 			// An all-null column makes Compute return DBNull, reported here as zero.
-			if (sumFieldSoft == null || string.IsNullOrEmpty(sumFieldSoft.ToString()))
+			if (fieldSum == null || string.IsNullOrEmpty(fieldSum.ToString()))
 			{
 				return decimal.Zero;
 			}
 
-			return calcContext.Round((decimal)sumFieldSoft, FieldType.Sum);
+			return calcContext.Round((decimal)fieldSum, FieldType.Sum);
 		}
 
 		/// <summary>
