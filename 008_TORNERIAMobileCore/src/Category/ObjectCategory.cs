@@ -121,24 +121,20 @@ namespace TORNERIA.Mobile.Core.Category
 
             foreach (var (key, arry) in dictionary)
             {
-                var str = key;
-                var sArry = arry;
                 List<Dictionary<string, object>> newArry = new();
                 // Every key is kept in the result, and a null or empty list becomes an empty list
                 // rather than being dropped.
-                backDicArry[str] = newArry;
+                backDicArry[key] = newArry;
 
-                if (sArry == null || sArry.Count == 0) continue;
+                if (arry == null || arry.Count == 0) continue;
 
-                foreach (var li in sArry)
+                foreach (var li in arry)
                 {
                     var newLine = new Dictionary<string, object>();
                     newArry.Add(newLine);
 
-                    foreach (var (tKey, tValue) in li)
+                    foreach (var (keyStr, valueStr) in li)
                     {
-                        var keyStr = tKey;
-                        var valueStr = tValue;
                         if (exceptList != null && exceptList.Contains(keyStr))
                         {
                             newLine[keyStr] = valueStr; 
