@@ -22,9 +22,9 @@ namespace TORNERIA.Mobile.Core.Category
             var coorArry = str.Split(",");
             if (coorArry.Length == 2) 
             {
-                var josnLng = coorArry[0];
-                var josnLat = coorArry[1];
-               return (Convert.ToDecimal(josnLng, CultureInfo.InvariantCulture), Convert.ToDecimal(josnLat, CultureInfo.InvariantCulture));
+                var lngStr = coorArry[0];
+                var latStr = coorArry[1];
+               return (Convert.ToDecimal(lngStr, CultureInfo.InvariantCulture), Convert.ToDecimal(latStr, CultureInfo.InvariantCulture));
             }
             return (Decimal.Zero, Decimal.Zero);
         }
@@ -76,10 +76,10 @@ namespace TORNERIA.Mobile.Core.Category
                 // Only the last space-separated part is used. For example, "Hong Kong +852" with
                 // "12345678" gives "+852 12345678", while a region ending in "+86" returns the
                 // number unchanged.
-                var pVeg = regionArry[regionArry.Length - 1];
-                if (pVeg != "+86") 
+                var regionCode = regionArry[regionArry.Length - 1];
+                if (regionCode != "+86") 
                 {
-                    fullStr = string.Format("{0} {1}",pVeg, phoneNum);  
+                    fullStr = string.Format("{0} {1}",regionCode, phoneNum);  
                 }
             }
 
