@@ -180,12 +180,12 @@ namespace TORNERIA.Mobile.Core.Helpers
                 DateTime zdateofWeek = now.AddDays(-7);
                 // Packs the date as yyyymmdd so that a single integer comparison orders dates. For
                 // example, 2024-01-05 becomes 20240105.
-                long nowTime = createTime.Year * 10000 + createTime.Month * 100 + createTime.Day;
-                long zTime = zdateofWeek.Year * 10000 + zdateofWeek.Month * 100 + zdateofWeek.Day;
+                long createDay = createTime.Year * 10000 + createTime.Month * 100 + createTime.Day;
+                long weekAgoDay = zdateofWeek.Year * 10000 + zdateofWeek.Month * 100 + zdateofWeek.Day;
 
                 // Strictly later than the date seven days ago, so this covers the six days before
                 // yesterday. Each of those shows its weekday name.
-                if (nowTime > zTime)
+                if (createDay > weekAgoDay)
                 {
                     string[] weekDays = { "星期日", "星期一", "星期二", "星期三", "星期四", "星期五", "星期六" };  //一定要与网站上相同, 阿拉伯数字的一周第一天为周日
                     cTimeString = weekDays[(Int32)createTime.DayOfWeek];
