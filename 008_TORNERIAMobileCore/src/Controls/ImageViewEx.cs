@@ -96,12 +96,12 @@ namespace TORNERIA.Mobile.Core.Controls
         /// <summary>
         /// 设置网络url地址
         /// </summary>
-        /// <param name="u"></param>
-        protected void LoadImageURL(string u)
+        /// <param name="url"></param>
+        protected void LoadImageURL(string url)
         {
             // UserThirdFrame defaults to true, so by default only the change counter moves and
             // localPath is never set here.
-            if (u == null)
+            if (url == null)
             {
                 return;
             }
@@ -117,16 +117,16 @@ namespace TORNERIA.Mobile.Core.Controls
             localPath = "";
             // Any string without "http", and the placeholder itself, is treated as a local file;
             // an empty string maps to the placeholder.
-            if (!u.Contains("http") || u == PlaceHolder)
+            if (!url.Contains("http") || url == PlaceHolder)
             {
-                localPath = (u == PlaceHolder || u == "") ? PlaceHolder : u;
+                localPath = (url == PlaceHolder || url == "") ? PlaceHolder : url;
                 NoticeChange += 1;
                 CancelSubscribeWithName();
             }
             else
             {
                 //区别本地
-                var cacheName = ImageConverter.GetLocalImageFile(u, false);
+                var cacheName = ImageConverter.GetLocalImageFile(url, false);
                 // A cached copy is used at once and any pending download subscription is dropped
                 // so a late message cannot overwrite it.
                 if (!string.IsNullOrEmpty(cacheName))
@@ -138,7 +138,7 @@ namespace TORNERIA.Mobile.Core.Controls
                 else
                 {
                     //订阅监听
-                    AddSubscribeWithName(u);
+                    AddSubscribeWithName(url);
                     //default
                     localPath = PlaceHolder;
                     // The placeholder shows until the download message arrives and the

@@ -386,12 +386,12 @@ namespace TORNERIA.Mobile.Core.Controls
                 if (startIndex < nextIndex)
                 {
                     //获取一个普通文字
-                    var nothing = new SAPRichTextItemModel();
-                    nothing.Index = startIndex+offsetIndex;
-                    nothing.Length = nextIndex - startIndex;
-                    nothing.ItemType = SAPRichTextItemEnum.Nothing;
-                    nothing.StringValue = matchString.Substring(startIndex, nothing.Length);
-                    tmparray.Add(nothing);
+                    var plainItem = new SAPRichTextItemModel();
+                    plainItem.Index = startIndex+offsetIndex;
+                    plainItem.Length = nextIndex - startIndex;
+                    plainItem.ItemType = SAPRichTextItemEnum.Nothing;
+                    plainItem.StringValue = matchString.Substring(startIndex, plainItem.Length);
+                    tmparray.Add(plainItem);
                 }
 
                 // startIndex moves past the match, so text covered by a match never appears in a

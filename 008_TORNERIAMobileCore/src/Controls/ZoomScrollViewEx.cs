@@ -110,9 +110,9 @@ namespace TORNERIA.Mobile.Core.Controls
             if (pareView != null)
             {
                 // Maps 0..1 onto the 0..255 integer alpha range. Example: 0.5 gives 127.
-                int a = (int)(showAlpha * 255);
-                System.Console.WriteLine("a is :" + a);
-                pareView.BackgroundColor = Color.FromRgba(0, 0, 0, a);
+                int alpha = (int)(showAlpha * 255);
+                System.Console.WriteLine("a is :" + alpha);
+                pareView.BackgroundColor = Color.FromRgba(0, 0, 0, alpha);
                 // Runs on every scroll event that reaches here, not only when the opacity changes.
                 if (pareView.HiddenTitleViewCommand != null)
                     pareView.HiddenTitleViewCommand.Execute(null);
