@@ -283,8 +283,8 @@ namespace TORNERIA.Mobile.Core.Converter
 
                 case "OAFoot_PraiseContent":
                     //点赞按钮
-                    int cout = cellModel.PraiseCount;
-                    titleText = cout == 0 ? "点赞" : cout.ToString();
+                    int praiseCount = cellModel.PraiseCount;
+                    titleText = praiseCount == 0 ? "点赞" : praiseCount.ToString();
                     break;
                 case "OAFoot_PraiseBtn_Source":
                     //点赞按钮的图片
