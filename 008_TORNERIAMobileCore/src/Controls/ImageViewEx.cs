@@ -21,7 +21,7 @@ namespace TORNERIA.Mobile.Core.Controls
         /// <summary>
         /// A null or empty stored value reads back as "", so callers never see null here.
         /// </summary>
-        public string PlaceHolder { get { var pathh = (string)GetValue(PlaceHolderProperty); if (string.IsNullOrEmpty(pathh)) { pathh = ""; } return (string)pathh; } set => SetValue(PlaceHolderProperty, value); }
+        public string PlaceHolder { get { var placeHolder = (string)GetValue(PlaceHolderProperty); if (string.IsNullOrEmpty(placeHolder)) { placeHolder = ""; } return placeHolder; } set => SetValue(PlaceHolderProperty, value); }
 
         /// <summary>
         /// URLbindable
