@@ -77,7 +77,7 @@ public static class CompanyRoutes
 
     public static void Map(WebApplication app)
     {
-        // ---- I1 login (body LoginUserModel), I2 logout, I3 settings ----
+        // ---- login (body LoginUserModel), logout, settings ----
         Api(app, "POST", "/api/UserLogin/V1/Login", r =>
         {
             var code = r.Str("UserCode");
@@ -108,7 +108,7 @@ public static class CompanyRoutes
         });
         Co(app, "GET", "/api/UserLogin/V1/CompanySetting", (r, c, u) => Ok(Clone(c.T("Setting").FirstOrDefault()) ?? new JsonObject()));
 
-        // ---- C1 address book: full lists with Opt "All" when anything changed after lastModifyTime ----
+        // ---- address book: full lists with Opt "All" when anything changed after lastModifyTime ----
         Co(app, "GET", "/api/AppSync/V1/AddressList/{lastModifyTime}", (r, c, u) =>
         {
             var last = r.Long("lastModifyTime");
@@ -136,7 +136,7 @@ public static class CompanyRoutes
             res["LastModifyTime"] = Math.Max(c.ModifyTime, last);
             return res;
         });
-        // ---- C2 locked users changed after lastModifyTime ----
+        // ---- locked users changed after lastModifyTime ----
         Co(app, "GET", "/api/AppSync/V1/LockUser/{lastModifyTime}", (r, c, u) =>
         {
             var last = r.Long("lastModifyTime");
@@ -150,7 +150,7 @@ public static class CompanyRoutes
             return res;
         });
 
-        // ---- C3-C9 mobile design ----
+        // ---- mobile design ----
         // The app keeps this cursor in the same row as the locked-user sync, so every project is sent and lastSyncTime only decides nothing is skipped.
         Co(app, "GET", "/api/MobileDesign/V1/Project/{currentPage}/{pageSize}/{lastSyncTime}", (r, c, u) =>
         {
@@ -170,7 +170,7 @@ public static class CompanyRoutes
             Rows(c, "ControlInfos").FirstOrDefault(x => S(x, "FormID") == r.Str("formID")) is JsonObject p ? Ok(Clone(p["Setting"])) : Fail("表单不存在"));
         Co(app, "GET", "/api/FormatSearch/V1/FormFormatSearch/{formid}", (r, c, u) =>
             Ok(new JsonArray(Rows(c, "FormatSearches").Where(x => S(x, "FormID") == r.Str("formid")).Select(x => Clone(x)).ToArray())));
-        // C10: fills the current row from the chosen row (SelectData) or from the search's query row matching the control value;
+        // fills the current row from the chosen row (SelectData) or from the search's query row matching the control value;
         // FormatSearchExecuteType 4 (DeleteDetailRow) removes the row. MatchFields maps target field -> source column.
         Co(app, "POST", "/api/FormatSearch/V1/Execute", (r, c, u) =>
         {
@@ -201,7 +201,7 @@ public static class CompanyRoutes
             return Ok(new JsonObject { ["DataSource"] = new JsonObject { ["Data"] = ds } });
         });
 
-        // ---- C11-C17 messages: rows of table Messages, one per group and recipient ----
+        // ---- messages: rows of table Messages, one per group and recipient ----
         Co(app, "POST", "/api/Message/V1/GroupTitleList", (r, c, u) =>
         {
             var titles = Rows(c, "Messages").Where(x => L(x, "UserSign") == u.UserSign && !B(x, "Deleted"))
@@ -249,7 +249,7 @@ public static class CompanyRoutes
         Co(app, "GET", "/api/Message/V1/QueryIDWithAlarmCode/{alarmCode}", (r, c, u) =>
             Rows(c, "Alarms").FirstOrDefault(x => S(x, "AlarmCode") == r.Str("alarmCode")) is JsonObject a ? Ok(S(a, "QueryID")) : Fail("预警不存在"));
 
-        // ---- C21, C22 contact groups and recent contacts; I59-I61, I15, I16 colleague data ----
+        // ---- contact groups and recent contacts; colleague data ----
         Co(app, "GET", "/api/AddressList/V1/ContactGroup/{companyID}", (r, c, u) =>
             Ok(new JsonArray(Rows(c, "ContactGroups").Where(x => L(x, "UserSign") == u.UserSign || L(x, "UserSign") == 0).Select(x => Clone(x)).ToArray())));
         Co(app, "GET", "/api/AddressList/V1/RecentContacts/{companyID}/{lastTime}", (r, c, u) =>
@@ -310,7 +310,7 @@ public static class CompanyRoutes
             return Ok(new JsonObject { ["Leader"] = ViewUser(c, x.Leader), ["Assistant"] = ViewUser(c, x.Assistant) });
         });
 
-        // ---- C23-C25 app tab: the user's layout, or the modules marked Default; I42 icons ----
+        // ---- app tab: the user's layout, or the modules marked Default; icons ----
         Co(app, "GET", "/api/TeamWork/V1/UserLayout", (r, c, u) => Ok(Clone(Layout(c, u))));
         Co(app, "POST", "/api/TeamWork/V1/SaveUserLayout", (r, c, u) =>
         {
@@ -329,7 +329,7 @@ public static class CompanyRoutes
         });
         Co(app, "GET", "/api/TeamWork/V1/AllIcon", (r, c, u) => Ok(new JsonArray(Rows(c, "Icons").Select(x => Clone(x)).ToArray())));
 
-        // ---- C26, C27 knowledge base; I55 files sent to the user ----
+        // ---- knowledge base; files sent to the user ----
         Co(app, "POST", "/api/Knowledge/V1/FolderAndSubGet", (r, c, u) =>
         {
             var id = r.Long("FolderId");

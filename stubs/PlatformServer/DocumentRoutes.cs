@@ -69,13 +69,13 @@ public static class DocumentRoutes
         app.MapPost("/api/File/v1/Upload/{companyID}", (HttpContext ctx, int companyID) => UploadAsync(ctx, companyID, true));
         app.MapPost("/api/File/v1/UploadMany/{companyID}", (HttpContext ctx, int companyID) => UploadAsync(ctx, companyID, false));
 
-        // PD1 platform document server: a file already held (same MD5) is answered with its name
+        // platform document server: a file already held (same MD5) is answered with its name
         app.MapGet("/api/file/getremotefilename/{sessionKey}/{companyID}/{md5}/{timestamp}/{token}", (HttpContext ctx, string md5) => Locked(ctx, r =>
         {
             var f = St.Files.Values.FirstOrDefault(x => x.Md5 == md5 && x.FileID.StartsWith("group1/"));
             return Json(new JsonObject { ["Code"] = 0, ["Result"] = new JsonObject { ["RemoteFileName"] = f?.FileID ?? "" } });
         }));
-        // PD2 chunks: headers CompanyID, FileName (base64), FileSize, Md5, RemoteFileName (base64, from the 2nd chunk), IsDataEnd
+        // chunks: headers CompanyID, FileName (base64), FileSize, Md5, RemoteFileName (base64, from the 2nd chunk), IsDataEnd
         app.MapPost("/api/file/post/{sessionKey}/{timestamp}/{token}", (HttpContext ctx, string sessionKey) => Locked(ctx, r =>
         {
             var h = ctx.Request.Headers;
@@ -97,7 +97,7 @@ public static class DocumentRoutes
             }
             return Json(new JsonObject { ["Code"] = 0, ["Result"] = new JsonObject { ["RemoteFileName"] = remote } });
         }));
-        // PD3 public URL of a platform upload
+        // public URL of a platform upload
         app.MapGet("/group1/{name}", (HttpContext ctx, string name) => Locked(ctx, r => Show(Find("group1/" + name))));
 
         // F4 company icons: files stored under the icon's path

@@ -196,7 +196,7 @@ public static class OaRoutes
 
     public static void Map(WebApplication app)
     {
-        // ---- I7 new post, task, journal, share ... ----
+        // ---- new post, task, journal, share ... ----
         Co(app, "POST", "/api/OA/V1/Create", (r, c, u) =>
         {
             if (r.Body is not JsonObject body) return Fail("参数错误");
@@ -212,7 +212,7 @@ public static class OaRoutes
             Notify(c, to, d, $"{u.UserName}: {S(d, "Content")}");
             return Ok(L(d, "DocEntry"));
         });
-        // ---- I8 new approval: body the approval itself, optionally with its templates under "ApproveTemplates"/"Templates",
+        // ---- new approval: body the approval itself, optionally with its templates under "ApproveTemplates"/"Templates",
         //      or { "Approve"/"Model": approval, "Templates": [...] } ----
         Co(app, "POST", "/api/OA/V1/CreateApprove", (r, c, u) =>
         {
@@ -239,7 +239,7 @@ public static class OaRoutes
             Notify(c, new[] { stages[0] }, d, $"{u.UserName}提交的审批待您处理");
             return Ok(L(d, "DocEntry"));
         });
-        // ---- I12 approve (ApproveStatus 1) or reject (ApproveStatus 2; a comment's own Status is 0) by the current approver; a transfer (ApproveStatus 3) names BeAgencyUser ----
+        // ---- approve (ApproveStatus 1) or reject (ApproveStatus 2; a comment's own Status is 0) by the current approver; a transfer (ApproveStatus 3) names BeAgencyUser ----
         Co(app, "POST", "/api/OA/V1/ApproveOrder", (r, c, u) =>
         {
             var d = Doc(c, r.Long("DocEntry", r.Long("ApproveID")));
@@ -285,7 +285,7 @@ public static class OaRoutes
             foreach (var m in Rows(c, "Messages").Where(x => L(x, "UserSign") == u.UserSign && L(x, "DocEntry") == L(d, "DocEntry"))) m["IsRead"] = true;
             return Ok(Clone(d));
         });
-        // ---- I13 reply, I14 journal score ----
+        // ---- reply, journal score ----
         Co(app, "POST", "/api/OA/V1/AddComment", (r, c, u) =>
         {
             var d = Doc(c, r.Long("DocEntry"));
@@ -342,7 +342,7 @@ public static class OaRoutes
             foreach (var m in Rows(c, "Messages").Where(x => L(x, "DocEntry") == L(d, "DocEntry"))) m["Deleted"] = true;
             return Ok();
         });
-        // ---- I6 detail: each reader is counted once ----
+        // ---- detail: each reader is counted once ----
         Co(app, "GET", "/api/OA/V1/BillDetail/{orderType}/{docEntry}", (r, c, u) =>
         {
             var d = Doc(c, r.Long("docEntry"));
@@ -354,7 +354,7 @@ public static class OaRoutes
             res["IsAllowDelete"] = L(d, "UserSign") == u.UserSign;
             return Ok(Mine(c, d, u, res));
         });
-        // ---- I4 list, I5 count, C18 list from a message title ----
+        // ---- list, count, list from a message title ----
         Co(app, "POST", "/api/OA/V1/List", (r, c, u) =>
         {
             var type = r.Long("OrderType");
@@ -381,7 +381,7 @@ public static class OaRoutes
                 .Select(x => Doc(c, L(x, "DocEntry"))).Where(d => d != null).Distinct();
             return Slip(docs, "UpdateTimeMS", r, d => Mine(c, d, u, Clone(d).AsObject()));
         });
-        // ---- C19 comments on my documents and @me; C20 their counts ----
+        // ---- comments on my documents and @me; their counts ----
         Co(app, "POST", "/api/OA/V1/CommentMeList", (r, c, u) =>
         {
             var target = r.Long("TargetUserSign", u.UserSign);
@@ -410,7 +410,7 @@ public static class OaRoutes
                 new JsonObject { ["Code"] = "at", ["Name"] = "@我", ["Cnt"] = comments.Count(p => AtUsers(p.m).Contains(u.UserSign)), ["NotifySet"] = 0 }));
         });
 
-        // ---- I9-I11 approval templates and approvers ----
+        // ---- approval templates and approvers ----
         Co(app, "POST", "/api/OA/V1/ApproveTemplateList", (r, c, u) =>
         {
             // the one template of the form, or of the form of the OA template (TemplateID) written on
@@ -427,7 +427,7 @@ public static class OaRoutes
         Co(app, "GET", "/api/OA/V1/CanAddNextStageApproveUser/{approveID}", (r, c, u) => Doc(c, r.Long("approveID")) is JsonObject d ? Ok(WaitsFor(d, u)) : Fail("审批不存在"));
         Co(app, "GET", "/api/OA/V1/ApproveNeedSelectUser/{approveID}", (r, c, u) =>
             Doc(c, r.Long("approveID")) is JsonObject d ? Ok(L(d, "ApproveStatus") == Pending && !CurrApprovers(d).Any() ? 1 : 0) : Fail("审批不存在"));
-        // ---- I17 follow ----
+        // ---- follow ----
         Co(app, "POST", "/api/OA/V1/Concern/{concern}", (r, c, u) =>
         {
             // an OA document's follow sends an empty DocCode beside its DocEntry
@@ -438,7 +438,7 @@ public static class OaRoutes
             if (r.Int("concern") == 1) list.Add(new JsonObject { ["UserSign"] = u.UserSign, ["ObjCode"] = code, ["ObjType"] = r.Str("ObjType"), ["CreateDate"] = NowText });
             return Ok();
         });
-        // ---- I43-I46 OA templates; I41 expense types ----
+        // ---- OA templates; expense types ----
         Co(app, "GET", "/api/OA/V1/TemplateDetail/{templateID}", (r, c, u) =>
             Rows(c, "Templates").FirstOrDefault(x => L(x, "TemplateID") == r.Long("templateID")) is JsonObject t ? Ok(Names(Clone(t).AsObject())) : Fail("模板不存在"));
         Co(app, "POST", "/api/OA/V1/CreateTemplate", (r, c, u) =>
@@ -481,7 +481,7 @@ public static class OaRoutes
         });
         Co(app, "GET", "/api/OA/V1/ExpType", (r, c, u) => Ok(Clone(c.T("ExpTypes"))));
 
-        // ---- I56-I58 my work by MyWorkType ----
+        // ---- my work by MyWorkType ----
         Co(app, "POST", "/api/MyWork/V1/List", (r, c, u) =>
         {
             var text = r.Str("SearchText");
@@ -532,7 +532,7 @@ public static class OaRoutes
     static IEnumerable<int> AtUsers(JsonObject m) =>
         (m["At"] as JsonArray)?.OfType<JsonObject>().Select(a => int.TryParse(S(a, "AtValue") ?? S(a, "UserSign") ?? S(a, "AtKey"), out var s) ? s : 0) ?? Enumerable.Empty<int>();
 
-    // ---- I18-I23, I47-I54 customers, contacts, projects: an owner and share users decide who sees a row ----
+    // ---- customers, contacts, projects: an owner and share users decide who sees a row ----
     static bool Sees(JsonObject x, CUser u) => u.IsAdmin || L(x, "OwnerCode") == u.UserSign || L(x, "OwnerCode") == 0 || ((x["ShareUsers"] as JsonArray)?.Any(n => L(n, null) == u.UserSign) ?? false);
 
     /// <summary>
@@ -660,7 +660,7 @@ public static class OaRoutes
         }
     }
 
-    // ---- I24-I40 designer documents (a DataSet as JSON: { table: [ {field: value} ] }), queries and reports ----
+    // ---- designer documents (a DataSet as JSON: { table: [ {field: value} ] }), queries and reports ----
     static JsonObject Document(Company c, Req r) => Rows(c, "Documents").FirstOrDefault(x => S(x, "FormID") == r.Str("formID") && L(x, "DocEntry") == Entry(c, r));
 
     /// <summary>The document number of the route; master-data pages name their row by its code (CardCode, Code, ProjectCode) instead.</summary>

@@ -72,7 +72,7 @@ public static class PlatformRoutes
     {
         Api(app, "GET", "/api/Register/v1/GetCountryRegion", r => Ok(Clone(St.CountryRegions)));
 
-        // P4 platform login: body PlatformUserLoginDataModel
+        // platform login: body PlatformUserLoginDataModel
         Api(app, "POST", "/api/Platform/V1/Login", r =>
         {
             var u = FindByPhone(null, r.Str("LoginCode") ?? r.Str("MobilePhone"));
@@ -85,7 +85,7 @@ public static class PlatformRoutes
             return Ok();
         });
 
-        // P6 SMS challenge: the code goes to the log in place of the SMS gateway; Result is the check key.
+        // SMS challenge: the code goes to the log in place of the SMS gateway; Result is the check key.
         Api(app, "POST", "/api/Register/V1/SendValidCode", r =>
         {
             var phone = r.Str("MobilePhone");
@@ -95,7 +95,6 @@ public static class PlatformRoutes
             Store.Log.LogInformation("SMS to {Nation} {Phone}: code {Code}", c.NationCode, c.MobilePhone, c.Code);
             return Ok(c.ValidCode);
         });
-        // P7
         Api(app, "POST", "/api/Register/V1/CheckValidCode", r =>
         {
             if (!St.Sms.TryGetValue(r.Str("ValidCode") ?? "", out var c) || c.Expires < DateTime.Now) return Fail("验证码已过期,请重新获取");
@@ -103,13 +102,13 @@ public static class PlatformRoutes
             c.Checked = true;
             return Ok();
         });
-        // P8 Status 0 = new user, 1 = existing user
+        // Status 0 = new user, 1 = existing user
         Api(app, "POST", "/api/Register/V1/UserInfoWithPhone", r =>
         {
             var u = FindByPhone(Nation(r), r.Str("MobilePhone"));
             return Ok(new JsonObject { ["Status"] = u == null ? 0 : 1, ["UserSign"] = u?.UserSign ?? 0, ["Name"] = u?.UserName });
         });
-        // P9 register: needs a checked SMS challenge for the phone
+        // register: needs a checked SMS challenge for the phone
         Api(app, "POST", "/api/Register/V1/Register", r =>
         {
             var nation = Nation(r);
@@ -121,7 +120,7 @@ public static class PlatformRoutes
             St.PlatformUsers.Add(u);
             return Ok();
         });
-        // P10 forgotten password
+        // forgotten password
         Api(app, "POST", "/api/Register/V1/ResetPassword", r =>
         {
             if (!St.Sms.TryGetValue(r.Str("ValidCode") ?? "", out var c) || !c.Checked || c.Expires < DateTime.Now) return Fail("请先验证手机号");
@@ -132,7 +131,7 @@ public static class PlatformRoutes
             u.Password = r.Str("Password");
             return Ok();
         });
-        // P11 rename: by the logged-in user, or right after an SMS check of the user's phone
+        // rename: by the logged-in user, or right after an SMS check of the user's phone
         Api(app, "POST", "/api/PlatformUser/V1/ChangeUserName", r =>
         {
             var u = Store.PlatUser(r.Long("UserSign", r.S?.UserSign ?? 0));
@@ -142,7 +141,7 @@ public static class PlatformRoutes
             u.UserName = r.Str("UserName");
             return Ok();
         });
-        // P12 forced change after the first login
+        // forced change after the first login
         Api(app, "POST", "/api/PlatformUser/V1/FirstLoginChangePassword", r => WithUser(r, u =>
         {
             if (!ValidPassword(r.Str("Password"))) return Fail("密码不能为空");
@@ -150,7 +149,7 @@ public static class PlatformRoutes
             u.ForceModifyPwd = false;
             return Ok();
         }));
-        // P13 change password from the settings page
+        // change password from the settings page
         Api(app, "POST", "/api/PlatformUser/V1/ChangePassword", r => WithUser(r, u =>
         {
             if (!PasswordMatches(u.Password, r.Str("OldPassword"))) return Fail("原密码错误");
@@ -158,7 +157,7 @@ public static class PlatformRoutes
             u.Password = r.Str("Password");
             return Ok();
         }));
-        // P18 profile: the whole profile is sent
+        // profile: the whole profile is sent
         Api(app, "POST", "/api/PlatformUser/V1/ChangeInfo", r => WithUser(r, u =>
         {
             u.UserName = r.Str("UserName") ?? u.UserName;
@@ -168,7 +167,7 @@ public static class PlatformRoutes
             u.District = r.Str("District") ?? u.District;
             return Ok();
         }));
-        // P20 log upload record
+        // log upload record
         Api(app, "POST", "/api/PlatformUser/V1/UploadLogInfo", r => WithUser(r, u =>
         {
             if (string.IsNullOrEmpty(r.Str("FileID")) || !St.Files.ContainsKey(r.Str("FileID"))) return Fail("日志文件不存在");
@@ -178,7 +177,7 @@ public static class PlatformRoutes
             St.LogUploads.Add(row);
             return Ok();
         }));
-        // P21, P22 account deletion
+        // account deletion
         Api(app, "POST", "/api/PlatformUser/V1/CheckPassword", r => WithUser(r, u => PasswordMatches(u.Password, r.Str("Password")) ? Ok() : Fail("密码错误")));
         Api(app, "POST", "/api/PlatformUser/V1/UnRegister", r => WithUser(r, u =>
         {
@@ -190,14 +189,14 @@ public static class PlatformRoutes
             return Ok();
         }));
 
-        // P14 company server by company code (5 characters)
+        // company server by company code (5 characters)
         Api(app, "GET", "/api/Company/V1/ServerByCode/{companyCode}", r =>
         {
             var c = St.Companies.FirstOrDefault(x => string.Equals(x.CompanyCode, r.Str("companyCode"), StringComparison.OrdinalIgnoreCase));
             if (c == null) return Fail("公司编码不存在");
             return Ok(new JsonObject { ["CompanyID"] = c.ID, ["Name"] = c.Name, ["ShortName"] = c.ShortName, ["IconUrl"] = c.IconUrl, ["ServerName"] = Self, ["UpLoadServer"] = Self, ["DownLoadServer"] = Self, ["ExpireDate"] = DateTime.Today.AddYears(1).ToString("yyyy-MM-ddTHH:mm:ss") });
         });
-        // P15-P17 the platform user's companies
+        // the platform user's companies
         Api(app, "GET", "/api/CompanyMobileUser/V1/All", r => WithUser(r, u =>
             Ok(new JsonArray(u.Companies.Select(Store.Company).Where(c => c != null).Select(c => (JsonNode)CompanyRow(c)).ToArray()))));
         Api(app, "GET", "/api/CompanyMobileUser/V1/Add/{companyID}", r => WithUser(r, u =>
@@ -213,7 +212,7 @@ public static class PlatformRoutes
             return Ok();
         }));
 
-        // P2 dashboard package check (sent without a token): body AES string as XML naming the packages the app holds (PackType, PackVer);
+        // dashboard package check (sent without a token): body AES string as XML naming the packages the app holds (PackType, PackVer);
         //    reply XML: the published packages (ProductPacks) of those types that are newer, each with the address of its zip
         app.MapPost("/OpenApi/CompanyManage/V1/SearchProductPackUpdate", async (HttpContext ctx) =>
         {
@@ -239,7 +238,7 @@ public static class PlatformRoutes
             return Results.File(ms.ToArray(), "application/zip", "pack.zip");
         });
 
-        // D1 company discovery on the company server: body AES(UserCompanyParamModel) as MessagePack (search page) or JSON (QR code)
+        // company discovery on the company server: body AES(UserCompanyParamModel) as MessagePack (search page) or JSON (QR code)
         app.MapPost("/api/UserLogin/V1/UserCompany", async (HttpContext ctx) =>
         {
             var r = await ReadAsync(ctx);
