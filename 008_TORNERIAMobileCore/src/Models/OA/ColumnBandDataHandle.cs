@@ -88,9 +88,9 @@ namespace TORNERIA.Mobile.Core.Models.OA
          // setting; otherwise DisValue is left unset.
          if (!string.IsNullOrEmpty(uploadValue))
          {
-            if ((object)columnBand.ChooseValue != null && columnBand.ChooseValue.ValueType== ChooseValueType.DBValue )
+            if (columnBand.ChooseValue != null && columnBand.ChooseValue.ValueType== ChooseValueType.DBValue )
             {
-                  if ((object)columnBandModel.ControlModel!=null && disDataSource!=null)
+                  if (columnBandModel.ControlModel!=null && disDataSource!=null)
                   {
                      var disValue = disDataSource.GetDisCache(tableName, columnBand.FieldName, uploadValue);
                      if (!String.IsNullOrEmpty(disValue))
