@@ -56,8 +56,7 @@ namespace TORNERIA.Mobile.Core.Models.Base
                 {
                     // isInTabPage is passed as false so the forwarded call navigates directly and
                     // cannot re-enter the tab hook.
-                    var result1 = await myWeakViewModel.AsyncNavigatonTo(pageName, parameters, useModalNavigation,false,animation, transCallBack);
-                    return result1;
+                    return await myWeakViewModel.AsyncNavigatonTo(pageName, parameters, useModalNavigation,false,animation, transCallBack);
                 }
 
             }
@@ -108,8 +107,7 @@ namespace TORNERIA.Mobile.Core.Models.Base
             parameP.Add("SAPBaseViewModelBack", "1");
             parameP.Add("navigationParams", parameters);
 
-            var result = await _navigationService.GoBackAsync(parameP, useModalNavigation, animation);
-            return result;
+            return await _navigationService.GoBackAsync(parameP, useModalNavigation, animation);
         }
 
         /// <summary>
@@ -118,8 +116,7 @@ namespace TORNERIA.Mobile.Core.Models.Base
         /// </summary>
         protected WeakReference<SAPCallBackBaseModel> GetCurWeakIndex()
         {
-            var weakRef = new WeakReference<SAPCallBackBaseModel>(this);
-            return weakRef;
+            return new WeakReference<SAPCallBackBaseModel>(this);
         }
 
 

@@ -167,8 +167,7 @@ namespace TORNERIA.Mobile.Core.Services.Application
                 return null;
 
             //是否具有标识执行(控件填充)
-            var hasFilledServices = services.FirstOrDefault(c => c.Action == FormatSearchActionType.Filling && (string.Compare(c.ControlID, controlID, true) == 0) && c.Refresh == false);
-            return hasFilledServices;
+            return services.FirstOrDefault(c => c.Action == FormatSearchActionType.Filling && (string.Compare(c.ControlID, controlID, true) == 0) && c.Refresh == false);
         }
 
         /// <summary>

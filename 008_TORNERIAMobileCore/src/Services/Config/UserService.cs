@@ -334,8 +334,7 @@ namespace TORNERIA.Mobile.Core.Services.Config
         [System.Obsolete("使用GetUserAsync 方法 ")]
         public static async Task<List<UserModel>> GetUsersByUserSignListAsync(this CompanyModel company, List<int> uArray)
         {
-            var query = await EnvironmentService.Database.Table<UserModel>().Where(c => c.CompanyID == company.ID && uArray.Contains(c.UserSign)).ToListAsync();
-            return query;
+            return await EnvironmentService.Database.Table<UserModel>().Where(c => c.CompanyID == company.ID && uArray.Contains(c.UserSign)).ToListAsync();
         }
 
         //整合根据汉字排序
