@@ -172,7 +172,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
                 GroupHeaderTemplateName = "GroupHeaderBlankCell",
             };
 
-            var item1 = new CompanyStructStructTypeModel
+            var deptItem = new CompanyStructStructTypeModel
             {
                 TemplateName = "SingleTextCell",
                 CellHigh = 46,
@@ -181,7 +181,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
                 IsFirstCell = true
             };
 
-            var item2 = new CompanyStructStructTypeModel
+            var roleItem = new CompanyStructStructTypeModel
             {
                 TemplateName = "SingleTextCell",
                 CellHigh = 46,
@@ -189,7 +189,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
                 Content = AppResource.CompanyStruct_Role_See,
             };
 
-            var item3 = new CompanyStructStructTypeModel
+            var contactItem = new CompanyStructStructTypeModel
             {
                 TemplateName = "SingleTextCell",
                 CellHigh = 46,
@@ -198,9 +198,9 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
                 IsLastCell = true
             };
 
-            groupInfo.Add(item1);
-            groupInfo.Add(item2);
-            groupInfo.Add(item3);
+            groupInfo.Add(deptItem);
+            groupInfo.Add(roleItem);
+            groupInfo.Add(contactItem);
 
             return groupInfo;
         }

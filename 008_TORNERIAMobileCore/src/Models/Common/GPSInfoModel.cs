@@ -22,12 +22,12 @@ namespace TORNERIA.Mobile.Core.Models.Common
             var dataList = str.Split(",");
             if(dataList.Length == 2)
             {
-                var strone = dataList[0];
-                var strtow = dataList[1];
+                var lngStr = dataList[0];
+                var latStr = dataList[1];
                 // Convert.ToDecimal parses with the invariant culture and throws FormatException on
                 // non-numeric text. For example, "116.40,39.90" gives Lng 116.40 and Lat 39.90.
-                this.Lng = Convert.ToDecimal(strone, CultureInfo.InvariantCulture);
-                this.Lat = Convert.ToDecimal(strtow, CultureInfo.InvariantCulture);
+                this.Lng = Convert.ToDecimal(lngStr, CultureInfo.InvariantCulture);
+                this.Lat = Convert.ToDecimal(latStr, CultureInfo.InvariantCulture);
             }
             else
             {

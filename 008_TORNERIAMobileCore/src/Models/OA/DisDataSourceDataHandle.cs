@@ -22,15 +22,15 @@ namespace TORNERIA.Mobile.Core.Models.OA
             var dicList = new List<Dictionary<string, string>>();
             dataSource[keyIndex] = dicList;
          }
-         var dicList2 = dataSource[keyIndex] as List<Dictionary<string, string>>;
+         var pairList = dataSource[keyIndex] as List<Dictionary<string, string>>;
          var contains = false;
          
-         foreach (var dict2 in dicList2)
+         foreach (var pair in pairList)
          {
-            if (dict2.ContainsKey(KEYSTR) && dict2.ContainsKey(VALUESTR))
+            if (pair.ContainsKey(KEYSTR) && pair.ContainsKey(VALUESTR))
             {
-               var key = dict2[KEYSTR];
-               var value = dict2[VALUESTR];
+               var key = pair[KEYSTR];
+               var value = pair[VALUESTR];
 
                // An identical pair is kept as is; a same key with new text is removed and re-added
                // at the end.
@@ -44,7 +44,7 @@ namespace TORNERIA.Mobile.Core.Models.OA
                {
                   // Break right after Remove is required, since continuing the foreach over a
                   // modified list would throw.
-                  dicList2.Remove(dict2);
+                  pairList.Remove(pair);
                   break;
                }
             }
@@ -57,7 +57,7 @@ namespace TORNERIA.Mobile.Core.Models.OA
          var dict = new Dictionary<string, string>();
          dict[KEYSTR] = postValue;
          dict[VALUESTR] = disValue;
-         dicList2.Add(dict);
+         pairList.Add(dict);
 
 
       }
@@ -72,16 +72,16 @@ namespace TORNERIA.Mobile.Core.Models.OA
          var keyIndex = string.Format("{0}_{1}", tableName, fieldName);
          if (dataSource.ContainsKey(keyIndex))
          {
-            var dicList2 = dataSource[keyIndex] as List<Dictionary<string, string>>;
-            if (dicList2 == null)
+            var pairList = dataSource[keyIndex] as List<Dictionary<string, string>>;
+            if (pairList == null)
             {
                return disStr;
             }
-            foreach (var dict2 in dicList2)
+            foreach (var pair in pairList)
             {
-               if (dict2.ContainsKey(KEYSTR) && dict2.ContainsKey(VALUESTR) && dict2[KEYSTR]==postValue)
+               if (pair.ContainsKey(KEYSTR) && pair.ContainsKey(VALUESTR) && pair[KEYSTR]==postValue)
                {
-                     disStr = dict2[VALUESTR];
+                     disStr = pair[VALUESTR];
                   break;
                }
             }
