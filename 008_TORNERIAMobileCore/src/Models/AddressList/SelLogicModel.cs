@@ -629,7 +629,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
         /// and "D01" give "{12_3_D01}". The types used here are 4 company, 3 department, 2 role and
         /// 1 user, with an empty value for the whole company.
         /// </summary>
-        private string ATKey(int companyCode, int keyType, string keyValue)
+        private string ATKey(int companyCode, UserRoleDeptType keyType, string keyValue)
         {
             return "{" + $"{companyCode}_{keyType:D}_{keyValue}" + "}";
         }
@@ -651,7 +651,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
             // value is "全公司", while GetATListModel uses an empty value.
             if (this.CommonChooseDic.ContainsKey(SelCompanyStructEnum.AllCompany))
             {
-                CCUserModel cc = new CCUserModel() { AtKey = ATKey(this.Company.ID, 4, ""), CCType = UserRoleDeptType.Company, Name = "全公司", CCValue = "全公司" };
+                CCUserModel cc = new CCUserModel() { AtKey = ATKey(this.Company.ID, UserRoleDeptType.Company, ""), CCType = UserRoleDeptType.Company, Name = "全公司", CCValue = "全公司" };
                 resultModel.Add(cc);
             }
 
@@ -661,7 +661,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
                 {
                     foreach (var dept in this.MineBelongDepts)
                     {
-                        var tempKey = this.ATKey(this.Company.ID, 3, dept.DeptCode);
+                        var tempKey = this.ATKey(this.Company.ID, UserRoleDeptType.Dept, dept.DeptCode);
                         if (keyArray.Contains(tempKey)) continue;
                         keyArray.Add(tempKey);
                         CCUserModel cc = new CCUserModel() { AtKey = tempKey, CCType = UserRoleDeptType.Dept, Name = dept.DeptName, CCValue = dept.DeptCode };
@@ -674,7 +674,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
             foreach (var key in this.DeptChooseDic.Keys)
             {
                 CompanyStructStructShowModel tempModel = this.DeptChooseDic[key];
-                var tempKey = this.ATKey(this.Company.ID, 3, tempModel.Dept.DeptCode);
+                var tempKey = this.ATKey(this.Company.ID, UserRoleDeptType.Dept, tempModel.Dept.DeptCode);
                 if (keyArray.Contains(tempKey)) continue;
                 keyArray.Add(tempKey);
                 CCUserModel cc = new CCUserModel() { AtKey = tempKey, CCType = UserRoleDeptType.Dept, Name = tempModel.Dept.DeptName, CCValue = tempModel.Dept.DeptCode };
@@ -683,7 +683,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
             foreach (var key in this.RoleChooseDic.Keys)
             {
                 CompanyStructStructShowModel tempModel = this.RoleChooseDic[key];
-                var tempKey = this.ATKey(this.Company.ID, 2, tempModel.Role.RoleID.ToString() ?? "");
+                var tempKey = this.ATKey(this.Company.ID, UserRoleDeptType.Role, tempModel.Role.RoleID.ToString() ?? "");
                 if (keyArray.Contains(tempKey)) continue;
                 keyArray.Add(tempKey);
                 CCUserModel cc = new CCUserModel() { AtKey = tempKey, CCType = UserRoleDeptType.Role, Name = tempModel.Role.RoleName, CCValue = tempModel.Role.RoleID.ToString() ?? "" };
@@ -696,7 +696,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
                 CompanyStructStructShowModel tempModel = this.ContactChooseDic[key];
                 foreach (var user in tempModel.Group.Items)
                 {
-                    var tempKey = this.ATKey(this.Company.ID, 1, user.UserSign.ToString() ?? "");
+                    var tempKey = this.ATKey(this.Company.ID, UserRoleDeptType.User, user.UserSign.ToString() ?? "");
                     if (keyArray.Contains(tempKey)) continue;
                     keyArray.Add(tempKey);
                     CCUserModel att = new CCUserModel() { AtKey = tempKey, CCType = UserRoleDeptType.User, Name = user.ObjValue, CCValue = user.UserSign.ToString() ?? "" };
@@ -706,7 +706,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
             foreach (var key in this.UserChooseDic.Keys)
             {
                 var tempModel = this.UserChooseDic[key];
-                var tempKey = this.ATKey(this.Company.ID, 1, tempModel.UserSign.ToString() ?? "");
+                var tempKey = this.ATKey(this.Company.ID, UserRoleDeptType.User, tempModel.UserSign.ToString() ?? "");
                 if (keyArray.Contains(tempKey)) continue;
                 keyArray.Add(tempKey);
                 CCUserModel att = new CCUserModel() { AtKey = tempKey, CCType = UserRoleDeptType.User, Name = tempModel.UserName, CCValue = tempModel.UserSign.ToString() ?? "" };
@@ -726,7 +726,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
             List<string> keyArray = new List<string>();
             if (this.CommonChooseDic.ContainsKey(SelCompanyStructEnum.AllCompany))
             {
-                AtModel att = new AtModel() { AtKey = ATKey(this.Company.ID, 4, ""), AtType = UserRoleDeptType.Company, Name = "全公司", AtValue = "" };
+                AtModel att = new AtModel() { AtKey = ATKey(this.Company.ID, UserRoleDeptType.Company, ""), AtType = UserRoleDeptType.Company, Name = "全公司", AtValue = "" };
                 resultModel.Add(att);
             }
 
@@ -736,7 +736,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
                 {
                     foreach (var dept in this.MineBelongDepts)
                     {
-                        var tempKey = this.ATKey(this.Company.ID, 3, dept.DeptCode);
+                        var tempKey = this.ATKey(this.Company.ID, UserRoleDeptType.Dept, dept.DeptCode);
                         if (keyArray.Contains(tempKey)) continue;
                         keyArray.Add(tempKey);
                         AtModel att = new AtModel() { AtKey = tempKey, AtType = UserRoleDeptType.Dept, Name = dept.DeptName, AtValue = $"{dept.DeptCode}" };
@@ -748,7 +748,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
             foreach (var key in this.DeptChooseDic.Keys)
             {
                 CompanyStructStructShowModel tempModel = this.DeptChooseDic[key];
-                var tempKey = this.ATKey(this.Company.ID, 3, tempModel.Dept.DeptCode);
+                var tempKey = this.ATKey(this.Company.ID, UserRoleDeptType.Dept, tempModel.Dept.DeptCode);
                 if (keyArray.Contains(tempKey)) continue;
                 keyArray.Add(tempKey);
                 AtModel att = new AtModel() { AtKey = tempKey, AtType = UserRoleDeptType.Dept, Name = tempModel.Dept.DeptName, AtValue = $"{tempModel.Dept.DeptCode}" };
@@ -757,7 +757,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
             foreach (var key in this.RoleChooseDic.Keys)
             {
                 CompanyStructStructShowModel tempModel = this.RoleChooseDic[key];
-                var tempKey = this.ATKey(this.Company.ID, 2, tempModel.Role.RoleID.ToString() ?? "");
+                var tempKey = this.ATKey(this.Company.ID, UserRoleDeptType.Role, tempModel.Role.RoleID.ToString() ?? "");
                 if (keyArray.Contains(tempKey)) continue;
                 keyArray.Add(tempKey);
                 AtModel att = new AtModel() { AtKey = tempKey, AtType = UserRoleDeptType.Role, Name = tempModel.Role.RoleName, AtValue = $"{tempModel.Role.RoleID}" };
@@ -769,7 +769,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
                 CompanyStructStructShowModel tempModel = this.ContactChooseDic[key];
                 foreach (var user in tempModel.Group.Items)
                 {
-                    var tempKey = this.ATKey(this.Company.ID, 1, user.UserSign.ToString() ?? "");
+                    var tempKey = this.ATKey(this.Company.ID, UserRoleDeptType.User, user.UserSign.ToString() ?? "");
                     if (keyArray.Contains(tempKey)) continue;
                     keyArray.Add(tempKey);
                     AtModel att = new AtModel() { AtKey = tempKey, AtType = UserRoleDeptType.User, Name = user.ObjValue, AtValue = $"{user.UserSign}" };
@@ -780,7 +780,7 @@ namespace TORNERIA.Mobile.Core.Models.AddressList
             foreach (var key in this.UserChooseDic.Keys)
             {
                 var tempModel = this.UserChooseDic[key];
-                var tempKey = this.ATKey(this.Company.ID, 1, tempModel.UserSign.ToString() ?? "");
+                var tempKey = this.ATKey(this.Company.ID, UserRoleDeptType.User, tempModel.UserSign.ToString() ?? "");
                 if (keyArray.Contains(tempKey)) continue;
                 keyArray.Add(tempKey);
                 AtModel att = new AtModel() { AtKey = tempKey, AtType = UserRoleDeptType.User, Name = tempModel.UserName, AtValue = $"{tempModel.UserSign}" };
