@@ -110,6 +110,7 @@ namespace TORNERIA.Mobile.Tests
                 screen.Type("PleaseInputAccountCode", account);
                 screen.Type("PleaseInputPwd", password);
                 screen.Tap("Login");
+                screen.WaitFor("[ExitLogin]");
             }
             screen.Back();
             return screen;

@@ -45,6 +45,7 @@ namespace TORNERIA.Mobile.Tests
                 screen.Type("PleaseInputAccountCode", "admin");
                 screen.Type("PleaseInputPwd", "123456");
                 screen.Tap("Login");
+                screen.WaitFor("[ExitLogin]");
             }
             screen.Back();
             return screen;

@@ -376,6 +376,7 @@ namespace TORNERIA.Mobile.Tests
                 s.Type("PleaseInputAccountCode", account);
                 s.Type("PleaseInputPwd", "123456");
                 s.Tap("Login");
+                s.WaitFor("[ExitLogin]");
             }
             s.Back();
             return s;
