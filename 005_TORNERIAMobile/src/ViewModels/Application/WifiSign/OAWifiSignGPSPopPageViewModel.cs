@@ -474,6 +474,11 @@ namespace TORNERIA.Mobile.ViewModels.Application.WifiSign
                     //提示添加成功
                     await AsyncGoBack(AppResource.Punch_Success);
                 }
+                else
+                {
+                    ToastHelper.HideLoading();
+                    ToastHelper.ShowToastError(AppResource.UploadFailed);
+                }
             }
             
         }
