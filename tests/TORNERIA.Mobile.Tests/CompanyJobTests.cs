@@ -72,6 +72,27 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void J10_my_company_shows_the_remaining_company_after_the_chosen_one_is_deleted()
+        {
+            var screen = AddCompany(NewUser());
+            screen.Tap("Add");
+            screen.WaitFor("Title AddCompany");
+            screen.Tap("Tab TitleByCompanyCode");
+            screen.Type("PleaseInputCompanyCode", "10002");
+            screen.Tap("Ok");
+            screen.WaitFor(OtherCompany);
+            screen.Back();
+            screen.Tap(OtherCompany);
+
+            screen.Tap("right_bar_add_icon.png");
+            screen.Hold(OtherCompany);
+            Assert.Contains("(toast) 删除成功", screen.Tap("Delete"));
+            var mine = screen.Back();
+            Assert.Contains(Company, mine);
+            Assert.DoesNotContain(OtherCompany, mine);
+        }
+
+        [Fact]
         public void J11_the_company_QR_code_joins_another_phone_to_the_company()
         {
             // the company was found by its code: its server address ends in "/"
