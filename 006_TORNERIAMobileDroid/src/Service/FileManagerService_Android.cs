@@ -190,14 +190,14 @@ namespace TORNERIA.Mobile.Droid.Service
             mActivity.StartActivity(intent);
         }
 
-        private void ConfigSystemDistictIntent(Android.Content.Intent intent1, File file, string sType, Activity curTivity)
+        private void ConfigSystemDistictIntent(Android.Content.Intent intent1, File file, string sType, Activity curActivity)
         {
             if ((int)Android.OS.Build.VERSION.SdkInt >= 24)
             {
                 //判断是否是AndroidN以及更高的版本
                 try
                 {
-                    Uri contentUri = FileProvider.GetUriForFile(curTivity.ApplicationContext, Platform.AppContext.PackageName + ".provider", file);
+                    Uri contentUri = FileProvider.GetUriForFile(curActivity.ApplicationContext, Platform.AppContext.PackageName + ".provider", file);
                     intent1.SetDataAndType(contentUri, sType);
                     intent1.AddFlags(Android.Content.ActivityFlags.NewTask);
                     intent1.AddFlags(Android.Content.ActivityFlags.GrantReadUriPermission);
@@ -207,7 +207,7 @@ namespace TORNERIA.Mobile.Droid.Service
                     ToastService_Android toastService = new ToastService_Android();
                     toastService.ShowToast(e.ToString(), true);
                     // 复制到剪切板
-                    Android.Content.ClipboardManager clipboardManager = (Android.Content.ClipboardManager)curTivity.GetSystemService(Android.Content.Context.ClipboardService);
+                    Android.Content.ClipboardManager clipboardManager = (Android.Content.ClipboardManager)curActivity.GetSystemService(Android.Content.Context.ClipboardService);
                     clipboardManager.Text = e.ToString();
                     throw;
                 }

@@ -114,55 +114,52 @@ namespace TORNERIA.Mobile.Droid.Service
         /// </summary>
         private void SetTIMOfflinePush()
         {
-            var curTivity = CurActivityManager.GetInstance().GetCurrentActivity();
+            var curActivity = CurActivityManager.GetInstance().GetCurrentActivity();
             var mModel = Build.Manufacturer.ToLower();
 
             // 小米服务
             if (mModel.Contains("xiaomi") && ShouldMiInit())
             {
                 mipushReceiver = new MiPushMessageReceiver();
-                curTivity.ApplicationContext.RegisterReceiver(mipushReceiver, new Android.Content.IntentFilter("com.xiaomi.mipush.RECEIVE_MESSAGE"));
-                MiPushClient.RegisterPush(curTivity, "YOUR_MIPUSH_APP_ID", "YOUR_MIPUSH_APP_KEY");
+                curActivity.ApplicationContext.RegisterReceiver(mipushReceiver, new Android.Content.IntentFilter("com.xiaomi.mipush.RECEIVE_MESSAGE"));
+                MiPushClient.RegisterPush(curActivity, "YOUR_MIPUSH_APP_ID", "YOUR_MIPUSH_APP_KEY");
                 return;
             }
 
-            string huaweiToken;
             // 华为服务
             if (mModel.Contains("huawei"))
             {
-                ISharedPreferences pShared = curTivity.GetSharedPreferences("HUAWEI", FileCreationMode.Private);
+                ISharedPreferences pShared = curActivity.GetSharedPreferences("HUAWEI", FileCreationMode.Private);
                 var token = pShared.GetString("TOKEN", "");
                 if (!string.IsNullOrEmpty(token))
                 {
-                    huaweiToken = token;
                     // The long numbers are the business IDs that the IM offline-push config pairs
                     // with each vendor's token.
-                    UploadHuaWeiToken(14516L, huaweiToken);
+                    UploadVendorToken(14516L, token);
                 }
             }
             else if (mModel.Contains("oppo"))
             {
-                ISharedPreferences pShared = curTivity.GetSharedPreferences("OPPO", FileCreationMode.Private);
+                ISharedPreferences pShared = curActivity.GetSharedPreferences("OPPO", FileCreationMode.Private);
                 var token = pShared.GetString("TOKEN", "");
                 if (!string.IsNullOrEmpty(token))
                 {
-                    huaweiToken = token;
-                    UploadHuaWeiToken(14517L, huaweiToken);
+                    UploadVendorToken(14517L, token);
                 }
             }
             else if (mModel.Contains("vivo"))
             {
                 receiver = new PushMessageReceiverImpl();
-                curTivity.ApplicationContext.RegisterReceiver(receiver, new Android.Content.IntentFilter("com.vivo.pushclient.action.RECEIVE"));
+                curActivity.ApplicationContext.RegisterReceiver(receiver, new Android.Content.IntentFilter("com.vivo.pushclient.action.RECEIVE"));
                 // The Vivo reg ID is read and uploaded only after TurnOnPush reports state 1.
-                PushClient.GetInstance(curTivity.ApplicationContext).TurnOnPush(new VIVOPushActionListener(t =>
+                PushClient.GetInstance(curActivity.ApplicationContext).TurnOnPush(new VIVOPushActionListener(t =>
                 {
                     if (t == 1)
                     {
-                        var regId = PushClient.GetInstance(curTivity.ApplicationContext).RegId;
+                        var regId = PushClient.GetInstance(curActivity.ApplicationContext).RegId;
                         if (!string.IsNullOrEmpty(regId))
                         {
-                            UploadHuaWeiToken(14518L, regId);
+                            UploadVendorToken(14518L, regId);
                         }
                     }
                 }));
@@ -172,12 +169,12 @@ namespace TORNERIA.Mobile.Droid.Service
         /// <summary>
         /// 根据手机厂商去TIM后台上传厂商token
         /// </summary>
-        /// <param name="bussid"></param>
+        /// <param name="businessID"></param>
         /// <param name="pToken"></param>
-        private void UploadHuaWeiToken(long bussid, string pToken)
+        private void UploadVendorToken(long businessID, string pToken)
         {
             V2TIMOfflinePushConfig config = null;
-            config = new V2TIMOfflinePushConfig(bussid, pToken);
+            config = new V2TIMOfflinePushConfig(businessID, pToken);
             V2TIMManager.OfflinePushManager.SetOfflinePushConfig(config, new IV2TIMCallbackNew(t =>
             {
                 if (t != null)
@@ -221,17 +218,17 @@ namespace TORNERIA.Mobile.Droid.Service
         /// </summary>
         public void LoginOut()
         {
-            var curTivity = CurActivityManager.GetInstance().GetCurrentActivity();
+            var curActivity = CurActivityManager.GetInstance().GetCurrentActivity();
             // Receivers are registered and unregistered on the application context, so the current
             // activity need not be the one that registered them.
             if (receiver != null)
             {
-                curTivity.ApplicationContext.UnregisterReceiver(receiver);
+                curActivity.ApplicationContext.UnregisterReceiver(receiver);
                 receiver = null;
             }
             if (mipushReceiver != null)
             {
-                curTivity.ApplicationContext.UnregisterReceiver(mipushReceiver);
+                curActivity.ApplicationContext.UnregisterReceiver(mipushReceiver);
                 mipushReceiver = null;
             }
 
