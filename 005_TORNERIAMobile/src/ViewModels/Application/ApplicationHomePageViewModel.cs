@@ -180,14 +180,14 @@ namespace TORNERIA.Mobile.ViewModels.Application
             }
 
             //2.网络请求
-            var tLoginAndFollowResult = await ApplicationService.GetTeamworkUserLayout(this._companyModel);
+            var tLayoutResult = await ApplicationService.GetTeamworkUserLayout(this._companyModel);
             // A reply for a company that is no longer chosen is dropped; the newer load fills the list.
             if (tRequestCompanyID != curChooseCompanyID)
             {
                 return;
             }
-            var success = tLoginAndFollowResult.hasGet;
-            List<MobileMoudleItemModel> tAllMoudleModels = tLoginAndFollowResult.Item2;
+            var success = tLayoutResult.hasGet;
+            List<MobileMoudleItemModel> tAllMoudleModels = tLayoutResult.Item2;
             bool isAddOwnModel = false;
             // An empty or failed server reply keeps whatever the cache or the earlier load put in
             // the list.

@@ -290,7 +290,7 @@ namespace TORNERIA.Mobile.ViewModels.Login
             {
                 if (AppSettingService.AppSetting.PlatformLoginUser.ForceModifyPwd)
                 {
-                    var num = new SMSCodeInfoModel()
+                    var smsCodeInfo = new SMSCodeInfoModel()
                     {
                         PhoneNum = MobilePhone,
                         Region = region,
@@ -298,7 +298,7 @@ namespace TORNERIA.Mobile.ViewModels.Login
                         Name = AppSettingService.AppSetting.PlatformLoginUser.UserName,
                         Status = 2
                     };
-                    await AsyncNavigatonTo("SMSCodeLoginUserPage", num);
+                    await AsyncNavigatonTo("SMSCodeLoginUserPage", smsCodeInfo);
 
                 }
                 else

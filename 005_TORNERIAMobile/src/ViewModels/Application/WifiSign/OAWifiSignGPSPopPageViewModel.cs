@@ -220,8 +220,7 @@ namespace TORNERIA.Mobile.ViewModels.Application.WifiSign
         {
             get
             {
-                var v = EnvironmentService.DeviceWidth - 60;
-                return v;
+                return EnvironmentService.DeviceWidth - 60;
             }
         }
 

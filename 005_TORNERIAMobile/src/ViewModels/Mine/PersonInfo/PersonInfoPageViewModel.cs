@@ -661,9 +661,9 @@ namespace TORNERIA.Mobile.ViewModels.Mine.PersonInfo
                                     curCompanyUserInfo.UserName = cValue;
                                 }
 
-                                ApiItemResult<bool> bdd = await MineNetService.SaveCompanyUserInfoAsync(currentCompany, curCompanyUserInfo);
+                                ApiItemResult<bool> saveResult = await MineNetService.SaveCompanyUserInfoAsync(currentCompany, curCompanyUserInfo);
                                 ToastHelper.HideLoading();
-                                if (bdd != null && bdd.Code == 0)
+                                if (saveResult != null && saveResult.Code == 0)
                                 {
                                     ToastHelper.ShowToastSuccess(AppResource.Change_Success);
                                     // The reload after a save brings in the server's version of
@@ -675,7 +675,7 @@ namespace TORNERIA.Mobile.ViewModels.Mine.PersonInfo
                                     curCompanyUserInfo.QQ = oldQQ;
                                     curCompanyUserInfo.Email = oldEmail;
                                     curCompanyUserInfo.UserName = oldName;
-                                    ToastHelper.ShowToastError(bdd == null ? AppResource.NetRequestFailed : bdd.Msg);
+                                    ToastHelper.ShowToastError(saveResult == null ? AppResource.NetRequestFailed : saveResult.Msg);
                                 }
                             }
                         }
