@@ -126,10 +126,10 @@ namespace TORNERIA.Mobile.ViewModels.AddressList
                     case AddressListCellTypeEnum.TestCell:
                         string path = "/data/user/0/com.torneria.xamarin/files/.local/share/Database/torneria.db3";
                         String newExBase = System.Environment.SystemDirectory;
-                        string bath = "/storage/emulated/0/torneria.db3";
-                        File.Copy(path, bath, true);
-                        bath = newExBase + "/torneria.db3";
-                        File.Copy(path, bath, true);
+                        string copyPath = "/storage/emulated/0/torneria.db3";
+                        File.Copy(path, copyPath, true);
+                        copyPath = newExBase + "/torneria.db3";
+                        File.Copy(path, copyPath, true);
 
                         break;
                 }

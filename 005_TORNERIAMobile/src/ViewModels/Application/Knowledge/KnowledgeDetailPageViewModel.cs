@@ -192,10 +192,10 @@ namespace TORNERIA.Mobile.ViewModels.Application.Knowledge
                 // The file name is the MD5 of the attachment URL plus the original extension, so
                 // the same URL always maps to the same file. For example, "report.pdf" becomes
                 // "<md5 of URL>.pdf" in the external folder.
-                string fData = MD5Encryptor.Md5Encryption(URL);
+                string filePath = MD5Encryptor.Md5Encryption(URL);
                 string extension = Path.GetExtension(_knowledgeModel.FileModel.FileName);
-                fData = _fileManagerService.ExternalFileFolderPath() + "/" + fData + extension;
-                curFilePath = fData;
+                filePath = _fileManagerService.ExternalFileFolderPath() + "/" + filePath + extension;
+                curFilePath = filePath;
             }
             //判断本地文件是否存在
 

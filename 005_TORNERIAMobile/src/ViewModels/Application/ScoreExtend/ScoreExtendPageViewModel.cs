@@ -64,8 +64,8 @@ namespace TORNERIA.Mobile.ViewModels.Application.ScoreExtend
                 };
                 // Needs a layout item: ModuleName is read without a null check, so a call with no
                 // MobileMoudleItemModel fails here.
-                var sixModel = new OAIconModuleModel(OAIconModuleEnum.EndeavorReport, userLayoutItemModel?.ImageUrl, userLayoutItemModel.ModuleName);
-                appGroup.Add(sixModel);
+                var reportModel = new OAIconModuleModel(OAIconModuleEnum.EndeavorReport, userLayoutItemModel?.ImageUrl, userLayoutItemModel.ModuleName);
+                appGroup.Add(reportModel);
                 // Replaces the whole collection so the bound view refreshes with both groups.
                 CollectionData = new ObservableCollection<SAPGroupArrayModel>
                 {

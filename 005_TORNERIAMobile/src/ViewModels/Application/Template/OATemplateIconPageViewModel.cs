@@ -65,7 +65,7 @@ namespace TORNERIA.Mobile.ViewModels.Application.Template
             var rspModel = await OAService.GetAllIconAsync(_companyModel);
             if (rspModel.Code == 0 && rspModel.Result != null && rspModel.Result.Count > 0)
             {
-                var cmtys = new List<CommonTitleContentModel>();
+                var iconModels = new List<CommonTitleContentModel>();
                 foreach (var iModel in rspModel.Result)
                 {
                     // Only non-empty icons that are not .svg and carry no "url:" marker are
@@ -78,11 +78,11 @@ namespace TORNERIA.Mobile.ViewModels.Application.Template
                             Title = iModel.IconUrl,
                             IsSelected = _selIconName == iModel.IconUrl
                         };
-                        cmtys.Add(cmModel);
+                        iconModels.Add(cmModel);
                     }
 
                 }
-                ItemSource = cmtys;
+                ItemSource = iconModels;
             }
             // Shows the current selection resolved to a full address; on an empty icon list the
             // preview still updates.

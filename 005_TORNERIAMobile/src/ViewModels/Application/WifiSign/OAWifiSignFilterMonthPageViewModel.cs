@@ -114,7 +114,7 @@ namespace TORNERIA.Mobile.ViewModels.Application.WifiSign
                 var curDataList = new List<OAWifiSignFliterMothCellModel>();
                 foreach (var item in respData.Result)
                 {
-                    var moddel = new OAWifiSignFliterMothCellModel
+                    var cellModel = new OAWifiSignFliterMothCellModel
                     {
                         UserName = item.UserName,
                         UserSign = item.UserSign,
@@ -130,7 +130,7 @@ namespace TORNERIA.Mobile.ViewModels.Application.WifiSign
                     };
                     
 
-                    curDataList.Add(moddel);
+                    curDataList.Add(cellModel);
                 }
 
                 if(currentPage==1)

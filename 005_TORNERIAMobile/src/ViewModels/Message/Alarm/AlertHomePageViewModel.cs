@@ -82,19 +82,19 @@ namespace TORNERIA.Mobile.ViewModels.Message.Alarm
                 }
 
                 oriDataSource.AddRange(result.Result);
-                var dummyList = new List<MessageAlertListModel>();
+                var alertList = new List<MessageAlertListModel>();
                 foreach (var item in result.Result)
                 {
-                    dummyList.Add(new MessageAlertListModel(item));
+                    alertList.Add(new MessageAlertListModel(item));
                 }
 
                 if (tdatePoint == 0)
                 {
-                    ContentArray = new ObservableCollection<MessageAlertListModel>(dummyList);
+                    ContentArray = new ObservableCollection<MessageAlertListModel>(alertList);
                 }
                 else
                 {
-                    foreach (var item in dummyList)
+                    foreach (var item in alertList)
                     {
                         ContentArray.Add(item);
                     }

@@ -124,24 +124,24 @@ namespace TORNERIA.Mobile.ViewModels.Message.Notice
                 }
 
                 oriDataSource.AddRange(result.Result);
-                var dummyList = new List<MessageAlertListModel>();
+                var alertList = new List<MessageAlertListModel>();
                 foreach (var item in result.Result)
                 {
                     var model = new MessageAlertListModel(item);
                     model.Title = item.Subject;
                     model.IconName = URLCategory.URLAddress(NullDataHandle.SAPToString(item.IconUrl), _companyModel);
-                    dummyList.Add(model);
+                    alertList.Add(model);
                 }
 
                 // A full refresh replaces the collection instance so the list rebinds; paging adds
                 // items one by one so existing rows keep their scroll position.
                 if (tdatePoint == 0)
                 {
-                    ContentArray = new ObservableCollection<MessageAlertListModel>(dummyList);
+                    ContentArray = new ObservableCollection<MessageAlertListModel>(alertList);
                 }
                 else
                 {
-                    foreach (var item in dummyList)
+                    foreach (var item in alertList)
                     {
                         ContentArray.Add(item);
                     }
