@@ -5,7 +5,7 @@ namespace TORNERIA.Mobile.Views.Application.WifiSign
 {
     public partial class OAWifiSignFilterMonthPage
     {
-        private sealed partial class ar
+        private sealed partial class MonthStatRowTemplate
         {
             /// <summary>
             /// Medium gray, set once and shared by every count label.

@@ -12,7 +12,7 @@ namespace TORNERIA.Mobile.Views.Application.WifiSign
 
         private CollectionViewEx collectionView;
 
-        private sealed partial class ar
+        private sealed partial class MonthStatRowTemplate
         {
             internal object[] parentValues;
         }
@@ -28,7 +28,7 @@ namespace TORNERIA.Mobile.Views.Application.WifiSign
         {
             internal object[] parentValues;
             internal OAWifiSignFilterMonthPage root;
-            internal object LoadDataTemplate() => new ar { parentValues = parentValues }.LoadDataTemplate();
+            internal object LoadDataTemplate() => new MonthStatRowTemplate { parentValues = parentValues }.LoadDataTemplate();
         }
     }
 }
