@@ -28,7 +28,7 @@ namespace Xamarin.Essentials
 
     public static class AppInfo
     {
-        /// <summary> Package and version of 006's AndroidManifest.xml </summary>
+        /// <summary> Package and version of the Android head's AndroidManifest.xml </summary>
         public static string PackageName => "torneria.mobile.droid";
         public static string VersionString => "1.0";
         public static Version Version => new Version(VersionString);

@@ -50,12 +50,12 @@ public static class DocumentRoutes
 
     public static void Map(WebApplication app)
     {
-        // F1 file info (company download server)
+        // file info (company download server)
         app.MapGet("/api/File/v1/Info/{companyID}/{fileID}", (HttpContext ctx, int companyID, string fileID) => Locked(ctx, r =>
             Find(fileID) is StoredFile f && f.CompanyID == companyID ? Json(Ok(Info(f))) : Json(Fail("文件不存在"))));
         app.MapGet("/api/FileAuth/v1/Info/{fileID}", (HttpContext ctx, string fileID) => Locked(ctx, r =>
             r.S == null ? Results.Unauthorized() : Find(fileID) is StoredFile f && f.CompanyID == r.S.CompanyID ? Json(Ok(Info(f))) : Json(Fail("文件不存在"))));
-        // F2 ranged download
+        // ranged download
         app.MapGet("/api/File/v1/show/{companyID}/{fileID}", (HttpContext ctx, int companyID, string fileID) => Locked(ctx, r =>
             Show(Find(fileID) is StoredFile f && f.CompanyID == companyID ? f : null)));
         app.MapGet("/api/FileAuth/v1/Show/{fileID}", (HttpContext ctx, string fileID) => Locked(ctx, r =>
@@ -64,7 +64,7 @@ public static class DocumentRoutes
         app.MapGet("/api/File/v1/thumb/{companyID}/{fileID}/{w}/{h}", (HttpContext ctx, int companyID, string fileID) => Locked(ctx, r =>
             Show(Find(fileID) is StoredFile f && f.CompanyID == companyID ? f : null)));
 
-        // F3 upload: multipart files, or the raw body with a FileName header (plain or base64).
+        // upload: multipart files, or the raw body with a FileName header (plain or base64).
         // /Upload answers the first file (DocumentServerItemResult), /UploadMany one row per file (DocumentServerArrayResult).
         app.MapPost("/api/File/v1/Upload/{companyID}", (HttpContext ctx, int companyID) => UploadAsync(ctx, companyID, true));
         app.MapPost("/api/File/v1/UploadMany/{companyID}", (HttpContext ctx, int companyID) => UploadAsync(ctx, companyID, false));
@@ -100,7 +100,7 @@ public static class DocumentRoutes
         // public URL of a platform upload
         app.MapGet("/group1/{name}", (HttpContext ctx, string name) => Locked(ctx, r => Show(Find("group1/" + name))));
 
-        // F4 company icons: files stored under the icon's path
+        // company icons: files stored under the icon's path
         app.MapGet("/api/IconStorage/V1/ResouceImage/{*path}", (HttpContext ctx, string path) => Locked(ctx, r =>
         {
             var p = Uri.UnescapeDataString(path ?? "");

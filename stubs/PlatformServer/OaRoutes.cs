@@ -57,7 +57,7 @@ public static class OaRoutes
         : L(d, "OrderType") == OrderJournal && L(d, "ExecUser") == u.UserSign && L(d, "UserSign") != u.UserSign);
 
     /// <summary>
-    /// A list tab's relation to the user (MeRelats: OAFilterMeRelatType as 004 Enums/OA/OAEnum.cs numbers it) as its tab label says;
+    /// A list tab's relation to the user (MeRelats: OAFilterMeRelatType as OAEnum.cs numbers it) as its tab label says;
     /// a relation no tab of the app sends filters nothing.
     /// </summary>
     static bool Relates(Company c, JsonObject d, CUser u, long relat) => relat switch

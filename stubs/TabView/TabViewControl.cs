@@ -1,5 +1,5 @@
 // Stand-in for Xam.TabView: a small tab control, a row of tab headers over the content of the selected tab.
-// The app only declares its XAML namespace (007 OAMasterDataPage.xaml) and places no element of it.
+// The app only declares its XAML namespace (OAMasterDataPage.xaml) and places no element of it.
 using System.Collections.ObjectModel;
 using System.Linq;
 using Xamarin.Forms;

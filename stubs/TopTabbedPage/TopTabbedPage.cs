@@ -17,7 +17,7 @@ namespace Naxam.Controls.Forms
     }
 }
 
-// The app imports this namespace (007 OADesignAttachmentListPageViewModel.cs) without using a type from it;
+// The app imports this namespace (OADesignAttachmentListPageViewModel.cs) without using a type from it;
 // the empty class only makes the namespace exist.
 namespace Naxam.TopTabbedPage.Forms
 {

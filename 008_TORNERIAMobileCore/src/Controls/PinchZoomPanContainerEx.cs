@@ -2,7 +2,7 @@ using System;
 using System.Windows.Input;
 using Xamarin.Forms;
 
-// Controls used only by the business pages (part 007).
+// Controls used only by the business pages.
 namespace TORNERIA.Mobile.Core.Controls
 {
     /// <summary>

@@ -1,5 +1,5 @@
 // Stands in for the Java side of the AMap search SDK (com.amap.api.services: LatLonPoint, PoiSearch and its Query and
-// SearchBound, GeocodeSearch with RegeocodeQuery) and for the JNI handles its binding (part 001) passes: a handle names a
+// SearchBound, GeocodeSearch with RegeocodeQuery) and for the JNI handles its binding (Com.Amap.Api.Services) passes: a handle names a
 // plain .NET object kept here. The place search around a point answers the places of the setting TORNERIA_POIS=
 // "name,lat,lon;..." (environment variable) that lie within the asked range and match the asked keyword, else one place
 // at the asked point, named by the keyword or the coordinates; the reverse geocode answers the address of the setting

@@ -1,4 +1,4 @@
-// Stands in for the parts of Mono.Android.dll that only the Android head (006) uses: the activity attribute, toasts,
+// Stands in for the parts of Mono.Android.dll that only the Android head (TORNERIA.Mobile.Droid) uses: the activity attribute, toasts,
 // the loading dialog, the Wi-Fi manager, permission answers, and the runtime's wrapping of a Java handle into a
 // managed peer. No screen and no radio here: a toast is only announced, the Wi-Fi is the one named by the setting
 // TORNERIA_WIFI="ssid,bssid" (environment variable), and every permission is granted.

@@ -1,4 +1,4 @@
-// Stands in for the Java side of the Tencent IM SDK's manager (com.tencent.imsdk.v2.V2TIMManager) that part 002 binds:
+// Stands in for the Java side of the Tencent IM SDK's manager (com.tencent.imsdk.v2.V2TIMManager) that Com.Tencent.Imsdk binds:
 // it keeps the SDK listeners and simple-message listeners the app adds until the app removes them, and answers login and
 // logout with success through the callback given. What the IM service would deliver to the logged-in phone is raised by
 // the host: a kick-off (the account logged in on another device) or a custom one-to-one message (the sender's bytes);

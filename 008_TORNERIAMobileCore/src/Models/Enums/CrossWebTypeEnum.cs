@@ -17,7 +17,7 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         GPSAddress_Enum, //GPS附近地址
         URLReuest_Enum, //访问接口
         HUDNotice_Enum, //消息通知
-        // 网页消息 (005 CrossWebPage 的名称)
+        // 网页消息 (CrossWebPage 使用的名称)
         GetUserInfo,
         ResponseUser,
         PopPage,

@@ -13,7 +13,7 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         /// apart.
         /// </summary>
         CallBack_Success,
-        // 005 的名称: 被踢下线, 收到公司推送
+        // 移动端页面使用的名称: 被踢下线, 收到公司推送
         KICKED_OFFLINE = Force_Offline,
         COMPANY_OFFLINE = Recive_Message,
     }

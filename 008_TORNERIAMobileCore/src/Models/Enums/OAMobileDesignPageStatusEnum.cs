@@ -15,7 +15,7 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         AlertList,
         QueryList,
         Template = Query,
-        // 005/007 的名称
+        // 移动端页面使用的名称
         New = Add,
         NomoralCreate = Add,
         OADocType = Add,

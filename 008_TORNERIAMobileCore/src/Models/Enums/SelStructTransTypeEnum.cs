@@ -17,7 +17,7 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         Sel_Users_ByUserModelList, //根据userModellist获取人员
         Dept_Sel, //选择部门
         Role_Sel, //选择组织
-        // 005/007 的名称
+        // 移动端页面使用的名称
         ContactList = Normal_Sel_Users,
         Struct = Sel_Users_ByStruct,
         Dept = Dept_Sel_Users,

@@ -21,7 +21,7 @@ namespace TORNERIA.Mobile.Core.Models.Enums
         send,
         receive,
         local,
-        // 005/007 的名称
+        // 移动端页面使用的名称
         Button1 = SelStruct_Normal_Enum, // 知识库两个页签按序号取值
         Button2 = SelStruct_Colleague_Enum,
         Dept = SelStruct_Colleague_Enum,

@@ -7,7 +7,7 @@ using TORNERIA.Mobile.Core.Models.Storage;
 namespace TORNERIA.Mobile.Core.Services.OA
 {
     /// <summary>
-    /// The like, delete and delete-comment calls of the OA cells (part 007).
+    /// The like, delete and delete-comment calls of the OA cells.
     /// </summary>
     public static partial class OAService
     {
