@@ -5,7 +5,7 @@ using Xunit;
 namespace TORNERIA.Mobile.Tests
 {
     /// <summary>
-    /// Jobs that need the phone's position and the AMap search answers (J38/J39 GPS punches, J42 out-sign place, J46 nearby
+    /// Jobs that need the phone's position and the AMap search answers (GPS punches, the out-sign place, nearby
     /// customers): the fix comes from TORNERIA_LOCATION, the places around it from TORNERIA_POIS, the address from TORNERIA_ADDRESS.
     /// </summary>
     [Collection("app")]

@@ -83,7 +83,7 @@ namespace TORNERIA.Mobile.Tests
             return screen;
         }
 
-        /// <summary> Starts the app with the seeded platform user logged in (J1 consent, J2 phone + password) </summary>
+        /// <summary> Starts the app with the seeded platform user logged in (consent, phone + password) </summary>
         public Screen StartLoggedIn(string phone = "13900000001", string password = "123456")
         {
             var screen = StartLoggedOut();
@@ -99,7 +99,7 @@ namespace TORNERIA.Mobile.Tests
             return screen;
         }
 
-        /// <summary> Starts the app with the seeded platform user logged in to the seeded company (J8 through Mine -> MineCompany) </summary>
+        /// <summary> Starts the app with the seeded platform user logged in to the seeded company (through Mine -> MineCompany) </summary>
         public Screen StartWithCompany(string account = "admin", string password = "123456")
         {
             var screen = StartLoggedIn();

@@ -7,7 +7,7 @@ using Xunit;
 namespace TORNERIA.Mobile.Tests
 {
     /// <summary>
-    /// Attendance and field work (jobs J38-J45): punches of the seeded admin in the seeded attendance group
+    /// Attendance and field work: punches of the seeded admin in the seeded attendance group
     /// (总部考勤组: Wi-Fi "Office-WiFi", hours 09:00-18:00). Punches of the day stay on the server between tests.
     /// </summary>
     [Collection("app")]

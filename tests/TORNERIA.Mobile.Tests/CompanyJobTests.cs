@@ -9,7 +9,7 @@ using Xunit;
 
 namespace TORNERIA.Mobile.Tests
 {
-    /// <summary> Jobs J7-J12 (companies) and J18-J20 (address book) </summary>
+    /// <summary> Companies and the address book </summary>
     [Collection("app")]
     public class CompanyJobTests
     {
@@ -20,7 +20,7 @@ namespace TORNERIA.Mobile.Tests
         public CompanyJobTests(AppFixture app) => _app = app;
 
         [Fact]
-        public void J7_company_code_fills_the_server_and_binds_the_company()
+        public void company_code_fills_the_server_and_binds_the_company()
         {
             var screen = OpenSearchCompany(NewUser());
             screen.Tap("Tab TitleByCompanyCode");
@@ -35,7 +35,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void J7_typed_server_and_account_bind_the_company_and_unknown_ones_are_refused()
+        public void typed_server_and_account_bind_the_company_and_unknown_ones_are_refused()
         {
             var screen = OpenSearchCompany(NewUser());
             screen.Type("PleaseInputServerAddress", _app.Url);
@@ -51,7 +51,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void J10_company_detail_logs_in_logs_off_and_deletes()
+        public void company_detail_logs_in_logs_off_and_deletes()
         {
             var screen = AddCompany(NewUser());
             screen.Tap(Company);
@@ -72,7 +72,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void J10_my_company_shows_the_remaining_company_after_the_chosen_one_is_deleted()
+        public void my_company_shows_the_remaining_company_after_the_chosen_one_is_deleted()
         {
             var screen = AddCompany(NewUser());
             screen.Tap("Add");
@@ -93,7 +93,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void J11_the_company_QR_code_joins_another_phone_to_the_company()
+        public void the_company_QR_code_joins_another_phone_to_the_company()
         {
             // the company was found by its code: its server address ends in "/"
             var code = Regex.Match(AddCompany(NewUser()).Back(), @"\[qr (.*)\]").Groups[1].Value;
@@ -107,7 +107,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void J12_a_lost_company_session_brings_the_login_dialog_back()
+        public void a_lost_company_session_brings_the_login_dialog_back()
         {
             var screen = AddCompany(NewUser());
             screen.Tap(Company);
@@ -138,7 +138,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void J12_a_company_offline_push_brings_that_company_login_dialog()
+        public void a_company_offline_push_brings_that_company_login_dialog()
         {
             var screen = WithCompany();
             screen.Tap("Message");
@@ -149,7 +149,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void J9_my_company_and_the_message_strip_switch_the_current_company()
+        public void my_company_and_the_message_strip_switch_the_current_company()
         {
             var screen = WithTwoCompanies();
             var other = screen.Tap("Message");
@@ -163,7 +163,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void J9_the_application_title_drop_down_switches_to_the_other_company_modules()
+        public void the_application_title_drop_down_switches_to_the_other_company_modules()
         {
             var screen = WithTwoCompanies();
             var other = screen.Tap("Application");
@@ -178,7 +178,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void J18_company_structure_by_department_role_and_search()
+        public void company_structure_by_department_role_and_search()
         {
             var screen = WithCompany();
             screen.Tap("AddressList");
@@ -210,7 +210,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void J19_colleague_card_calls_the_colleague()
+        public void colleague_card_calls_the_colleague()
         {
             var screen = WithCompany();
             screen.Tap("AddressList");
@@ -243,7 +243,7 @@ namespace TORNERIA.Mobile.Tests
             return screen;
         }
 
-        /// <summary> The seeded platform user logged in to the seeded company (J8), on the main page </summary>
+        /// <summary> The seeded platform user logged in to the seeded company, on the main page </summary>
         private Screen WithCompany()
         {
             var screen = _app.StartLoggedIn();
@@ -292,7 +292,7 @@ namespace TORNERIA.Mobile.Tests
             return screen;
         }
 
-        /// <summary> J7 by company code; the screen is left on the company list </summary>
+        /// <summary> Adds the company by its company code; the screen is left on the company list </summary>
         private Screen AddCompany(Screen screen)
         {
             OpenSearchCompany(screen);

@@ -13,7 +13,7 @@ using static TORNERIA.Mobile.Tests.Finger;
 
 namespace TORNERIA.Mobile.Tests
 {
-    /// <summary> Designed forms and lists (J30, J31) on the seeded design module 巡店记录, and passing on / scoring OA documents (J32) </summary>
+    /// <summary> Designed forms and lists on the seeded design module 巡店记录, and passing on / scoring OA documents </summary>
     [Collection("app")]
     public class DesignFormJobTests
     {
@@ -174,7 +174,7 @@ namespace TORNERIA.Mobile.Tests
         private Screen StartAsZhang() => StartAs("13900000002", "张三", "zhang");
 
         /// <summary>
-        /// The platform user of the phone logged in to the seeded company with the account (J2, J7 the first time, J8), on the main page;
+        /// The platform user of the phone logged in to the seeded company with the account (added by account the first time), on the main page;
         /// a running session of that user is kept
         /// </summary>
         private Screen StartAs(string phone, string name, string account)

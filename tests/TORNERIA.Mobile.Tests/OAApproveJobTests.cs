@@ -302,7 +302,7 @@ namespace TORNERIA.Mobile.Tests
             return count;
         }
 
-        /// <summary> zhang writes a leave approval (J27), approver admin by the leave template </summary>
+        /// <summary> zhang writes a leave approval, approver admin by the leave template </summary>
         private void CreateApproval(string text)
         {
             var s = StartAsZhang();
@@ -347,7 +347,7 @@ namespace TORNERIA.Mobile.Tests
             return s.Tap(text);
         }
 
-        /// <summary> 13900000002 logged in to the seeded company as zhang (J7 by account the first time, then J8) </summary>
+        /// <summary> 13900000002 logged in to the seeded company as zhang (the company added by account the first time) </summary>
         private Screen StartAsZhang() => StartAs("13900000002", "zhang");
 
         /// <summary> The seeded admin as AppFixture.StartWithCompany, waiting for the main page after the platform login </summary>

@@ -205,7 +205,7 @@ namespace TORNERIA.Mobile.Tests
             Has(s.WaitFor(text), "End Time | 2030.05.06 (Monday) 14:30");
         }
 
-        /// <summary> The seeded admin logged in to the seeded company (J2, J8), on the main page </summary>
+        /// <summary> The seeded admin logged in to the seeded company, on the main page </summary>
         private Screen Start()
         {
             var s = _app.Start();

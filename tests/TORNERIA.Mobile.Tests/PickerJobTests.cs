@@ -17,7 +17,7 @@ using static TORNERIA.Mobile.Tests.Finger;
 
 namespace TORNERIA.Mobile.Tests
 {
-    /// <summary> J20: picking colleagues / departments / roles (SelectCompanyStructPage) for its callers </summary>
+    /// <summary> Picking colleagues / departments / roles (SelectCompanyStructPage) for its callers </summary>
     [Collection("app")]
     public class PickerJobTests
     {
@@ -136,7 +136,7 @@ namespace TORNERIA.Mobile.Tests
             s.WaitFor("MyAssistant");
         }
 
-        /// <summary> The seeded admin logged in to the seeded company (J2, J8), on the main page </summary>
+        /// <summary> The seeded admin logged in to the seeded company, on the main page </summary>
         private Screen Start()
         {
             var s = _app.Start();

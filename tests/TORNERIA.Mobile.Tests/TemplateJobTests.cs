@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TORNERIA.Mobile.Tests
 {
-    /// <summary> J37: an admin manages the approval templates (AppLogHome -> Manage -> OAManageTemplatePage) </summary>
+    /// <summary> An admin manages the approval templates (AppLogHome -> Manage -> OAManageTemplatePage) </summary>
     [Collection("app")]
     public class TemplateJobTests
     {

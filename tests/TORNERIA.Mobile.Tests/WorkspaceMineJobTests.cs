@@ -14,7 +14,7 @@ using static TORNERIA.Mobile.Tests.Finger;
 
 namespace TORNERIA.Mobile.Tests
 {
-    /// <summary> Jobs of the Application tab (J21-J25) and of the Mine tab (J51-J57) </summary>
+    /// <summary> Jobs of the Application tab and of the Mine tab </summary>
     [Collection("app")]
     public class WorkspaceMineJobTests
     {
