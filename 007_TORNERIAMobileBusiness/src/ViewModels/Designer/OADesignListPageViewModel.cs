@@ -287,7 +287,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
 
         public Command UpRefreshCommand => new Command((t) =>
         {
-            if (isReadOver) {
+            if (isReadOver || isReadDataing) {
                 return;
             }
             // Loading more only happens when the row that has just appeared is the last one shown.
@@ -295,8 +295,8 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
             if ((int)t != ContentArray.Count - 1) {
                 return;
             }
-            // The page counter goes up before the request is made. If a request is already running
-            // and gets dropped, the counter still moves forward.
+            // The page counter goes up before the request is made, and only when no request is
+            // running.
             StartWebRequest(++currentPage,remberBlurStr);
         });
 
