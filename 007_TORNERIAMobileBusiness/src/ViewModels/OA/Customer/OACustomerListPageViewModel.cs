@@ -129,8 +129,15 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
                 _currentPage++;
             }
 
-            // If this call throws, isReadDataing is never reset and no later load will run.
-            ApiItemPageResult<LookBPartnerListItemModel> itemList = await OAService.BPartnerListAsync(_paramsModel.Company, GetSelCustomerPostParams());
+            // A call that throws counts as a failed load, so isReadDataing is still reset.
+            ApiItemPageResult<LookBPartnerListItemModel> itemList = null;
+            try
+            {
+                itemList = await OAService.BPartnerListAsync(_paramsModel.Company, GetSelCustomerPostParams());
+            }
+            catch (Exception)
+            {
+            }
 
             // A newer load has started since this one; its result replaces this one.
             if (version != _requestVersion)
