@@ -122,6 +122,29 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void A_batch_agreement_the_server_refuses_shows_its_reason()
+        {
+            var text = NewText("twice");
+            CreateApproval(text);
+            var s = StartAsAdmin();
+            s.Tap("Application");
+            s.Tap("审批");
+            s.Tap("Wait Mine Approval");
+            s.WaitFor(text);
+            s.Tap("BatchApproval");
+            s.Tap(text);
+            // the approver agrees on his other phone meanwhile
+            var company = CompanyService.GetCompanyAsync(EnvironmentService.LastSelectCompanyID).Result;
+            var docEntry = company.OAListNew(new OAListSlipReqModel { SearchField1 = text }, OAOrderType.Approve).Result.Result.Single().DocEntry;
+            As("admin", "/api/OA/V1/ApproveOrder", new { DocEntry = docEntry, ApproveStatus = (int)ApproveStatus.ApprovePass });
+            s.Tap("Agree(1)");
+            s.Type("PleaseFillInTheDescription", "ok " + text);
+            var shown = s.Tap("ConfirmAgree");
+            Assert.Contains("(toast) 您不是当前审批人", shown);
+            Assert.DoesNotContain("BatchApprovalSuccess", shown);
+        }
+
+        [Fact]
         public void Reader_likes_comments_and_deletes_the_own_comment()
         {
             var text = NewText("talk");
