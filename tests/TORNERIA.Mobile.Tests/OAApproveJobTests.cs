@@ -134,14 +134,27 @@ namespace TORNERIA.Mobile.Tests
             s.Tap("BatchApproval");
             s.Tap(text);
             // the approver agrees on his other phone meanwhile
-            var company = CompanyService.GetCompanyAsync(EnvironmentService.LastSelectCompanyID).Result;
-            var docEntry = company.OAListNew(new OAListSlipReqModel { SearchField1 = text }, OAOrderType.Approve).Result.Result.Single().DocEntry;
-            As("admin", "/api/OA/V1/ApproveOrder", new { DocEntry = docEntry, ApproveStatus = (int)ApproveStatus.ApprovePass });
+            As("admin", "/api/OA/V1/ApproveOrder", new { DocEntry = DocEntryOf(text), ApproveStatus = (int)ApproveStatus.ApprovePass });
             s.Tap("Agree(1)");
             s.Type("PleaseFillInTheDescription", "ok " + text);
             var shown = s.Tap("ConfirmAgree");
             Assert.Contains("(toast) 您不是当前审批人", shown);
             Assert.DoesNotContain("BatchApprovalSuccess", shown);
+        }
+
+        [Fact]
+        public void An_agreement_the_server_refuses_shows_its_reason()
+        {
+            var text = NewText("again");
+            CreateApproval(text);
+            var s = StartAsAdmin();
+            OpenBill(s, "Mine Recive", text);
+            s.Tap("icon_oa_footer_approve.png");
+            s.Tap("Agree");
+            s.Type("PleaseFillInTheDescription", "agreed " + text);
+            // the approver agrees on his other phone meanwhile
+            As("admin", "/api/OA/V1/ApproveOrder", new { DocEntry = DocEntryOf(text), ApproveStatus = (int)ApproveStatus.ApprovePass });
+            Assert.Contains("(toast) 您不是当前审批人", s.Tap("Publish"));
         }
 
         [Fact]
@@ -346,6 +359,13 @@ namespace TORNERIA.Mobile.Tests
             var reply = http.PostAsJsonAsync(path, body).Result.Content.ReadFromJsonAsync<JsonNode>().Result;
             Assert.Equal(0, (int)reply["Code"]);
             return reply["Result"];
+        }
+
+        /// <summary> The DocEntry of the approval showing text, read through the app's own list call </summary>
+        private static long DocEntryOf(string text)
+        {
+            var company = CompanyService.GetCompanyAsync(EnvironmentService.LastSelectCompanyID).Result;
+            return company.OAListNew(new OAListSlipReqModel { SearchField1 = text }, OAOrderType.Approve).Result.Result.Single().DocEntry;
         }
 
         /// <summary> The approval status the server stored, read through the app's own list call </summary>
