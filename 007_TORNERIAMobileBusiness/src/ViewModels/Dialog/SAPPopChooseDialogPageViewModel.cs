@@ -19,7 +19,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.Dialog
         public event Action<IDialogParameters> RequestClose;
         private List<SAPDialogPopModel> _contentArray = new List<SAPDialogPopModel>();
         private Thickness _bgMargin = new Thickness(0, 0, 0, 0);
-        private Double _aw = 320;
+        private Double _frameAssignWidth = 320;
         public SAPPopChooseDialogPageViewModel(INavigationService navigationService) : base(navigationService)
         {
             this.CloseCommand = new DelegateCommand(this.Close);
@@ -65,10 +65,10 @@ namespace TORNERIA.Mobile.Business.ViewModels.Dialog
         }
         public Double FrameAssignWidth
         {
-            get => _aw;
+            get => _frameAssignWidth;
             set
             {
-                SetProperty(ref _aw, value);
+                SetProperty(ref _frameAssignWidth, value);
             }
         }
 

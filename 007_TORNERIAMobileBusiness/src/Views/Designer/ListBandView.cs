@@ -29,18 +29,18 @@ namespace TORNERIA.Mobile.Business.Views.Designer
             set { SetValue(LayoutItemProperty, value); }
         }
 
-        private int _xpffsets;
+        private int _leftOffset;
         public int LeftOffset
         {
-            get { return _xpffsets; }
-            set { _xpffsets = value; }
+            get { return _leftOffset; }
+            set { _leftOffset = value; }
         }
 
-        private int _rpffsets;
+        private int _rightOffset;
         public int RightOffset
         {
-            get { return _rpffsets; }
-            set { _rpffsets = value; }
+            get { return _rightOffset; }
+            set { _rightOffset = value; }
         }
 
         private int _totalWidthOffset;
