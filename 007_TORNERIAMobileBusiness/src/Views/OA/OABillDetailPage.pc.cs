@@ -7,11 +7,11 @@ namespace TORNERIA.Mobile.Business.Views.OA {
 		{
 			internal object LoadDataTemplate ()
 			{
-				var temp16 = new ViewCell { };
+				var cell = new ViewCell { };
 				// Each cell gets its own name scope, so names inside one cell never clash with
 				// another cell's.
-				NameScope.SetNameScope (temp16, new NameScope ());
-				var temp17 = new StackLayout { Orientation = StackOrientation.Vertical, Spacing = 0 };
+				NameScope.SetNameScope (cell, new NameScope ());
+				var cellLayout = new StackLayout { Orientation = StackOrientation.Vertical, Spacing = 0 };
 
 				var buttonBar = new StackLayout { HeightRequest = 45, Orientation = StackOrientation.Horizontal, BackgroundColor = Color.White, Spacing = 0 };
 
@@ -33,7 +33,7 @@ namespace TORNERIA.Mobile.Business.Views.OA {
 				praiseButton.SetValue (Button.CommandParameterProperty, "1");
 				buttonBar.Children.Add (praiseButton);
 
-				temp17.Children.Add (buttonBar);
+				cellLayout.Children.Add (buttonBar);
 
 				var underline = new AbsoluteLayout { HeightRequest = 1, WidthRequest = 200 };
 				AbsoluteLayout.SetLayoutBounds (underline, new Rectangle (0, 45, -1, -1));
@@ -53,9 +53,9 @@ namespace TORNERIA.Mobile.Business.Views.OA {
 				AbsoluteLayout.SetLayoutBounds (praiseLine, new Rectangle (78, 0, -1, -1));
 				underline.Children.Add (praiseLine);
 
-				temp17.Children.Add (underline);
-				temp16.View = temp17;
-				return temp16;
+				cellLayout.Children.Add (underline);
+				cell.View = cellLayout;
+				return cell;
 			}
 
 			Color FindColor (string key)
