@@ -88,10 +88,10 @@ namespace TORNERIA.Mobile.Business.ViewModels.Dialog
         public void OnDialogOpened(IDialogParameters parameters)
         {
             // Missing keys yield defaults: a null type and DateTime.MinValue.
-            var tp = parameters.GetValue<String>("DateTimeType");
+            var dateTimeType = parameters.GetValue<String>("DateTimeType");
             var time = parameters.GetValue<DateTime>("DateTime");
             
-            DateTimeType = tp;
+            DateTimeType = dateTimeType;
             CDateTime = time;
             CTime = time.TimeOfDay;
         }

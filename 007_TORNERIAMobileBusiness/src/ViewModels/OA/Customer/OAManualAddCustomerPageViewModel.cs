@@ -1030,7 +1030,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
         /// </summary>
         protected virtual Dictionary<string, List<Dictionary<string, object>>> GetPostMainTableInfo()
         {
-            Dictionary<string, List<Dictionary<string, object>>> dic1 = new Dictionary<string, List<Dictionary<string, object>>>();
+            Dictionary<string, List<Dictionary<string, object>>> tableDic = new Dictionary<string, List<Dictionary<string, object>>>();
             List<Dictionary<string, object>> listModel = new List<Dictionary<string, object>>();
 
             var model = ChangeObjectToDictionary(_mainModel);
@@ -1041,8 +1041,8 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
             }
 
             listModel.Add(model);
-            dic1["T_OCRD"] = listModel;
-            return dic1;
+            tableDic["T_OCRD"] = listModel;
+            return tableDic;
         }
 
         /// <summary>
@@ -1076,7 +1076,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
 
         protected virtual Dictionary<string, List<Dictionary<string, object>>> GetAttachmentTableInfo()
         {
-            Dictionary<string, List<Dictionary<string, object>>> dic1 = new Dictionary<string, List<Dictionary<string, object>>>();
+            Dictionary<string, List<Dictionary<string, object>>> tableDic = new Dictionary<string, List<Dictionary<string, object>>>();
             List<Dictionary<string, object>> arrayModel = new List<Dictionary<string, object>>();
 
             // Pictures first, then files. The order does not affect RowStatus, which matches rows
@@ -1095,8 +1095,8 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
             }
 
             ConfigRowStatusForData(arrayModel, AttachmentTableName, null);
-            dic1[AttachmentTableName] = arrayModel;
-            return dic1;
+            tableDic[AttachmentTableName] = arrayModel;
+            return tableDic;
         }
 
         protected virtual void FillOriDataOfOtherTable(Dictionary<string, List<Dictionary<string, object>>> dataSource)
@@ -1153,11 +1153,11 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
         /// </summary>
         private object GetPostParams()
         {
-            Dictionary<string, List<Dictionary<string, object>>> dic1 = new Dictionary<string, List<Dictionary<string, object>>>();
-            dic1 = dic1.Concat(GetPostMainTableInfo()).ToDictionary(k => k.Key, v => v.Value);
-            dic1 = dic1.Concat(GetAttachmentTableInfo()).ToDictionary(k => k.Key, v => v.Value);
-            dic1 = dic1.Concat(GetOtherTableInfo()).ToDictionary(k => k.Key, v => v.Value);
-            return dic1;
+            Dictionary<string, List<Dictionary<string, object>>> tableDic = new Dictionary<string, List<Dictionary<string, object>>>();
+            tableDic = tableDic.Concat(GetPostMainTableInfo()).ToDictionary(k => k.Key, v => v.Value);
+            tableDic = tableDic.Concat(GetAttachmentTableInfo()).ToDictionary(k => k.Key, v => v.Value);
+            tableDic = tableDic.Concat(GetOtherTableInfo()).ToDictionary(k => k.Key, v => v.Value);
+            return tableDic;
         }
 
         /// <summary>

@@ -94,10 +94,10 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite.Attached
         /// </summary>
         public async void OnDialogOpened(IDialogParameters parameters)
         {
-            var v1 = await GetOAMoreItemWithOABaseModel(parameters.GetValue<OABaseModel>("OABaseModel"));
+            var moreItems = await GetOAMoreItemWithOABaseModel(parameters.GetValue<OABaseModel>("OABaseModel"));
             // The field is assigned before the property setter runs so that the raised notice
             // reads the new list.
-            MoreCollections = _moreListInfo = v1;
+            MoreCollections = _moreListInfo = moreItems;
         }
 
 
