@@ -176,8 +176,7 @@ namespace TORNERIA.Mobile.Business.ViewModels.OAWrite.OutSign
                 if (companyM != null && companyM.LoginUser != null)
                     list.Add(companyM.LoginUser.UserName);
 
-                var ss= NullDataHandle.SAPToString(MapAttachModel.Content);
-                list.Add(ss);
+                list.Add(NullDataHandle.SAPToString(MapAttachModel.Content));
             }
 
 
