@@ -88,7 +88,6 @@ namespace TORNERIA.Mobile.Business.Views.MasterData
                 return;
             }
             var myself = (OAMasterDataTabEx)bindable;
-            var pageConfig = (TabPageConfigModel)newValue;
             myself.updateSinglePage();
         }
 
@@ -96,7 +95,7 @@ namespace TORNERIA.Mobile.Business.Views.MasterData
         
         void UpdatePageContent()
         {
-            if (UnionRelatList is List<UnionRelatModel> ucucuuListInfo)
+            if (UnionRelatList is List<UnionRelatModel> unionRelats)
             {
                 var loc = -1;
                 if (_locIndexDic.ContainsKey(PageConfig.Index))
@@ -112,9 +111,9 @@ namespace TORNERIA.Mobile.Business.Views.MasterData
                     var child = Children[loc - 1] as ContentView;
                     if (child is ContentView contentView)
                     {
-                        if (contentView.BindingContext is OABillListPageViewModel vvv)
+                        if (contentView.BindingContext is OABillListPageViewModel billListViewModel)
                         {
-                            vvv.UpdateContentWithUnionRelat(ucucuuListInfo);
+                            billListViewModel.UpdateContentWithUnionRelat(unionRelats);
                         }
                     }
                 }
