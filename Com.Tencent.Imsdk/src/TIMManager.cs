@@ -44,7 +44,7 @@ namespace Com.Tencent.Imsdk {
 		static Delegate cb_doForeground_Lcom_tencent_imsdk_TIMCallBack_;
 		static Delegate cb_getConversation_Lcom_tencent_imsdk_TIMConversationType_Ljava_lang_String_;
 		static Delegate cb_getOfflinePushSettings_Lcom_tencent_imsdk_TIMValueCallBack_;
-		static Delegate cb_init_Landroid_content_Context_Lcom_tencent_imsdk_MelleRioConfig_;
+		static Delegate cb_init_Landroid_content_Context_Lcom_tencent_imsdk_TIMSdkConfig_;
 		static Delegate cb_initStorage_Ljava_lang_String_Lcom_tencent_imsdk_TIMCallBack_;
 		static Delegate cb_login_Ljava_lang_String_Ljava_lang_String_Lcom_tencent_imsdk_TIMCallBack_;
 		static Delegate cb_logout_Lcom_tencent_imsdk_TIMCallBack_;
@@ -318,14 +318,14 @@ namespace Com.Tencent.Imsdk {
 		/// <summary>
 		/// Wraps the Java config object returned by getSdkConfig. Each read makes a JNI call.
 		/// </summary>
-		public virtual unsafe global::Com.Tencent.Imsdk.MelleRioConfig SdkConfig {
+		public virtual unsafe global::Com.Tencent.Imsdk.TIMSdkConfig SdkConfig {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMManager']/method[@name='getSdkConfig' and count(parameter)=0]"
-			[Register ("getSdkConfig", "()Lcom/tencent/imsdk/MelleRioConfig;", "GetGetSdkConfigHandler")]
+			[Register ("getSdkConfig", "()Lcom/tencent/imsdk/TIMSdkConfig;", "GetGetSdkConfigHandler")]
 			get {
-				const string __id = "getSdkConfig.()Lcom/tencent/imsdk/MelleRioConfig;";
+				const string __id = "getSdkConfig.()Lcom/tencent/imsdk/TIMSdkConfig;";
 		
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		#pragma warning disable 0169
@@ -786,32 +786,32 @@ namespace Com.Tencent.Imsdk {
 			}
 		}
 
-		static Delegate GetInit_Landroid_content_Context_Lcom_tencent_imsdk_MelleRioConfig_Handler ()
+		static Delegate GetInit_Landroid_content_Context_Lcom_tencent_imsdk_TIMSdkConfig_Handler ()
 		{
-			if (cb_init_Landroid_content_Context_Lcom_tencent_imsdk_MelleRioConfig_ == null)
-				cb_init_Landroid_content_Context_Lcom_tencent_imsdk_MelleRioConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_Z) n_Init_Landroid_content_Context_Lcom_tencent_imsdk_MelleRioConfig_);
-			return cb_init_Landroid_content_Context_Lcom_tencent_imsdk_MelleRioConfig_;
+			if (cb_init_Landroid_content_Context_Lcom_tencent_imsdk_TIMSdkConfig_ == null)
+				cb_init_Landroid_content_Context_Lcom_tencent_imsdk_TIMSdkConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_Z) n_Init_Landroid_content_Context_Lcom_tencent_imsdk_TIMSdkConfig_);
+			return cb_init_Landroid_content_Context_Lcom_tencent_imsdk_TIMSdkConfig_;
 		}
 
 		/// <summary>
 		/// Called from Java for an overridden init. The context and config handles are
 		/// caller-owned, and the managed bool result is returned to Java.
 		/// </summary>
-		static bool n_Init_Landroid_content_Context_Lcom_tencent_imsdk_MelleRioConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_context, IntPtr native_config)
+		static bool n_Init_Landroid_content_Context_Lcom_tencent_imsdk_TIMSdkConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_context, IntPtr native_config)
 		{
 			global::Com.Tencent.Imsdk.TIMManager __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
-			global::Com.Tencent.Imsdk.MelleRioConfig config = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (native_config, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMSdkConfig config = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (native_config, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.Init (context, config);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMManager']/method[@name='init' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.tencent.imsdk.MelleRioConfig']]"
-		[Register ("init", "(Landroid/content/Context;Lcom/tencent/imsdk/MelleRioConfig;)Z", "GetInit_Landroid_content_Context_Lcom_tencent_imsdk_MelleRioConfig_Handler")]
-		public virtual unsafe bool Init (global::Android.Content.Context context, global::Com.Tencent.Imsdk.MelleRioConfig config)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMManager']/method[@name='init' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.tencent.imsdk.TIMSdkConfig']]"
+		[Register ("init", "(Landroid/content/Context;Lcom/tencent/imsdk/TIMSdkConfig;)Z", "GetInit_Landroid_content_Context_Lcom_tencent_imsdk_TIMSdkConfig_Handler")]
+		public virtual unsafe bool Init (global::Android.Content.Context context, global::Com.Tencent.Imsdk.TIMSdkConfig config)
 		{
-			const string __id = "init.(Landroid/content/Context;Lcom/tencent/imsdk/MelleRioConfig;)Z";
+			const string __id = "init.(Landroid/content/Context;Lcom/tencent/imsdk/TIMSdkConfig;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// Both context and config may be null. Each becomes a Java null, and the Java

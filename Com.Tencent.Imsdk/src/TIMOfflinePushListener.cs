@@ -10,7 +10,7 @@ namespace Com.Tencent.Imsdk {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/interface[@name='TIMOfflinePushListener']/method[@name='handleNotification' and count(parameter)=1 and parameter[1][@type='com.tencent.imsdk.TIMOfflinePushNotification']]"
-		[Register ("handleNotification", "(Lcom/tencent/imsdk/TIMOfflinePushNotification;)V", "GetHandleNotification_Lcom_tencent_imsdk_TIMOfflinePushNotification_Handler:Com.Tencent.Imsdk.ITIMOfflinePushListenerInvoker, MELLERIO")]
+		[Register ("handleNotification", "(Lcom/tencent/imsdk/TIMOfflinePushNotification;)V", "GetHandleNotification_Lcom_tencent_imsdk_TIMOfflinePushNotification_Handler:Com.Tencent.Imsdk.ITIMOfflinePushListenerInvoker, Com.Tencent.Imsdk")]
 		void HandleNotification (global::Com.Tencent.Imsdk.TIMOfflinePushNotification p0);
 
 	}

@@ -8,11 +8,11 @@ namespace Com.Tencent.Imsdk {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/interface[@name='TIMRefreshListener']/method[@name='onRefresh' and count(parameter)=0]"
-		[Register ("onRefresh", "()V", "GetOnRefreshHandler:Com.Tencent.Imsdk.ITIMRefreshListenerInvoker, MELLERIO")]
+		[Register ("onRefresh", "()V", "GetOnRefreshHandler:Com.Tencent.Imsdk.ITIMRefreshListenerInvoker, Com.Tencent.Imsdk")]
 		void OnRefresh ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/interface[@name='TIMRefreshListener']/method[@name='onRefreshConversation' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.tencent.imsdk.TIMConversation&gt;']]"
-		[Register ("onRefreshConversation", "(Ljava/util/List;)V", "GetOnRefreshConversation_Ljava_util_List_Handler:Com.Tencent.Imsdk.ITIMRefreshListenerInvoker, MELLERIO")]
+		[Register ("onRefreshConversation", "(Ljava/util/List;)V", "GetOnRefreshConversation_Ljava_util_List_Handler:Com.Tencent.Imsdk.ITIMRefreshListenerInvoker, Com.Tencent.Imsdk")]
 		void OnRefreshConversation (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.TIMConversation> p0);
 
 	}

@@ -7,11 +7,11 @@ namespace Com.Tencent.Imsdk {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/interface[@name='TIMUserStatusListener']/method[@name='onForceOffline' and count(parameter)=0]"
-		[Register ("onForceOffline", "()V", "GetOnForceOfflineHandler:Com.Tencent.Imsdk.ITIMUserStatusListenerInvoker, MELLERIO")]
+		[Register ("onForceOffline", "()V", "GetOnForceOfflineHandler:Com.Tencent.Imsdk.ITIMUserStatusListenerInvoker, Com.Tencent.Imsdk")]
 		void OnForceOffline ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/interface[@name='TIMUserStatusListener']/method[@name='onUserSigExpired' and count(parameter)=0]"
-		[Register ("onUserSigExpired", "()V", "GetOnUserSigExpiredHandler:Com.Tencent.Imsdk.ITIMUserStatusListenerInvoker, MELLERIO")]
+		[Register ("onUserSigExpired", "()V", "GetOnUserSigExpiredHandler:Com.Tencent.Imsdk.ITIMUserStatusListenerInvoker, Com.Tencent.Imsdk")]
 		void OnUserSigExpired ();
 
 	}

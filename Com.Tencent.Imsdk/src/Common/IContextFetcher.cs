@@ -12,7 +12,7 @@ namespace Com.Tencent.Imsdk.Common {
 		/// </summary>
 		global::Android.Content.Context? Context {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.common']/interface[@name='IContextFetcher']/method[@name='getContext' and count(parameter)=0]"
-			[Register ("getContext", "()Landroid/content/Context;", "GetGetContextHandler:Com.Tencent.Imsdk.Common.IContextFetcherInvoker, MELLERIO")]
+			[Register ("getContext", "()Landroid/content/Context;", "GetGetContextHandler:Com.Tencent.Imsdk.Common.IContextFetcherInvoker, Com.Tencent.Imsdk")]
 			get;
 		}
 
@@ -21,13 +21,13 @@ namespace Com.Tencent.Imsdk.Common {
 		/// </summary>
 		bool IsInited {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.common']/interface[@name='IContextFetcher']/method[@name='isInited' and count(parameter)=0]"
-			[Register ("isInited", "()Z", "GetIsInitedHandler:Com.Tencent.Imsdk.Common.IContextFetcherInvoker, MELLERIO")]
+			[Register ("isInited", "()Z", "GetIsInitedHandler:Com.Tencent.Imsdk.Common.IContextFetcherInvoker, Com.Tencent.Imsdk")]
 			get;
 		}
 
 		bool IsOnline {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.common']/interface[@name='IContextFetcher']/method[@name='isOnline' and count(parameter)=0]"
-			[Register ("isOnline", "()Z", "GetIsOnlineHandler:Com.Tencent.Imsdk.Common.IContextFetcherInvoker, MELLERIO")]
+			[Register ("isOnline", "()Z", "GetIsOnlineHandler:Com.Tencent.Imsdk.Common.IContextFetcherInvoker, Com.Tencent.Imsdk")]
 			get;
 		}
 

@@ -1323,12 +1323,12 @@ namespace Com.Tencent.Imsdk.Group {
 
 			/// <summary>
 			/// The third Register argument names the handler method and the invoker type, in the
-			/// assembly "MELLERIO", that serve Java-implemented listeners.
+			/// assembly "Com.Tencent.Imsdk", that serve Java-implemented listeners.
 			/// </summary>
-			[Register ("onRecvGroup0x38TipsMessage", "(Lcom/tencent/imsdk/conversation/Msg;)V", "GetOnRecvGroup0x38TipsMessage_Lcom_tencent_imsdk_conversation_Msg_Handler:Com.Tencent.Imsdk.Group.GroupBaseManager/IGroupInternalListenerInvoker, MELLERIO")]
+			[Register ("onRecvGroup0x38TipsMessage", "(Lcom/tencent/imsdk/conversation/Msg;)V", "GetOnRecvGroup0x38TipsMessage_Lcom_tencent_imsdk_conversation_Msg_Handler:Com.Tencent.Imsdk.Group.GroupBaseManager/IGroupInternalListenerInvoker, Com.Tencent.Imsdk")]
 			void OnRecvGroup0x38TipsMessage (global::Com.Tencent.Imsdk.Conversation.Msg p0);
 
-			[Register ("onRecvGroupAttribute", "(Ljava/lang/String;Ljava/util/Map;)V", "GetOnRecvGroupAttribute_Ljava_lang_String_Ljava_util_Map_Handler:Com.Tencent.Imsdk.Group.GroupBaseManager/IGroupInternalListenerInvoker, MELLERIO")]
+			[Register ("onRecvGroupAttribute", "(Ljava/lang/String;Ljava/util/Map;)V", "GetOnRecvGroupAttribute_Ljava_lang_String_Ljava_util_Map_Handler:Com.Tencent.Imsdk.Group.GroupBaseManager/IGroupInternalListenerInvoker, Com.Tencent.Imsdk")]
 			void OnRecvGroupAttribute (string p0, global::System.Collections.Generic.IDictionary<string, string> p1);
 		}
 
@@ -1582,7 +1582,7 @@ namespace Com.Tencent.Imsdk.Group {
 		public interface IGroupTypeCallback : IJavaObject, IDisposable, IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.group']/class[@name='GroupBaseManager']/interface[@name='GroupBaseManager.GroupTypeCallback']/method[@name='onGetGroupType' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("onGetGroupType", "(Ljava/lang/String;)V", "GetOnGetGroupType_Ljava_lang_String_Handler:Com.Tencent.Imsdk.Group.GroupBaseManager/IGroupTypeCallbackInvoker, MELLERIO")]
+			[Register ("onGetGroupType", "(Ljava/lang/String;)V", "GetOnGetGroupType_Ljava_lang_String_Handler:Com.Tencent.Imsdk.Group.GroupBaseManager/IGroupTypeCallbackInvoker, Com.Tencent.Imsdk")]
 			void OnGetGroupType (string p0);
 		}
 

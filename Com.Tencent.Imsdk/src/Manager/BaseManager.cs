@@ -484,34 +484,34 @@ namespace Com.Tencent.Imsdk.Manager
 			return JNIEnv.ToLocalJniHandle (__this.GetmSdkConfig ());
 		}
 
-		[Register ("getmSdkConfig", "()Lcom/tencent/imsdk/MelleRioConfig;", "GetGetmSdkConfigHandler")]
-		public virtual unsafe global::Com.Tencent.Imsdk.MelleRioConfig GetmSdkConfig ()
+		[Register ("getmSdkConfig", "()Lcom/tencent/imsdk/TIMSdkConfig;", "GetGetmSdkConfigHandler")]
+		public virtual unsafe global::Com.Tencent.Imsdk.TIMSdkConfig GetmSdkConfig ()
 		{
-			const string __id = "getmSdkConfig.()Lcom/tencent/imsdk/MelleRioConfig;";
+			const string __id = "getmSdkConfig.()Lcom/tencent/imsdk/TIMSdkConfig;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_init_Landroid_content_Context_Lcom_tencent_imsdk_MelleRioConfig_;
-		static Delegate GetInit_Landroid_content_Context_Lcom_tencent_imsdk_MelleRioConfig_Handler ()
+		static Delegate cb_init_Landroid_content_Context_Lcom_tencent_imsdk_TIMSdkConfig_;
+		static Delegate GetInit_Landroid_content_Context_Lcom_tencent_imsdk_TIMSdkConfig_Handler ()
 		{
-			if (cb_init_Landroid_content_Context_Lcom_tencent_imsdk_MelleRioConfig_ == null)
-				cb_init_Landroid_content_Context_Lcom_tencent_imsdk_MelleRioConfig_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPLL_Z (n_Init_Landroid_content_Context_Lcom_tencent_imsdk_MelleRioConfig_));
-			return cb_init_Landroid_content_Context_Lcom_tencent_imsdk_MelleRioConfig_;
+			if (cb_init_Landroid_content_Context_Lcom_tencent_imsdk_TIMSdkConfig_ == null)
+				cb_init_Landroid_content_Context_Lcom_tencent_imsdk_TIMSdkConfig_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPLL_Z (n_Init_Landroid_content_Context_Lcom_tencent_imsdk_TIMSdkConfig_));
+			return cb_init_Landroid_content_Context_Lcom_tencent_imsdk_TIMSdkConfig_;
 		}
 
-		static bool n_Init_Landroid_content_Context_Lcom_tencent_imsdk_MelleRioConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_context, IntPtr native_config)
+		static bool n_Init_Landroid_content_Context_Lcom_tencent_imsdk_TIMSdkConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_context, IntPtr native_config)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Manager.BaseManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
-			var config = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (native_config, JniHandleOwnership.DoNotTransfer);
+			var config = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (native_config, JniHandleOwnership.DoNotTransfer);
 			return __this.Init (context, config);
 		}
 
-		[Register ("init", "(Landroid/content/Context;Lcom/tencent/imsdk/MelleRioConfig;)Z", "GetInit_Landroid_content_Context_Lcom_tencent_imsdk_MelleRioConfig_Handler")]
-		public virtual unsafe bool Init (global::Android.Content.Context context, global::Com.Tencent.Imsdk.MelleRioConfig config)
+		[Register ("init", "(Landroid/content/Context;Lcom/tencent/imsdk/TIMSdkConfig;)Z", "GetInit_Landroid_content_Context_Lcom_tencent_imsdk_TIMSdkConfig_Handler")]
+		public virtual unsafe bool Init (global::Android.Content.Context context, global::Com.Tencent.Imsdk.TIMSdkConfig config)
 		{
-			const string __id = "init.(Landroid/content/Context;Lcom/tencent/imsdk/MelleRioConfig;)Z";
+			const string __id = "init.(Landroid/content/Context;Lcom/tencent/imsdk/TIMSdkConfig;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);

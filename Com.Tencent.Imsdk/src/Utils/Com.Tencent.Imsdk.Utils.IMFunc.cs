@@ -631,11 +631,11 @@ namespace Com.Tencent.Imsdk.Utils {
 		public partial interface IRequestListener : IJavaObject {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.utils']/class[@name='IMFunc.RequestListener']/method[@name='onFail' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("onFail", "(Ljava/lang/String;)V", "GetOnFail_Ljava_lang_String_Handler:Com.Tencent.Imsdk.Utils.IMFunc/IRequestListenerInvoker, MELLERIO")]
+			[Register ("onFail", "(Ljava/lang/String;)V", "GetOnFail_Ljava_lang_String_Handler:Com.Tencent.Imsdk.Utils.IMFunc/IRequestListenerInvoker, Com.Tencent.Imsdk")]
 			void OnFail (string? p0);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.utils']/class[@name='IMFunc.RequestListener']/method[@name='onSuccess' and count(parameter)=1 and parameter[1][@type='byte[]']]"
-			[Register ("onSuccess", "([B)V", "GetOnSuccess_arrayBHandler:Com.Tencent.Imsdk.Utils.IMFunc/IRequestListenerInvoker, MELLERIO")]
+			[Register ("onSuccess", "([B)V", "GetOnSuccess_arrayBHandler:Com.Tencent.Imsdk.Utils.IMFunc/IRequestListenerInvoker, Com.Tencent.Imsdk")]
 			void OnSuccess (byte[]? p0);
 
 		}

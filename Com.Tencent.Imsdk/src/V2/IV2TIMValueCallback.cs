@@ -9,7 +9,7 @@ namespace Com.Tencent.Imsdk.V2 {
 	public interface IV2TIMSendCallback : global::Com.Tencent.Imsdk.V2.IV2TIMValueCallback {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/interface[@name='V2TIMSendCallback']/method[@name='onProgress' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("onProgress", "(I)V", "GetOnProgress_IHandler:Com.Tencent.Imsdk.V2.IV2TIMSendCallbackInvoker, MELLERIO")]
+		[Register ("onProgress", "(I)V", "GetOnProgress_IHandler:Com.Tencent.Imsdk.V2.IV2TIMSendCallbackInvoker, Com.Tencent.Imsdk")]
 		void OnProgress (int p0);
 
 	}
@@ -20,11 +20,11 @@ namespace Com.Tencent.Imsdk.V2 {
 	public interface IV2TIMValueCallback : IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/interface[@name='V2TIMValueCallback']/method[@name='onError' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String']]"
-		[Register ("onError", "(ILjava/lang/String;)V", "GetOnError_ILjava_lang_String_Handler:Com.Tencent.Imsdk.V2.IV2TIMValueCallbackInvoker, MELLERIO")]
+		[Register ("onError", "(ILjava/lang/String;)V", "GetOnError_ILjava_lang_String_Handler:Com.Tencent.Imsdk.V2.IV2TIMValueCallbackInvoker, Com.Tencent.Imsdk")]
 		void OnError (int p0, string? p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/interface[@name='V2TIMValueCallback']/method[@name='onSuccess' and count(parameter)=1 and parameter[1][@type='T']]"
-		[Register ("onSuccess", "(Ljava/lang/Object;)V", "GetOnSuccess_Ljava_lang_Object_Handler:Com.Tencent.Imsdk.V2.IV2TIMValueCallbackInvoker, MELLERIO")]
+		[Register ("onSuccess", "(Ljava/lang/Object;)V", "GetOnSuccess_Ljava_lang_Object_Handler:Com.Tencent.Imsdk.V2.IV2TIMValueCallbackInvoker, Com.Tencent.Imsdk")]
 		void OnSuccess (Java.Lang.Object? p0);
 
 	}

@@ -7,11 +7,11 @@ namespace Com.Tencent.Imsdk.V2 {
 	[Register ("com/tencent/imsdk/v2/V2TIMCallback", "", "Com.Tencent.Imsdk.V2.IV2TIMCallbackInvoker")]
 	public partial interface IV2TIMCallback : IJavaObject {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/interface[@name='V2TIMCallback']/method[@name='onError' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String']]"
-		[Register ("onError", "(ILjava/lang/String;)V", "GetOnError_ILjava_lang_String_Handler:Com.Tencent.Imsdk.V2.IV2TIMCallbackInvoker, MELLERIO, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")]
+		[Register ("onError", "(ILjava/lang/String;)V", "GetOnError_ILjava_lang_String_Handler:Com.Tencent.Imsdk.V2.IV2TIMCallbackInvoker, Com.Tencent.Imsdk, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")]
 		void OnError (int p0, string? p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/interface[@name='V2TIMCallback']/method[@name='onSuccess' and count(parameter)=0]"
-		[Register ("onSuccess", "()V", "GetOnSuccessHandler:Com.Tencent.Imsdk.V2.IV2TIMCallbackInvoker, MELLERIO, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")]
+		[Register ("onSuccess", "()V", "GetOnSuccessHandler:Com.Tencent.Imsdk.V2.IV2TIMCallbackInvoker, Com.Tencent.Imsdk, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")]
 		void OnSuccess ();
 
 	}

@@ -7,7 +7,7 @@ namespace Com.Tencent.Imsdk.V2 {
 	[Register ("com/tencent/imsdk/v2/V2TIMDownloadCallback", "", "Com.Tencent.Imsdk.V2.IV2TIMDownloadCallbackInvoker")]
 	public partial interface IV2TIMDownloadCallback : IJavaObject, global::Com.Tencent.Imsdk.V2.IV2TIMCallback {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/interface[@name='V2TIMDownloadCallback']/method[@name='onProgress' and count(parameter)=1 and parameter[1][@type='com.tencent.imsdk.v2.V2TIMElem.V2ProgressInfo']]"
-		[Register ("onProgress", "(Lcom/tencent/imsdk/v2/V2TIMElem$V2ProgressInfo;)V", "GetOnProgress_Lcom_tencent_imsdk_v2_V2TIMElem_V2ProgressInfo_Handler:Com.Tencent.Imsdk.V2.IV2TIMDownloadCallbackInvoker, MELLERIO, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")]
+		[Register ("onProgress", "(Lcom/tencent/imsdk/v2/V2TIMElem$V2ProgressInfo;)V", "GetOnProgress_Lcom_tencent_imsdk_v2_V2TIMElem_V2ProgressInfo_Handler:Com.Tencent.Imsdk.V2.IV2TIMDownloadCallbackInvoker, Com.Tencent.Imsdk, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")]
 		void OnProgress (global::Com.Tencent.Imsdk.V2.V2TIMElem.V2ProgressInfo? p0);
 
 	}

@@ -15,9 +15,9 @@ namespace Com.Tencent.Imsdk.V2 {
 		[Register ("getLoginUser", "()Ljava/lang/String;", "GetGetLoginUserHandler")]
 		public abstract string? LoginUser { get; }
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMManager']/method[@name='initSDK' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int'] and parameter[3][@type='com.tencent.imsdk.v2.V2MELLERIOConfig'] and parameter[4][@type='com.tencent.imsdk.v2.V2MELLERIOListener']]"
-		[Register ("initSDK", "(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2MELLERIOConfig;Lcom/tencent/imsdk/v2/V2MELLERIOListener;)Z", "GetInitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_Handler")]
-		public abstract bool InitSDK (global::Android.Content.Context? p0, int p1, global::Com.Tencent.Imsdk.V2.V2MELLERIOConfig? p2, global::Com.Tencent.Imsdk.V2.V2MELLERIOListener? p3);
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMManager']/method[@name='initSDK' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int'] and parameter[3][@type='com.tencent.imsdk.v2.V2TIMSDKConfig'] and parameter[4][@type='com.tencent.imsdk.v2.V2TIMSDKListener']]"
+		[Register ("initSDK", "(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2TIMSDKConfig;Lcom/tencent/imsdk/v2/V2TIMSDKListener;)Z", "GetInitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_Handler")]
+		public abstract bool InitSDK (global::Android.Content.Context? p0, int p1, global::Com.Tencent.Imsdk.V2.V2TIMSDKConfig? p2, global::Com.Tencent.Imsdk.V2.V2TIMSDKListener? p3);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMManager']/method[@name='unInitSDK' and count(parameter)=0]"
 		[Register ("unInitSDK", "()V", "GetUnInitSDKHandler")]

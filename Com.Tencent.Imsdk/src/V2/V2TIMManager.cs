@@ -137,11 +137,11 @@ namespace Com.Tencent.Imsdk.V2
 		static Delegate cb_getUsersInfo_Ljava_util_List_Lcom_tencent_imsdk_v2_V2TIMValueCallback_;
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMManager']/method[@name='initSDK' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int'] and parameter[3][@type='com.tencent.imsdk.v2.V2MELLERIOConfig'] and parameter[4][@type='com.tencent.imsdk.v2.V2MELLERIOListener']]"
-		[global::Android.Runtime.Register ("initSDK", "(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2MELLERIOConfig;Lcom/tencent/imsdk/v2/V2MELLERIOListener;)Z", "GetInitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_Handler")]
-		public abstract bool InitSDK (global::Android.Content.Context p0, int p1, global::Com.Tencent.Imsdk.V2.V2MELLERIOConfig p2, global::Com.Tencent.Imsdk.V2.V2MELLERIOListener p3);
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMManager']/method[@name='initSDK' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int'] and parameter[3][@type='com.tencent.imsdk.v2.V2TIMSDKConfig'] and parameter[4][@type='com.tencent.imsdk.v2.V2TIMSDKListener']]"
+		[global::Android.Runtime.Register ("initSDK", "(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2TIMSDKConfig;Lcom/tencent/imsdk/v2/V2TIMSDKListener;)Z", "GetInitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_Handler")]
+		public abstract bool InitSDK (global::Android.Content.Context p0, int p1, global::Com.Tencent.Imsdk.V2.V2TIMSDKConfig p2, global::Com.Tencent.Imsdk.V2.V2TIMSDKListener p3);
 #pragma warning disable 0169
-		static Delegate cb_initSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_;
+		static Delegate cb_initSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_;
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMManager']/method[@name='joinGroup' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.tencent.imsdk.v2.V2TIMCallback']]"
@@ -415,23 +415,23 @@ namespace Com.Tencent.Imsdk.V2
 			__this.GetUsersInfo (p0, p1);
 		}
 
-		private static Delegate GetInitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_Handler ()
+		private static Delegate GetInitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_Handler ()
 		{
-			if (cb_initSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_ == null)
-				cb_initSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int, IntPtr, IntPtr, bool>) n_InitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_);
-			return cb_initSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_;
+			if (cb_initSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_ == null)
+				cb_initSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int, IntPtr, IntPtr, bool>) n_InitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_);
+			return cb_initSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_;
 		}
 
 		/// <summary>
 		/// The int parameter arrives as a primitive and is passed straight through with no
 		/// conversion. Only object parameters need to be looked up.
 		/// </summary>
-		private static bool n_InitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2, IntPtr native_p3)
+		private static bool n_InitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2, IntPtr native_p3)
 		{
 			global::Com.Tencent.Imsdk.V2.V2TIMManager __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Tencent.Imsdk.V2.V2MELLERIOConfig p2 = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2MELLERIOConfig> (native_p2, JniHandleOwnership.DoNotTransfer);
-			global::Com.Tencent.Imsdk.V2.V2MELLERIOListener p3 = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2MELLERIOListener> (native_p3, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.V2.V2TIMSDKConfig p2 = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMSDKConfig> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.V2.V2TIMSDKListener p3 = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMSDKListener> (native_p3, JniHandleOwnership.DoNotTransfer);
 			// The bool from the override is returned directly as the JNI boolean result.
 			bool __ret = __this.InitSDK (p0, p1, p2, p3);
 			return __ret;
@@ -643,12 +643,12 @@ namespace Com.Tencent.Imsdk.V2
 			__this.UnInitSDK ();
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMManager']/method[@name='initSDK' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int'] and parameter[3][@type='com.tencent.imsdk.v2.V2MELLERIOConfig']]"
-		[global::Android.Runtime.Register ("initSDK", "(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2MELLERIOConfig;)Z", "")]
-		public unsafe bool InitSDK (global::Android.Content.Context p0, int p1, global::Com.Tencent.Imsdk.V2.V2MELLERIOConfig p2)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMManager']/method[@name='initSDK' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int'] and parameter[3][@type='com.tencent.imsdk.v2.V2TIMSDKConfig']]"
+		[global::Android.Runtime.Register ("initSDK", "(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2TIMSDKConfig;)Z", "")]
+		public unsafe bool InitSDK (global::Android.Content.Context p0, int p1, global::Com.Tencent.Imsdk.V2.V2TIMSDKConfig p2)
 		{
 			// The SDK listener is not passed here; it is added with AddIMSDKListener.
-			const string __id = "initSDK.(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2MELLERIOConfig;)Z";
+			const string __id = "initSDK.(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2TIMSDKConfig;)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JniArgumentValue (p1);
@@ -659,22 +659,22 @@ namespace Com.Tencent.Imsdk.V2
 			return __rm;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMManager']/method[@name='addIMSDKListener' and count(parameter)=1 and parameter[1][@type='com.tencent.imsdk.v2.V2MELLERIOListener']]"
-		[global::Android.Runtime.Register ("addIMSDKListener", "(Lcom/tencent/imsdk/v2/V2MELLERIOListener;)V", "")]
-		public unsafe void AddIMSDKListener (global::Com.Tencent.Imsdk.V2.V2MELLERIOListener p0)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMManager']/method[@name='addIMSDKListener' and count(parameter)=1 and parameter[1][@type='com.tencent.imsdk.v2.V2TIMSDKListener']]"
+		[global::Android.Runtime.Register ("addIMSDKListener", "(Lcom/tencent/imsdk/v2/V2TIMSDKListener;)V", "")]
+		public unsafe void AddIMSDKListener (global::Com.Tencent.Imsdk.V2.V2TIMSDKListener p0)
 		{
-			const string __id = "addIMSDKListener.(Lcom/tencent/imsdk/v2/V2MELLERIOListener;)V";
+			const string __id = "addIMSDKListener.(Lcom/tencent/imsdk/v2/V2TIMSDKListener;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			global::System.GC.KeepAlive (p0);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMManager']/method[@name='removeIMSDKListener' and count(parameter)=1 and parameter[1][@type='com.tencent.imsdk.v2.V2MELLERIOListener']]"
-		[global::Android.Runtime.Register ("removeIMSDKListener", "(Lcom/tencent/imsdk/v2/V2MELLERIOListener;)V", "")]
-		public unsafe void RemoveIMSDKListener (global::Com.Tencent.Imsdk.V2.V2MELLERIOListener p0)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMManager']/method[@name='removeIMSDKListener' and count(parameter)=1 and parameter[1][@type='com.tencent.imsdk.v2.V2TIMSDKListener']]"
+		[global::Android.Runtime.Register ("removeIMSDKListener", "(Lcom/tencent/imsdk/v2/V2TIMSDKListener;)V", "")]
+		public unsafe void RemoveIMSDKListener (global::Com.Tencent.Imsdk.V2.V2TIMSDKListener p0)
 		{
-			const string __id = "removeIMSDKListener.(Lcom/tencent/imsdk/v2/V2MELLERIOListener;)V";
+			const string __id = "removeIMSDKListener.(Lcom/tencent/imsdk/v2/V2TIMSDKListener;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);

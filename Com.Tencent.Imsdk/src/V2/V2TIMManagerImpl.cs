@@ -329,34 +329,34 @@ namespace Com.Tencent.Imsdk.V2 {
 			}
 		}
 
-		static Delegate cb_initSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_;
+		static Delegate cb_initSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_;
 #pragma warning disable 0169
-		static Delegate GetInitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_Handler ()
+		static Delegate GetInitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_Handler ()
 		{
-			if (cb_initSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_ == null)
-				cb_initSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLILL_Z) n_InitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_);
-			return cb_initSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_;
+			if (cb_initSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_ == null)
+				cb_initSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLILL_Z) n_InitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_);
+			return cb_initSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_;
 		}
 
 		/// <summary>
 		/// The int sdkAppID comes through JNI unchanged, with no marshaling. The bool result goes
 		/// back to Java as a jboolean.
 		/// </summary>
-		static bool n_InitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_context, int sdkAppID, IntPtr native_config, IntPtr native_listener)
+		static bool n_InitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_context, int sdkAppID, IntPtr native_config, IntPtr native_listener)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
-			var config = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2MELLERIOConfig> (native_config, JniHandleOwnership.DoNotTransfer);
-			var listener = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2MELLERIOListener> (native_listener, JniHandleOwnership.DoNotTransfer);
+			var config = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMSDKConfig> (native_config, JniHandleOwnership.DoNotTransfer);
+			var listener = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMSDKListener> (native_listener, JniHandleOwnership.DoNotTransfer);
 			// Whatever the override returns is what the Java caller sees as the init result.
 			bool __ret = __this.InitSDK (context, sdkAppID, config, listener);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMManagerImpl']/method[@name='initSDK' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int'] and parameter[3][@type='com.tencent.imsdk.v2.V2MELLERIOConfig'] and parameter[4][@type='com.tencent.imsdk.v2.V2MELLERIOListener']]"
-		[Register ("initSDK", "(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2MELLERIOConfig;Lcom/tencent/imsdk/v2/V2MELLERIOListener;)Z", "GetInitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_Handler")]
-		public override unsafe bool InitSDK (global::Android.Content.Context context, int sdkAppID, global::Com.Tencent.Imsdk.V2.V2MELLERIOConfig config, global::Com.Tencent.Imsdk.V2.V2MELLERIOListener listener)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMManagerImpl']/method[@name='initSDK' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int'] and parameter[3][@type='com.tencent.imsdk.v2.V2TIMSDKConfig'] and parameter[4][@type='com.tencent.imsdk.v2.V2TIMSDKListener']]"
+		[Register ("initSDK", "(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2TIMSDKConfig;Lcom/tencent/imsdk/v2/V2TIMSDKListener;)Z", "GetInitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_Handler")]
+		public override unsafe bool InitSDK (global::Android.Content.Context context, int sdkAppID, global::Com.Tencent.Imsdk.V2.V2TIMSDKConfig config, global::Com.Tencent.Imsdk.V2.V2TIMSDKListener listener)
 		{
 			// None of these arguments need a local reference, so try only covers the KeepAlive
 			// calls. Context, config and listener stay reachable until the Java call has returned.
@@ -368,7 +368,7 @@ namespace Com.Tencent.Imsdk.V2 {
 				__args [3] = new JniArgumentValue (listener);
 				// Returns false exactly when the Java initSDK returns false; no managed check is
 				// added.
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("initSDK.(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2MELLERIOConfig;Lcom/tencent/imsdk/v2/V2MELLERIOListener;)Z", this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("initSDK.(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2TIMSDKConfig;Lcom/tencent/imsdk/v2/V2TIMSDKListener;)Z", this, __args);
 			} finally {
 				GC.KeepAlive (context);
 				GC.KeepAlive (config);

@@ -146,10 +146,10 @@ namespace Com.Tencent.Imsdk.V2 {
 			}
 		}
 
-		[Register ("initSDK", "(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2MELLERIOConfig;Lcom/tencent/imsdk/v2/V2MELLERIOListener;)Z", "GetInitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2MELLERIOConfig_Lcom_tencent_imsdk_v2_V2MELLERIOListener_Handler")]
-		public override unsafe bool InitSDK (global::Android.Content.Context? p0, int p1, global::Com.Tencent.Imsdk.V2.V2MELLERIOConfig? p2, global::Com.Tencent.Imsdk.V2.V2MELLERIOListener? p3)
+		[Register ("initSDK", "(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2TIMSDKConfig;Lcom/tencent/imsdk/v2/V2TIMSDKListener;)Z", "GetInitSDK_Landroid_content_Context_ILcom_tencent_imsdk_v2_V2TIMSDKConfig_Lcom_tencent_imsdk_v2_V2TIMSDKListener_Handler")]
+		public override unsafe bool InitSDK (global::Android.Content.Context? p0, int p1, global::Com.Tencent.Imsdk.V2.V2TIMSDKConfig? p2, global::Com.Tencent.Imsdk.V2.V2TIMSDKListener? p3)
 		{
-			const string __id = "initSDK.(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2MELLERIOConfig;Lcom/tencent/imsdk/v2/V2MELLERIOListener;)Z";
+			const string __id = "initSDK.(Landroid/content/Context;ILcom/tencent/imsdk/v2/V2TIMSDKConfig;Lcom/tencent/imsdk/v2/V2TIMSDKListener;)Z";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [4];
 				// Context is cast to Java.Lang.Object to get its handle. A null context is passed

@@ -29,7 +29,7 @@ namespace TORNERIA.Mobile.Droid.Service
         /// </summary>
         PushMessageReceiverImpl receiver;
         MiPushMessageReceiver mipushReceiver;
-        V2MELLERIOListenerNew melleRioListener;
+        V2TIMSDKListenerNew sdkListener;
         V2TIMSimpleMsgListenerNew simpleListener;
         /// <summary>
         /// The sdkAPP argument is not used; the SdkAppId constant is always passed to the SDK.
@@ -38,7 +38,7 @@ namespace TORNERIA.Mobile.Droid.Service
         {
             Activity mActivity = CurActivityManager.GetInstance().GetCurrentActivity();
             //设置初始化配置
-            V2MELLERIOConfig config = new V2MELLERIOConfig();
+            V2TIMSDKConfig config = new V2TIMSDKConfig();
             //log未打开/log关键信息/log全量打开
             config.LogLevel = 4;
             //初始化 SDK
@@ -65,7 +65,7 @@ namespace TORNERIA.Mobile.Droid.Service
                 if (t != null)
                 {
                     var model = (TIMMessageModel)t;
-                    if (model.Type == MELLERIOEnum.CallBack_Success)
+                    if (model.Type == TIMSDKEnum.CallBack_Success)
                     {
                         SetTIMOfflinePush();
                         return;
@@ -90,14 +90,14 @@ namespace TORNERIA.Mobile.Droid.Service
         private void TimConfig(Action<TIMMessageModel> action)
         {
             InitSDK(SdkAppId);
-            melleRioListener = new V2MELLERIOListenerNew(t =>
+            sdkListener = new V2TIMSDKListenerNew(t =>
             {
                 if (action != null)
                 {
                     action(t);
                 }
             });
-            V2TIMManager.Instance.AddIMSDKListener(melleRioListener);
+            V2TIMManager.Instance.AddIMSDKListener(sdkListener);
             simpleListener = new V2TIMSimpleMsgListenerNew(t =>
             {
                 if (action != null)
@@ -180,7 +180,7 @@ namespace TORNERIA.Mobile.Droid.Service
                 if (t != null)
                 {
                     var model = (TIMMessageModel)t;
-                    if (model.Type == MELLERIOEnum.CallBack_Success)
+                    if (model.Type == TIMSDKEnum.CallBack_Success)
                     {
                         System.Console.WriteLine("设置推送成功");
                         return;
@@ -238,9 +238,9 @@ namespace TORNERIA.Mobile.Droid.Service
                 {
 
                 }));
-                if (melleRioListener != null)
+                if (sdkListener != null)
                 {
-                    V2TIMManager.Instance.RemoveIMSDKListener(melleRioListener);
+                    V2TIMManager.Instance.RemoveIMSDKListener(sdkListener);
                 }
 
                 if (simpleListener != null)
@@ -256,13 +256,13 @@ namespace TORNERIA.Mobile.Droid.Service
         }
     }
 
-    public class V2MELLERIOListenerNew : V2MELLERIOListener
+    public class V2TIMSDKListenerNew : V2TIMSDKListener
     {
         Action<TIMMessageModel> action;
-        public V2MELLERIOListenerNew()
+        public V2TIMSDKListenerNew()
         {
         }
-        public V2MELLERIOListenerNew(Action<TIMMessageModel> transAction)
+        public V2TIMSDKListenerNew(Action<TIMMessageModel> transAction)
         {
             action = transAction;
         }
@@ -289,7 +289,7 @@ namespace TORNERIA.Mobile.Droid.Service
         {
             var model = new TIMMessageModel()
             {
-                Type = Core.Models.Enums.MELLERIOEnum.Force_Offline
+                Type = Core.Models.Enums.TIMSDKEnum.Force_Offline
             };
 
             if (action != null)
@@ -302,7 +302,7 @@ namespace TORNERIA.Mobile.Droid.Service
         {
             var model = new TIMMessageModel()
             {
-                Type = Core.Models.Enums.MELLERIOEnum.UserSig_Expired
+                Type = Core.Models.Enums.TIMSDKEnum.UserSig_Expired
             };
             if (action != null)
             {
@@ -342,7 +342,7 @@ namespace TORNERIA.Mobile.Droid.Service
 
             var timMessageModel = new TIMMessageModel()
             {
-                Type = MELLERIOEnum.Recive_Message,
+                Type = TIMSDKEnum.Recive_Message,
                 MessageInfo = pushlist
             };
             if (action != null)
@@ -362,7 +362,7 @@ namespace TORNERIA.Mobile.Droid.Service
 
             var timMessageModel = new TIMMessageModel()
             {
-                Type = MELLERIOEnum.Recive_Message,
+                Type = TIMSDKEnum.Recive_Message,
                 MessageInfo = pushlist
             };
 
@@ -396,7 +396,7 @@ namespace TORNERIA.Mobile.Droid.Service
         {
             var model = new TIMMessageModel()
             {
-                Type = MELLERIOEnum.Login_Failed,
+                Type = TIMSDKEnum.Login_Failed,
                 Code = p0,
                 Content = p1
             };
@@ -413,7 +413,7 @@ namespace TORNERIA.Mobile.Droid.Service
             {
                 var model = new TIMMessageModel()
                 {
-                    Type = MELLERIOEnum.CallBack_Success
+                    Type = TIMSDKEnum.CallBack_Success
                 };
                 action(model);
             }

@@ -62,7 +62,7 @@ namespace TORNERIA.Mobile.Droid.Service
                 {
                     TIMMessageModel model = new TIMMessageModel()
                     {
-                        Type = MELLERIOEnum.OnMessagesChanged,
+                        Type = TIMSDKEnum.OnMessagesChanged,
                         MessageInfo = messageList,
                     };
                     action?.Invoke(model);
@@ -89,7 +89,7 @@ namespace TORNERIA.Mobile.Droid.Service
         {
             TIMMessageModel model = new TIMMessageModel()
             {
-                Type = MELLERIOEnum.OnForceOffline
+                Type = TIMSDKEnum.OnForceOffline
             };
             action?.Invoke(model);
         }
@@ -98,7 +98,7 @@ namespace TORNERIA.Mobile.Droid.Service
         {
             TIMMessageModel model = new TIMMessageModel()
             {
-                Type = MELLERIOEnum.OnUserSigExpired
+                Type = TIMSDKEnum.OnUserSigExpired
             };
             action?.Invoke(model);
         }
@@ -119,7 +119,7 @@ namespace TORNERIA.Mobile.Droid.Service
             // The SDK's error code and text are passed on unchanged in Code and Content.
             TIMMessageModel model = new TIMMessageModel()
             {
-                Type = MELLERIOEnum.OnError,
+                Type = TIMSDKEnum.OnError,
                 Code = p0,
                 Content = p1
             };
@@ -133,7 +133,7 @@ namespace TORNERIA.Mobile.Droid.Service
             {
                 TIMMessageModel model = new TIMMessageModel()
                 {
-                    Type = MELLERIOEnum.OnSuccess
+                    Type = TIMSDKEnum.OnSuccess
                 };
                 action?.Invoke(model);
             }

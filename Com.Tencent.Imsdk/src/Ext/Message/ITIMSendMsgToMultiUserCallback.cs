@@ -9,11 +9,11 @@ namespace Com.Tencent.Imsdk.Ext.Message {
 	public interface ITIMSendMsgToMultiUserCallback : IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.ext.message']/interface[@name='TIMSendMsgToMultiUserCallback']/method[@name='onError' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.tencent.imsdk.ext.message.TIMBatchOprDetailInfo']]"
-		[Register ("onError", "(ILjava/lang/String;Lcom/tencent/imsdk/ext/message/TIMBatchOprDetailInfo;)V", "GetOnError_ILjava_lang_String_Lcom_tencent_imsdk_ext_message_TIMBatchOprDetailInfo_Handler:Com.Tencent.Imsdk.Ext.Message.ITIMSendMsgToMultiUserCallbackInvoker, MELLERIO")]
+		[Register ("onError", "(ILjava/lang/String;Lcom/tencent/imsdk/ext/message/TIMBatchOprDetailInfo;)V", "GetOnError_ILjava_lang_String_Lcom_tencent_imsdk_ext_message_TIMBatchOprDetailInfo_Handler:Com.Tencent.Imsdk.Ext.Message.ITIMSendMsgToMultiUserCallbackInvoker, Com.Tencent.Imsdk")]
 		void OnError (int p0, string? p1, TIMBatchOprDetailInfo? p2);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.ext.message']/interface[@name='TIMSendMsgToMultiUserCallback']/method[@name='onSuccess' and count(parameter)=0]"
-		[Register ("onSuccess", "()V", "GetOnSuccessHandler:Com.Tencent.Imsdk.Ext.Message.ITIMSendMsgToMultiUserCallbackInvoker, MELLERIO")]
+		[Register ("onSuccess", "()V", "GetOnSuccessHandler:Com.Tencent.Imsdk.Ext.Message.ITIMSendMsgToMultiUserCallbackInvoker, Com.Tencent.Imsdk")]
 		void OnSuccess ();
 
 	}

@@ -8,7 +8,7 @@ namespace TORNERIA.Mobile.Core.Models.Message
     /// </summary>
     public class TIMMessageModel
     {
-        public MELLERIOEnum Type { get; set; }
+        public TIMSDKEnum Type { get; set; }
 
         public int Code { get; set; }
 

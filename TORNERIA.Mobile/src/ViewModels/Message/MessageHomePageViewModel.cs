@@ -273,14 +273,14 @@ namespace TORNERIA.Mobile.ViewModels.Message
             {
                 if (t is TIMMessageModel tModel)
                 {
-                    if (tModel.Type == Core.Models.Enums.MELLERIOEnum.KICKED_OFFLINE)
+                    if (tModel.Type == Core.Models.Enums.TIMSDKEnum.KICKED_OFFLINE)
                     {
                         PushChooseAlertNotice(AppResource.YourAccountLoggedOnOtherDevices, () =>
                         {
                             LoginOut();
                         });
                     }
-                    else if (tModel.Type == Core.Models.Enums.MELLERIOEnum.COMPANY_OFFLINE)
+                    else if (tModel.Type == Core.Models.Enums.TIMSDKEnum.COMPANY_OFFLINE)
                     {
                         CompanyOfflineLogical(tModel);
                     }

@@ -1,6 +1,6 @@
 namespace TORNERIA.Mobile.Core.Models.Enums
 {
-    public enum MELLERIOEnum
+    public enum TIMSDKEnum
     {
         None,
         Login_Success,

@@ -4,15 +4,15 @@ using Java.Interop;
 
 namespace Com.Tencent.Imsdk.V2
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOListener']"
-	[global::Android.Runtime.Register ("com/tencent/imsdk/v2/V2MELLERIOListener", DoNotGenerateAcw=true)]
-	public abstract class V2MELLERIOListener : global::Java.Lang.Object {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMSDKListener']"
+	[global::Android.Runtime.Register ("com/tencent/imsdk/v2/V2TIMSDKListener", DoNotGenerateAcw=true)]
+	public abstract class V2TIMSDKListener : global::Java.Lang.Object {
 
 		/// <summary>
 		/// Subclass this type in managed code to receive connection and profile events. The
 		/// constructor creates a matching Java object for the subclass.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/imsdk/v2/V2MELLERIOListener", typeof (V2MELLERIOListener));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/imsdk/v2/V2TIMSDKListener", typeof (V2TIMSDKListener));
 
 		internal static IntPtr class_ref {
 			get {
@@ -35,13 +35,13 @@ namespace Com.Tencent.Imsdk.V2
 		/// <summary>
 		/// Used by the runtime to wrap an existing Java listener without creating a new one.
 		/// </summary>
-		protected V2MELLERIOListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected V2TIMSDKListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOListener']/constructor[@name='V2MELLERIOListener' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMSDKListener']/constructor[@name='V2TIMSDKListener' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public unsafe V2MELLERIOListener () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe V2TIMSDKListener () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when a handle is already attached, so each wrapper has exactly one
 			// Java object.
@@ -76,7 +76,7 @@ namespace Com.Tencent.Imsdk.V2
 		/// </summary>
 		static void n_OnConnectFailed_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int code, IntPtr native_error)
 		{
-			global::Com.Tencent.Imsdk.V2.V2MELLERIOListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2MELLERIOListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Tencent.Imsdk.V2.V2TIMSDKListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMSDKListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null Java string becomes null despite the null-forgiving operator, so overrides
 			// must handle a null error.
 			string? error = JNIEnv.GetString (native_error, JniHandleOwnership.DoNotTransfer)!;
@@ -84,7 +84,7 @@ namespace Com.Tencent.Imsdk.V2
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOListener']/method[@name='onConnectFailed' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMSDKListener']/method[@name='onConnectFailed' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String']]"
 		[Register ("onConnectFailed", "(ILjava/lang/String;)V", "GetOnConnectFailed_ILjava_lang_String_Handler")]
 		public virtual unsafe void OnConnectFailed (int code, string? error)
 		{
@@ -122,12 +122,12 @@ namespace Com.Tencent.Imsdk.V2
 		/// </summary>
 		static void n_OnConnectSuccess (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Tencent.Imsdk.V2.V2MELLERIOListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2MELLERIOListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Tencent.Imsdk.V2.V2TIMSDKListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMSDKListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnConnectSuccess ();
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOListener']/method[@name='onConnectSuccess' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMSDKListener']/method[@name='onConnectSuccess' and count(parameter)=0]"
 		[Register ("onConnectSuccess", "()V", "GetOnConnectSuccessHandler")]
 		public virtual unsafe void OnConnectSuccess ()
 		{
@@ -150,12 +150,12 @@ namespace Com.Tencent.Imsdk.V2
 
 		static void n_OnConnecting (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Tencent.Imsdk.V2.V2MELLERIOListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2MELLERIOListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Tencent.Imsdk.V2.V2TIMSDKListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMSDKListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnConnecting ();
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOListener']/method[@name='onConnecting' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMSDKListener']/method[@name='onConnecting' and count(parameter)=0]"
 		[Register ("onConnecting", "()V", "GetOnConnectingHandler")]
 		public virtual unsafe void OnConnecting ()
 		{
@@ -177,12 +177,12 @@ namespace Com.Tencent.Imsdk.V2
 
 		static void n_OnKickedOffline (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Tencent.Imsdk.V2.V2MELLERIOListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2MELLERIOListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Tencent.Imsdk.V2.V2TIMSDKListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMSDKListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnKickedOffline ();
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOListener']/method[@name='onKickedOffline' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMSDKListener']/method[@name='onKickedOffline' and count(parameter)=0]"
 		[Register ("onKickedOffline", "()V", "GetOnKickedOfflineHandler")]
 		public virtual unsafe void OnKickedOffline ()
 		{
@@ -207,13 +207,13 @@ namespace Com.Tencent.Imsdk.V2
 		/// </summary>
 		static void n_OnSelfInfoUpdated_Lcom_tencent_imsdk_v2_V2TIMUserFullInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_info)
 		{
-			global::Com.Tencent.Imsdk.V2.V2MELLERIOListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2MELLERIOListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Tencent.Imsdk.V2.V2TIMSDKListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMSDKListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Tencent.Imsdk.V2.V2TIMUserFullInfo p0 = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMUserFullInfo> (native_info, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnSelfInfoUpdated (p0);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOListener']/method[@name='onSelfInfoUpdated' and count(parameter)=1 and parameter[1][@type='com.tencent.imsdk.v2.V2TIMUserFullInfo']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMSDKListener']/method[@name='onSelfInfoUpdated' and count(parameter)=1 and parameter[1][@type='com.tencent.imsdk.v2.V2TIMUserFullInfo']]"
 		[Register ("onSelfInfoUpdated", "(Lcom/tencent/imsdk/v2/V2TIMUserFullInfo;)V", "GetOnSelfInfoUpdated_Lcom_tencent_imsdk_v2_V2TIMUserFullInfo_Handler")]
 		public virtual unsafe void OnSelfInfoUpdated (global::Com.Tencent.Imsdk.V2.V2TIMUserFullInfo? info)
 		{
@@ -240,12 +240,12 @@ namespace Com.Tencent.Imsdk.V2
 
 		static void n_OnUserSigExpired (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Tencent.Imsdk.V2.V2MELLERIOListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2MELLERIOListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Tencent.Imsdk.V2.V2TIMSDKListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMSDKListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnUserSigExpired ();
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOListener']/method[@name='onUserSigExpired' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMSDKListener']/method[@name='onUserSigExpired' and count(parameter)=0]"
 		[Register ("onUserSigExpired", "()V", "GetOnUserSigExpiredHandler")]
 		public virtual unsafe void OnUserSigExpired ()
 		{
@@ -258,14 +258,14 @@ namespace Com.Tencent.Imsdk.V2
 
 	}
 
-	[global::Android.Runtime.Register ("com/tencent/imsdk/v2/V2MELLERIOListener", DoNotGenerateAcw=true)]
-	internal class V2MELLERIOListenerInvoker : V2MELLERIOListener {
+	[global::Android.Runtime.Register ("com/tencent/imsdk/v2/V2TIMSDKListener", DoNotGenerateAcw=true)]
+	internal class V2TIMSDKListenerInvoker : V2TIMSDKListener {
 
 		/// <summary>
 		/// Uses the same Java class as the base, but with the invoker as the managed type. Calls
 		/// through it therefore dispatch virtually to Java.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/imsdk/v2/V2MELLERIOListener", typeof (V2MELLERIOListenerInvoker));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/imsdk/v2/V2TIMSDKListener", typeof (V2TIMSDKListenerInvoker));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
@@ -275,7 +275,7 @@ namespace Com.Tencent.Imsdk.V2
 			get { return _members.ManagedPeerType; }
 		}
 
-		public V2MELLERIOListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		public V2TIMSDKListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
 	}

@@ -5,15 +5,15 @@ using Java.Interop;
 namespace Com.Tencent.Imsdk {
 	
 	
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='MelleRioConfig']"
-	[global::Android.Runtime.Register("com/tencent/imsdk/MelleRioConfig", DoNotGenerateAcw=true)]
-	public class MelleRioConfig : global::Java.Lang.Object {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSdkConfig']"
+	[global::Android.Runtime.Register("com/tencent/imsdk/TIMSdkConfig", DoNotGenerateAcw=true)]
+	public class TIMSdkConfig : global::Java.Lang.Object {
 		
 		/// <summary>
 		/// The JNI class name here must match the Register attribute on the class. Every __id
 		/// lookup below resolves methods against this class.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/imsdk/MelleRioConfig", typeof (MelleRioConfig));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/imsdk/TIMSdkConfig", typeof (TIMSdkConfig));
 
 		/// <summary>
 		/// The handle belongs to the shared peer type and stays owned by _members. Callers must not
@@ -42,11 +42,11 @@ namespace Com.Tencent.Imsdk {
 			get { return _members.ManagedPeerType; }
 		}
 		
-		protected MelleRioConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected TIMSdkConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='MelleRioConfig']/constructor[@name='MelleRioConfig' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSdkConfig']/constructor[@name='TIMSdkConfig' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register (".ctor", "(I)V", "")]
-		public unsafe MelleRioConfig (int sdkAppId) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe TIMSdkConfig (int sdkAppId) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A managed subclass created from the Java side already has a Handle by the time this
 			// body runs. Returning here keeps a second Java instance from being built over it.
@@ -56,7 +56,7 @@ namespace Com.Tencent.Imsdk {
 			const string __id = "(I)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (sdkAppId);
-			// The runtime type is passed rather than MelleRioConfig so that a managed subclass gets
+			// The runtime type is passed rather than TIMSdkConfig so that a managed subclass gets
 			// its own Java peer class. The "(I)V" signature must match the Java constructor
 			// exactly or the lookup fails.
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
@@ -85,7 +85,7 @@ namespace Com.Tencent.Imsdk {
 		{
 			// DoNotTransfer applies because the JNI caller still owns native__this. Taking
 			// ownership here would free a reference the caller keeps using.
-			global::Com.Tencent.Imsdk.MelleRioConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMSdkConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The managed property's result is turned into a new Java string for the Java caller.
 			// A null result becomes a Java null.
 			return JNIEnv.NewString (__this.AppidAt3rd);
@@ -97,7 +97,7 @@ namespace Com.Tencent.Imsdk {
 		/// through the registered handler, from Java.
 		/// </summary>
 		public virtual unsafe string AppidAt3rd {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='MelleRioConfig']/method[@name='getAppidAt3rd' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSdkConfig']/method[@name='getAppidAt3rd' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getAppidAt3rd", "()Ljava/lang/String;", "GetGetAppidAt3rdHandler")]
 			get {
 				const string __id = "getAppidAt3rd.()Ljava/lang/String;";
@@ -119,13 +119,13 @@ namespace Com.Tencent.Imsdk {
 
 		static bool n_IsLogPrintEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Tencent.Imsdk.MelleRioConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMSdkConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.IsLogPrintEnabled;
 		}
 #pragma warning restore 0169
 
 		public virtual unsafe bool IsLogPrintEnabled {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='MelleRioConfig']/method[@name='isLogPrintEnabled' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSdkConfig']/method[@name='isLogPrintEnabled' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isLogPrintEnabled", "()Z", "GetIsLogPrintEnabledHandler")]
 			get {
 				const string __id = "isLogPrintEnabled.()Z";
@@ -146,13 +146,13 @@ namespace Com.Tencent.Imsdk {
 
 		static int n_GetLogCallbackLevel (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Tencent.Imsdk.MelleRioConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMSdkConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.LogCallbackLevel;
 		}
 #pragma warning restore 0169
 
 		public virtual unsafe int LogCallbackLevel {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='MelleRioConfig']/method[@name='getLogCallbackLevel' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSdkConfig']/method[@name='getLogCallbackLevel' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getLogCallbackLevel", "()I", "GetGetLogCallbackLevelHandler")]
 			get {
 				const string __id = "getLogCallbackLevel.()I";
@@ -171,13 +171,13 @@ namespace Com.Tencent.Imsdk {
 
 		static int n_GetLogLevel (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Tencent.Imsdk.MelleRioConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMSdkConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.LogLevel;
 		}
 #pragma warning restore 0169
 
 		public virtual unsafe int LogLevel {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='MelleRioConfig']/method[@name='getLogLevel' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSdkConfig']/method[@name='getLogLevel' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getLogLevel", "()I", "GetGetLogLevelHandler")]
 			get {
 				const string __id = "getLogLevel.()I";
@@ -196,7 +196,7 @@ namespace Com.Tencent.Imsdk {
 
 		static IntPtr n_GetLogListener (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Tencent.Imsdk.MelleRioConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMSdkConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// ToLocalJniHandle hands Java a new local reference for the listener. A null listener
 			// becomes a Java null.
 			return JNIEnv.ToLocalJniHandle (__this.LogListener);
@@ -204,7 +204,7 @@ namespace Com.Tencent.Imsdk {
 #pragma warning restore 0169
 
 		public virtual unsafe global::Com.Tencent.Imsdk.ITIMLogListener LogListener {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='MelleRioConfig']/method[@name='getLogListener' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSdkConfig']/method[@name='getLogListener' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getLogListener", "()Lcom/tencent/imsdk/TIMLogListener;", "GetGetLogListenerHandler")]
 			get {
 				const string __id = "getLogListener.()Lcom/tencent/imsdk/TIMLogListener;";
@@ -227,13 +227,13 @@ namespace Com.Tencent.Imsdk {
 
 		static IntPtr n_GetLogPath (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Tencent.Imsdk.MelleRioConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMSdkConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.LogPath);
 		}
 #pragma warning restore 0169
 
 		public virtual unsafe string LogPath {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='MelleRioConfig']/method[@name='getLogPath' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSdkConfig']/method[@name='getLogPath' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getLogPath", "()Ljava/lang/String;", "GetGetLogPathHandler")]
 			get {
 				const string __id = "getLogPath.()Ljava/lang/String;";
@@ -255,13 +255,13 @@ namespace Com.Tencent.Imsdk {
 
 		static int n_GetSdkAppId (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Tencent.Imsdk.MelleRioConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMSdkConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.SdkAppId;
 		}
 #pragma warning restore 0169
 
 		public virtual unsafe int SdkAppId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='MelleRioConfig']/method[@name='getSdkAppId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSdkConfig']/method[@name='getSdkAppId' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getSdkAppId", "()I", "GetGetSdkAppIdHandler")]
 			get {
 				const string __id = "getSdkAppId.()I";
@@ -282,7 +282,7 @@ namespace Com.Tencent.Imsdk {
 
 		static bool n_IsTestEnv (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Tencent.Imsdk.MelleRioConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMSdkConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.TestEnv;
 		}
 #pragma warning restore 0169
@@ -298,7 +298,7 @@ namespace Com.Tencent.Imsdk {
 
 		static void n_SetTestEnv_Z (IntPtr jnienv, IntPtr native__this, bool testEnv)
 		{
-			global::Com.Tencent.Imsdk.MelleRioConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMSdkConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.TestEnv = testEnv;
 		}
 #pragma warning restore 0169
@@ -308,13 +308,13 @@ namespace Com.Tencent.Imsdk {
 		/// That is why it is a property setter and cannot be chained.
 		/// </summary>
 		public virtual unsafe bool TestEnv {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='MelleRioConfig']/method[@name='isTestEnv' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSdkConfig']/method[@name='isTestEnv' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isTestEnv", "()Z", "GetIsTestEnvHandler")]
 			get {
 				const string __id = "isTestEnv.()Z";
 				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='MelleRioConfig']/method[@name='setTestEnv' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSdkConfig']/method[@name='setTestEnv' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[global::Android.Runtime.Register ("setTestEnv", "(Z)V", "GetSetTestEnv_ZHandler")]
 			set {
 				const string __id = "setTestEnv.(Z)V";
@@ -337,24 +337,24 @@ namespace Com.Tencent.Imsdk {
 
 		static IntPtr n_EnableLogPrint_Z (IntPtr jnienv, IntPtr native__this, bool logPrintEnabled)
 		{
-			global::Com.Tencent.Imsdk.MelleRioConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMSdkConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The result of the managed EnableLogPrint is returned to Java as a fresh local
 			// reference, which Java then owns.
 			return JNIEnv.ToLocalJniHandle (__this.EnableLogPrint (logPrintEnabled));
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='MelleRioConfig']/method[@name='enableLogPrint' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[global::Android.Runtime.Register ("enableLogPrint", "(Z)Lcom/tencent/imsdk/MelleRioConfig;", "GetEnableLogPrint_ZHandler")]
-		public virtual unsafe global::Com.Tencent.Imsdk.MelleRioConfig EnableLogPrint (bool logPrintEnabled)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSdkConfig']/method[@name='enableLogPrint' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[global::Android.Runtime.Register ("enableLogPrint", "(Z)Lcom/tencent/imsdk/TIMSdkConfig;", "GetEnableLogPrint_ZHandler")]
+		public virtual unsafe global::Com.Tencent.Imsdk.TIMSdkConfig EnableLogPrint (bool logPrintEnabled)
 		{
-			const string __id = "enableLogPrint.(Z)Lcom/tencent/imsdk/MelleRioConfig;";
+			const string __id = "enableLogPrint.(Z)Lcom/tencent/imsdk/TIMSdkConfig;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (logPrintEnabled);
 			// The returned reference is the object Java hands back, usually the same config, which
 			// is what makes the chained calls work. TransferLocalRef lets GetObject release the
 			// local reference once it has been wrapped.
-			return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_setAppidAt3rd_Ljava_lang_String_;
@@ -368,7 +368,7 @@ namespace Com.Tencent.Imsdk {
 
 		static IntPtr n_SetAppidAt3rd_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_appidAt3rd)
 		{
-			global::Com.Tencent.Imsdk.MelleRioConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMSdkConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// DoNotTransfer is used because the incoming string reference belongs to the JNI
 			// frame. A Java null arrives as a null string.
 			var appidAt3rd = JNIEnv.GetString (native_appidAt3rd, JniHandleOwnership.DoNotTransfer);
@@ -376,11 +376,11 @@ namespace Com.Tencent.Imsdk {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='MelleRioConfig']/method[@name='setAppidAt3rd' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[global::Android.Runtime.Register ("setAppidAt3rd", "(Ljava/lang/String;)Lcom/tencent/imsdk/MelleRioConfig;", "GetSetAppidAt3rd_Ljava_lang_String_Handler")]
-		public virtual unsafe global::Com.Tencent.Imsdk.MelleRioConfig SetAppidAt3rd (string appidAt3rd)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSdkConfig']/method[@name='setAppidAt3rd' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[global::Android.Runtime.Register ("setAppidAt3rd", "(Ljava/lang/String;)Lcom/tencent/imsdk/TIMSdkConfig;", "GetSetAppidAt3rd_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Tencent.Imsdk.TIMSdkConfig SetAppidAt3rd (string appidAt3rd)
 		{
-			const string __id = "setAppidAt3rd.(Ljava/lang/String;)Lcom/tencent/imsdk/MelleRioConfig;";
+			const string __id = "setAppidAt3rd.(Ljava/lang/String;)Lcom/tencent/imsdk/TIMSdkConfig;";
 			// NewString creates a JNI local reference that this method owns. A null appidAt3rd is
 			// sent as a Java null.
 			IntPtr native_appidAt3rd = JNIEnv.NewString (appidAt3rd);
@@ -388,7 +388,7 @@ namespace Com.Tencent.Imsdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_appidAt3rd);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The local reference is freed even when the Java call throws. Leaking local
 				// references in a loop would overflow the JNI local reference table.
@@ -407,21 +407,21 @@ namespace Com.Tencent.Imsdk {
 
 		static IntPtr n_SetLogCallbackLevel_I (IntPtr jnienv, IntPtr native__this, int logCallbackLevel)
 		{
-			global::Com.Tencent.Imsdk.MelleRioConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMSdkConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.SetLogCallbackLevel (logCallbackLevel));
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='MelleRioConfig']/method[@name='setLogCallbackLevel' and count(parameter)=1 and parameter[1][@type='int']]"
-		[global::Android.Runtime.Register ("setLogCallbackLevel", "(I)Lcom/tencent/imsdk/MelleRioConfig;", "GetSetLogCallbackLevel_IHandler")]
-		public virtual unsafe global::Com.Tencent.Imsdk.MelleRioConfig SetLogCallbackLevel (int logCallbackLevel)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSdkConfig']/method[@name='setLogCallbackLevel' and count(parameter)=1 and parameter[1][@type='int']]"
+		[global::Android.Runtime.Register ("setLogCallbackLevel", "(I)Lcom/tencent/imsdk/TIMSdkConfig;", "GetSetLogCallbackLevel_IHandler")]
+		public virtual unsafe global::Com.Tencent.Imsdk.TIMSdkConfig SetLogCallbackLevel (int logCallbackLevel)
 		{
-			const string __id = "setLogCallbackLevel.(I)Lcom/tencent/imsdk/MelleRioConfig;";
+			const string __id = "setLogCallbackLevel.(I)Lcom/tencent/imsdk/TIMSdkConfig;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// The level is forwarded unchanged. Any validation of its range is left to the Java
 			// side.
 			__args [0] = new JniArgumentValue (logCallbackLevel);
-			return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_setLogLevel_I;
@@ -435,21 +435,21 @@ namespace Com.Tencent.Imsdk {
 
 		static IntPtr n_SetLogLevel_I (IntPtr jnienv, IntPtr native__this, int logLevel)
 		{
-			global::Com.Tencent.Imsdk.MelleRioConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMSdkConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.SetLogLevel (logLevel));
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='MelleRioConfig']/method[@name='setLogLevel' and count(parameter)=1 and parameter[1][@type='int']]"
-		[global::Android.Runtime.Register ("setLogLevel", "(I)Lcom/tencent/imsdk/MelleRioConfig;", "GetSetLogLevel_IHandler")]
-		public virtual unsafe global::Com.Tencent.Imsdk.MelleRioConfig SetLogLevel (int logLevel)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSdkConfig']/method[@name='setLogLevel' and count(parameter)=1 and parameter[1][@type='int']]"
+		[global::Android.Runtime.Register ("setLogLevel", "(I)Lcom/tencent/imsdk/TIMSdkConfig;", "GetSetLogLevel_IHandler")]
+		public virtual unsafe global::Com.Tencent.Imsdk.TIMSdkConfig SetLogLevel (int logLevel)
 		{
-			const string __id = "setLogLevel.(I)Lcom/tencent/imsdk/MelleRioConfig;";
+			const string __id = "setLogLevel.(I)Lcom/tencent/imsdk/TIMSdkConfig;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// As with SetLogCallbackLevel, the value is forwarded as-is and any range check
 			// happens in Java.
 			__args [0] = new JniArgumentValue (logLevel);
-			return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_setLogListener_Lcom_tencent_imsdk_TIMLogListener_;
@@ -463,7 +463,7 @@ namespace Com.Tencent.Imsdk {
 
 		static IntPtr n_SetLogListener_Lcom_tencent_imsdk_TIMLogListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_logListener)
 		{
-			global::Com.Tencent.Imsdk.MelleRioConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMSdkConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The incoming listener reference is borrowed from the JNI frame and must not be
 			// released here. A Java null arrives as null.
 			var logListener = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.ITIMLogListener> (native_logListener, JniHandleOwnership.DoNotTransfer);
@@ -473,11 +473,11 @@ namespace Com.Tencent.Imsdk {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='MelleRioConfig']/method[@name='setLogListener' and count(parameter)=1 and parameter[1][@type='com.tencent.imsdk.TIMLogListener']]"
-		[global::Android.Runtime.Register ("setLogListener", "(Lcom/tencent/imsdk/TIMLogListener;)Lcom/tencent/imsdk/MelleRioConfig;", "GetSetLogListener_Lcom_tencent_imsdk_TIMLogListener_Handler")]
-		public virtual unsafe global::Com.Tencent.Imsdk.MelleRioConfig SetLogListener (global::Com.Tencent.Imsdk.ITIMLogListener logListener)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSdkConfig']/method[@name='setLogListener' and count(parameter)=1 and parameter[1][@type='com.tencent.imsdk.TIMLogListener']]"
+		[global::Android.Runtime.Register ("setLogListener", "(Lcom/tencent/imsdk/TIMLogListener;)Lcom/tencent/imsdk/TIMSdkConfig;", "GetSetLogListener_Lcom_tencent_imsdk_TIMLogListener_Handler")]
+		public virtual unsafe global::Com.Tencent.Imsdk.TIMSdkConfig SetLogListener (global::Com.Tencent.Imsdk.ITIMLogListener logListener)
 		{
-			const string __id = "setLogListener.(Lcom/tencent/imsdk/TIMLogListener;)Lcom/tencent/imsdk/MelleRioConfig;";
+			const string __id = "setLogListener.(Lcom/tencent/imsdk/TIMLogListener;)Lcom/tencent/imsdk/TIMSdkConfig;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null listener is sent to Java as a null reference. Any non-null listener must
@@ -485,7 +485,7 @@ namespace Com.Tencent.Imsdk {
 				// is made.
 				__args [0] = new JniArgumentValue (logListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) logListener).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The listener's handle is used as a raw IntPtr during the call. Keeping the
 				// managed object reachable until the Java call returns stops it from being
@@ -505,18 +505,18 @@ namespace Com.Tencent.Imsdk {
 
 		static IntPtr n_SetLogPath_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_logPath)
 		{
-			global::Com.Tencent.Imsdk.MelleRioConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.Imsdk.TIMSdkConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Same borrowing rule as the appidAt3rd callback: the frame's reference is only read.
 			var logPath = JNIEnv.GetString (native_logPath, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.SetLogPath (logPath));
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='MelleRioConfig']/method[@name='setLogPath' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[global::Android.Runtime.Register ("setLogPath", "(Ljava/lang/String;)Lcom/tencent/imsdk/MelleRioConfig;", "GetSetLogPath_Ljava_lang_String_Handler")]
-		public virtual unsafe global::Com.Tencent.Imsdk.MelleRioConfig SetLogPath (string logPath)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk']/class[@name='TIMSdkConfig']/method[@name='setLogPath' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[global::Android.Runtime.Register ("setLogPath", "(Ljava/lang/String;)Lcom/tencent/imsdk/TIMSdkConfig;", "GetSetLogPath_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Tencent.Imsdk.TIMSdkConfig SetLogPath (string logPath)
 		{
-			const string __id = "setLogPath.(Ljava/lang/String;)Lcom/tencent/imsdk/MelleRioConfig;";
+			const string __id = "setLogPath.(Ljava/lang/String;)Lcom/tencent/imsdk/TIMSdkConfig;";
 			// Same ownership rule as SetAppidAt3rd: the local reference is created here and must
 			// be deleted in the finally block below.
 			IntPtr native_logPath = JNIEnv.NewString (logPath);
@@ -524,7 +524,7 @@ namespace Com.Tencent.Imsdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_logPath);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.MelleRioConfig> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.TIMSdkConfig> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The reference is released on both the success and the exception path.
 				JNIEnv.DeleteLocalRef (native_logPath);

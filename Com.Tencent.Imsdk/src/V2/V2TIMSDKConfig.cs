@@ -4,34 +4,34 @@ using Java.Interop;
 
 namespace Com.Tencent.Imsdk.V2
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOConfig']"
-	[global::Android.Runtime.Register ("com/tencent/imsdk/v2/V2MELLERIOConfig", DoNotGenerateAcw=true)]
-	public class V2MELLERIOConfig : global::Java.Lang.Object {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMSDKConfig']"
+	[global::Android.Runtime.Register ("com/tencent/imsdk/v2/V2TIMSDKConfig", DoNotGenerateAcw=true)]
+	public class V2TIMSDKConfig : global::Java.Lang.Object {
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOConfig']/field[@name='V2TIM_LOG_NONE']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMSDKConfig']/field[@name='V2TIM_LOG_NONE']"
 		[global::Android.Runtime.Register ("V2TIM_LOG_NONE")]
 		public const int V2timLogNone = (int) 0;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOConfig']/field[@name='V2TIM_LOG_ERROR']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMSDKConfig']/field[@name='V2TIM_LOG_ERROR']"
 		[global::Android.Runtime.Register ("V2TIM_LOG_ERROR")]
 		public const int V2timLogError = (int) 6;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOConfig']/field[@name='V2TIM_LOG_INFO']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMSDKConfig']/field[@name='V2TIM_LOG_INFO']"
 		[global::Android.Runtime.Register ("V2TIM_LOG_INFO")]
 		public const int V2timLogInfo = (int) 4;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOConfig']/field[@name='V2TIM_LOG_DEBUG']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMSDKConfig']/field[@name='V2TIM_LOG_DEBUG']"
 		[global::Android.Runtime.Register ("V2TIM_LOG_DEBUG")]
 		public const int V2timLogDebug = (int) 3;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOConfig']/field[@name='V2TIM_LOG_WARN']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMSDKConfig']/field[@name='V2TIM_LOG_WARN']"
 		[global::Android.Runtime.Register ("V2TIM_LOG_WARN")]
 		public const int V2timLogWarn = (int) 5;
 
 		/// <summary>
 		/// One peer-member table for the class, shared by all instances and all subclasses.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/imsdk/v2/V2MELLERIOConfig", typeof (V2MELLERIOConfig));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/imsdk/v2/V2TIMSDKConfig", typeof (V2TIMSDKConfig));
 
 		internal static IntPtr class_ref {
 			get {
@@ -54,13 +54,13 @@ namespace Com.Tencent.Imsdk.V2
 		/// <summary>
 		/// Activation constructor for wrapping a config object that Java created.
 		/// </summary>
-		protected V2MELLERIOConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected V2TIMSDKConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOConfig']/constructor[@name='V2MELLERIOConfig' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMSDKConfig']/constructor[@name='V2TIMSDKConfig' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public unsafe V2MELLERIOConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe V2TIMSDKConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or activation path may already have attached a Java object. Creating a
 			// second one would orphan it.
@@ -98,12 +98,12 @@ namespace Com.Tencent.Imsdk.V2
 		/// </summary>
 		static void n_SetLogLevel_I (IntPtr jnienv, IntPtr native__this, int logLevel)
 		{
-			global::Com.Tencent.Imsdk.V2.V2MELLERIOConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2MELLERIOConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Tencent.Imsdk.V2.V2TIMSDKConfig __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMSDKConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetLogLevel (logLevel);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOConfig']/method[@name='getLogLevel' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMSDKConfig']/method[@name='getLogLevel' and count(parameter)=0]"
 		public unsafe int LogLevel {
 			[Register ("getLogLevel", "()I", "")]
 			get {
@@ -117,7 +117,7 @@ namespace Com.Tencent.Imsdk.V2
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2MELLERIOConfig']/method[@name='setLogLevel' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMSDKConfig']/method[@name='setLogLevel' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setLogLevel", "(I)V", "GetSetLogLevel_IHandler")]
 		public virtual unsafe void SetLogLevel (int logLevel)
 		{
