@@ -433,7 +433,7 @@ namespace Com.Amap.Api.Services.Cloud {
 			/// <java-name>
 			/// onCloudItemDetailSearched
 			/// </java-name>
-			[Register ("onCloudItemDetailSearched", "(Lcom/amap/api/services/cloud/CloudItemDetail;I)V", "GetOnCloudItemDetailSearched_Lcom_amap_api_services_cloud_CloudItemDetail_IHandler:Com.Amap.Api.Services.Cloud.CloudSearch/IOnCloudSearchListenerInvoker, EvriRen")]
+			[Register ("onCloudItemDetailSearched", "(Lcom/amap/api/services/cloud/CloudItemDetail;I)V", "GetOnCloudItemDetailSearched_Lcom_amap_api_services_cloud_CloudItemDetail_IHandler:Com.Amap.Api.Services.Cloud.CloudSearch/IOnCloudSearchListenerInvoker, Com.Amap.Api.Services")]
 			void OnCloudItemDetailSearched (global::Com.Amap.Api.Services.Cloud.CloudItemDetail? p0, int p1);
 
 			/// <summary>
@@ -442,7 +442,7 @@ namespace Com.Amap.Api.Services.Cloud {
 			/// <java-name>
 			/// onCloudSearched
 			/// </java-name>
-			[Register ("onCloudSearched", "(Lcom/amap/api/services/cloud/CloudResult;I)V", "GetOnCloudSearched_Lcom_amap_api_services_cloud_CloudResult_IHandler:Com.Amap.Api.Services.Cloud.CloudSearch/IOnCloudSearchListenerInvoker, EvriRen")]
+			[Register ("onCloudSearched", "(Lcom/amap/api/services/cloud/CloudResult;I)V", "GetOnCloudSearched_Lcom_amap_api_services_cloud_CloudResult_IHandler:Com.Amap.Api.Services.Cloud.CloudSearch/IOnCloudSearchListenerInvoker, Com.Amap.Api.Services")]
 			void OnCloudSearched (global::Com.Amap.Api.Services.Cloud.CloudResult? p0, int p1);
 
 		}

@@ -11,25 +11,25 @@ namespace Com.Amap.Api.Services.Interfaces
 	public interface IBusLineSearch : IJavaObject
 	{
 		BusLineQuery Query {
-			[Register("getQuery", "()Lcom/amap/api/services/busline/BusLineQuery;", "GetGetQueryHandler:Com.Amap.Api.Services.Interfaces.IBusLineSearchInvoker, EvriRen")]
+			[Register("getQuery", "()Lcom/amap/api/services/busline/BusLineQuery;", "GetGetQueryHandler:Com.Amap.Api.Services.Interfaces.IBusLineSearchInvoker, Com.Amap.Api.Services")]
 			get;
-			[Register("setQuery", "(Lcom/amap/api/services/busline/BusLineQuery;)V", "GetSetQuery_Lcom_amap_api_services_busline_BusLineQuery_Handler:Com.Amap.Api.Services.Interfaces.IBusLineSearchInvoker, EvriRen")]
+			[Register("setQuery", "(Lcom/amap/api/services/busline/BusLineQuery;)V", "GetSetQuery_Lcom_amap_api_services_busline_BusLineQuery_Handler:Com.Amap.Api.Services.Interfaces.IBusLineSearchInvoker, Com.Amap.Api.Services")]
 			set;
 		}
 
 		/// <summary>
 		/// Takes no arguments, so it searches with the query set through Query.
 		/// </summary>
-		[Register("searchBusLine", "()Lcom/amap/api/services/busline/BusLineResult;", "GetSearchBusLineHandler:Com.Amap.Api.Services.Interfaces.IBusLineSearchInvoker, EvriRen")]
+		[Register("searchBusLine", "()Lcom/amap/api/services/busline/BusLineResult;", "GetSearchBusLineHandler:Com.Amap.Api.Services.Interfaces.IBusLineSearchInvoker, Com.Amap.Api.Services")]
 		BusLineResult SearchBusLine();
 
 		/// <summary>
 		/// Returns void; results arrive only through the listener set below.
 		/// </summary>
-		[Register("searchBusLineAsyn", "()V", "GetSearchBusLineAsynHandler:Com.Amap.Api.Services.Interfaces.IBusLineSearchInvoker, EvriRen")]
+		[Register("searchBusLineAsyn", "()V", "GetSearchBusLineAsynHandler:Com.Amap.Api.Services.Interfaces.IBusLineSearchInvoker, Com.Amap.Api.Services")]
 		void SearchBusLineAsyn();
 
-		[Register("setOnBusLineSearchListener", "(Lcom/amap/api/services/busline/BusLineSearch$OnBusLineSearchListener;)V", "GetSetOnBusLineSearchListener_Lcom_amap_api_services_busline_BusLineSearch_OnBusLineSearchListener_Handler:Com.Amap.Api.Services.Interfaces.IBusLineSearchInvoker, EvriRen")]
+		[Register("setOnBusLineSearchListener", "(Lcom/amap/api/services/busline/BusLineSearch$OnBusLineSearchListener;)V", "GetSetOnBusLineSearchListener_Lcom_amap_api_services_busline_BusLineSearch_OnBusLineSearchListener_Handler:Com.Amap.Api.Services.Interfaces.IBusLineSearchInvoker, Com.Amap.Api.Services")]
 		void SetOnBusLineSearchListener(BusLineSearch.IOnBusLineSearch listener);
 	}
 }

@@ -11,9 +11,9 @@ namespace Com.Amap.Api.Services.Interfaces
 	public interface IBusStationSearch : IJavaObject
 	{
 		BusStationQuery Query {
-			[Register("getQuery", "()Lcom/amap/api/services/busline/BusStationQuery;", "GetGetQueryHandler:Com.Amap.Api.Services.Interfaces.IBusStationSearchInvoker, EvriRen")]
+			[Register("getQuery", "()Lcom/amap/api/services/busline/BusStationQuery;", "GetGetQueryHandler:Com.Amap.Api.Services.Interfaces.IBusStationSearchInvoker, Com.Amap.Api.Services")]
 			get;
-			[Register("setQuery", "(Lcom/amap/api/services/busline/BusStationQuery;)V", "GetSetQuery_Lcom_amap_api_services_busline_BusStationQuery_Handler:Com.Amap.Api.Services.Interfaces.IBusStationSearchInvoker, EvriRen")]
+			[Register("setQuery", "(Lcom/amap/api/services/busline/BusStationQuery;)V", "GetSetQuery_Lcom_amap_api_services_busline_BusStationQuery_Handler:Com.Amap.Api.Services.Interfaces.IBusStationSearchInvoker, Com.Amap.Api.Services")]
 			set;
 		}
 
@@ -21,17 +21,17 @@ namespace Com.Amap.Api.Services.Interfaces
 		/// Blocking counterpart of SearchBusStationAsyn; both read the query held in Query rather
 		/// than taking one as an argument.
 		/// </summary>
-		[Register("searchBusStation", "()Lcom/amap/api/services/busline/BusStationResult;", "GetSearchBusStationHandler:Com.Amap.Api.Services.Interfaces.IBusStationSearchInvoker, EvriRen")]
+		[Register("searchBusStation", "()Lcom/amap/api/services/busline/BusStationResult;", "GetSearchBusStationHandler:Com.Amap.Api.Services.Interfaces.IBusStationSearchInvoker, Com.Amap.Api.Services")]
 		BusStationResult SearchBusStation();
 
-		[Register("searchBusStationAsyn", "()V", "GetSearchBusStationAsynHandler:Com.Amap.Api.Services.Interfaces.IBusStationSearchInvoker, EvriRen")]
+		[Register("searchBusStationAsyn", "()V", "GetSearchBusStationAsynHandler:Com.Amap.Api.Services.Interfaces.IBusStationSearchInvoker, Com.Amap.Api.Services")]
 		void SearchBusStationAsyn();
 
 		/// <summary>
 		/// Set this before SearchBusStationAsyn, whose void return leaves this listener as its only
 		/// way to return a result.
 		/// </summary>
-		[Register("setOnBusStationSearchListener", "(Lcom/amap/api/services/busline/BusStationSearch$OnBusStationSearchListener;)V", "GetSetOnBusStationSearchListener_Lcom_amap_api_services_busline_BusStationSearch_OnBusStationSearchListener_Handler:Com.Amap.Api.Services.Interfaces.IBusStationSearchInvoker, EvriRen")]
+		[Register("setOnBusStationSearchListener", "(Lcom/amap/api/services/busline/BusStationSearch$OnBusStationSearchListener;)V", "GetSetOnBusStationSearchListener_Lcom_amap_api_services_busline_BusStationSearch_OnBusStationSearchListener_Handler:Com.Amap.Api.Services.Interfaces.IBusStationSearchInvoker, Com.Amap.Api.Services")]
 		void SetOnBusStationSearchListener(BusStationSearch.IOnBusStationSearch listener);
 	}
 }

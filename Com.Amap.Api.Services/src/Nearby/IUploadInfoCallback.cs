@@ -16,7 +16,7 @@ namespace Com.Amap.Api.Services.Nearby
         /// The Java method name starts with an uppercase O, and the JNI lookup must match that
         /// spelling exactly.
         /// </summary>
-        [Register("OnUploadInfoCallback", "()Lcom/amap/api/services/nearby/UploadInfo;", "GetOnUploadInfoCallbackHandler:Com.Amap.Api.Services.Nearby.IUploadInfoCallbackInvoker, EvriRen")]
+        [Register("OnUploadInfoCallback", "()Lcom/amap/api/services/nearby/UploadInfo;", "GetOnUploadInfoCallbackHandler:Com.Amap.Api.Services.Nearby.IUploadInfoCallbackInvoker, Com.Amap.Api.Services")]
         UploadInfo OnUploadInfoCallback();
     }
 }

@@ -671,15 +671,15 @@ namespace Com.Amap.Api.Services.Nearby {
 		public interface INearbyListener : IJavaObject, IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.nearby']/class[@name='NearbySearch.NearbyListener']/method[@name='onNearbyInfoSearched' and count(parameter)=2 and parameter[1][@type='com.amap.api.services.nearby.NearbySearchResult'] and parameter[2][@type='int']]"
-			[Register ("onNearbyInfoSearched", "(Lcom/amap/api/services/nearby/NearbySearchResult;I)V", "GetOnNearbyInfoSearched_Lcom_amap_api_services_nearby_NearbySearchResult_IHandler:Com.Amap.Api.Services.Nearby.NearbySearch/INearbyListenerInvoker, EvriRen")]
+			[Register ("onNearbyInfoSearched", "(Lcom/amap/api/services/nearby/NearbySearchResult;I)V", "GetOnNearbyInfoSearched_Lcom_amap_api_services_nearby_NearbySearchResult_IHandler:Com.Amap.Api.Services.Nearby.NearbySearch/INearbyListenerInvoker, Com.Amap.Api.Services")]
 			void OnNearbyInfoSearched (global::Com.Amap.Api.Services.Nearby.NearbySearchResult p0, int p1);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.nearby']/class[@name='NearbySearch.NearbyListener']/method[@name='onNearbyInfoUploaded' and count(parameter)=1 and parameter[1][@type='int']]"
-			[Register ("onNearbyInfoUploaded", "(I)V", "GetOnNearbyInfoUploaded_IHandler:Com.Amap.Api.Services.Nearby.NearbySearch/INearbyListenerInvoker, EvriRen")]
+			[Register ("onNearbyInfoUploaded", "(I)V", "GetOnNearbyInfoUploaded_IHandler:Com.Amap.Api.Services.Nearby.NearbySearch/INearbyListenerInvoker, Com.Amap.Api.Services")]
 			void OnNearbyInfoUploaded (int p0);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.nearby']/class[@name='NearbySearch.NearbyListener']/method[@name='onUserInfoCleared' and count(parameter)=1 and parameter[1][@type='int']]"
-			[Register ("onUserInfoCleared", "(I)V", "GetOnUserInfoCleared_IHandler:Com.Amap.Api.Services.Nearby.NearbySearch/INearbyListenerInvoker, EvriRen")]
+			[Register ("onUserInfoCleared", "(I)V", "GetOnUserInfoCleared_IHandler:Com.Amap.Api.Services.Nearby.NearbySearch/INearbyListenerInvoker, Com.Amap.Api.Services")]
 			void OnUserInfoCleared (int p0);
 
 		}

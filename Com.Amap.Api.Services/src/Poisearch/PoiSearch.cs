@@ -636,11 +636,11 @@ namespace Com.Amap.Api.Services.Poisearch {
 		public interface IOnPoiSearchListener : IJavaObject {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.poisearch']/class[@name='PoiSearch']/interface[@name='PoiSearch.OnPoiSearchListener']/method[@name='onPoiItemSearched' and count(parameter)=2 and parameter[1][@type='com.amap.api.services.core.PoiItem'] and parameter[2][@type='int']]"
-			[global::Android.Runtime.Register ("onPoiItemSearched", "(Lcom/amap/api/services/core/PoiItem;I)V", "GetOnPoiItemSearched_Lcom_amap_api_services_core_PoiItem_IHandler:Com.Amap.Api.Services.Poisearch.PoiSearch/IOnPoiSearchListenerInvoker, EvriRen")]
+			[global::Android.Runtime.Register ("onPoiItemSearched", "(Lcom/amap/api/services/core/PoiItem;I)V", "GetOnPoiItemSearched_Lcom_amap_api_services_core_PoiItem_IHandler:Com.Amap.Api.Services.Poisearch.PoiSearch/IOnPoiSearchListenerInvoker, Com.Amap.Api.Services")]
 			void OnPoiItemSearched (global::Com.Amap.Api.Services.Core.PoiItem p0, int p1);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.poisearch']/class[@name='PoiSearch']/interface[@name='PoiSearch.OnPoiSearchListener']/method[@name='onPoiSearched' and count(parameter)=2 and parameter[1][@type='com.amap.api.services.poisearch.PoiResult'] and parameter[2][@type='int']]"
-			[global::Android.Runtime.Register ("onPoiSearched", "(Lcom/amap/api/services/poisearch/PoiResult;I)V", "GetOnPoiSearched_Lcom_amap_api_services_poisearch_PoiResult_IHandler:Com.Amap.Api.Services.Poisearch.PoiSearch/IOnPoiSearchListenerInvoker, EvriRen")]
+			[global::Android.Runtime.Register ("onPoiSearched", "(Lcom/amap/api/services/poisearch/PoiResult;I)V", "GetOnPoiSearched_Lcom_amap_api_services_poisearch_PoiResult_IHandler:Com.Amap.Api.Services.Poisearch.PoiSearch/IOnPoiSearchListenerInvoker, Com.Amap.Api.Services")]
 			void OnPoiSearched (global::Com.Amap.Api.Services.Poisearch.PoiResult p0, int p1);
 		}
 

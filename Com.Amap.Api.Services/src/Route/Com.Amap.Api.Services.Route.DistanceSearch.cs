@@ -699,7 +699,7 @@ namespace Com.Amap.Api.Services.Route {
 		public interface IOnDistanceSearch : IJavaObject {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.route']/class[@name='DistanceSearch.OnDistanceSearchListener']/method[@name='onDistanceSearched' and count(parameter)=2 and parameter[1][@type='com.amap.api.services.route.DistanceResult'] and parameter[2][@type='int']]"
-			[Register ("onDistanceSearched", "(Lcom/amap/api/services/route/DistanceResult;I)V", "GetOnDistanceSearched_Lcom_amap_api_services_route_DistanceResult_IHandler:Com.Amap.Api.Services.Route.DistanceSearch/IOnDistanceSearchInvoker, EvriRen")]
+			[Register ("onDistanceSearched", "(Lcom/amap/api/services/route/DistanceResult;I)V", "GetOnDistanceSearched_Lcom_amap_api_services_route_DistanceResult_IHandler:Com.Amap.Api.Services.Route.DistanceSearch/IOnDistanceSearchInvoker, Com.Amap.Api.Services")]
 			void OnDistanceSearched (global::Com.Amap.Api.Services.Route.DistanceResult p0, int p1);
 
 		}

@@ -330,7 +330,7 @@ namespace Com.Amap.Api.Services.Routepoisearch {
 		/// </summary>
 		[global::Android.Runtime.Register ("com/amap/api/services/routepoisearch/RoutePOISearch$OnRoutePOISearchListener", "", "Com.Amap.Api.Services.Routepoisearch.RoutePOISearch/IOnRoutePOISearchListenerInvoker")]
 		public interface IOnRoutePOISearchListener : IJavaObject {
-			[Register ("onRoutePoiSearched", "(Lcom/amap/api/services/routepoisearch/RoutePOISearchResult;I)V", "GetOnRoutePoiSearched_Lcom_amap_api_services_routepoisearch_RoutePOISearchResult_IHandler:Com.Amap.Api.Services.Routepoisearch.RoutePOISearch/IOnRoutePOISearchListenerInvoker, EvriRen")]
+			[Register ("onRoutePoiSearched", "(Lcom/amap/api/services/routepoisearch/RoutePOISearchResult;I)V", "GetOnRoutePoiSearched_Lcom_amap_api_services_routepoisearch_RoutePOISearchResult_IHandler:Com.Amap.Api.Services.Routepoisearch.RoutePOISearch/IOnRoutePOISearchListenerInvoker, Com.Amap.Api.Services")]
 			void OnRoutePoiSearched (global::Com.Amap.Api.Services.Routepoisearch.RoutePOISearchResult p0, int p1);
 		}
 

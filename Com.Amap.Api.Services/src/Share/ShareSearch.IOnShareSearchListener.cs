@@ -11,27 +11,27 @@ namespace Com.Amap.Api.Services.Share {
 		{
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.share']/class[@name='ShareSearch']/interface[@name='ShareSearch.OnShareSearchListener']/method[@name='onBusRouteShareUrlSearched' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
-			[Register ("onBusRouteShareUrlSearched", "(Ljava/lang/String;I)V", "GetOnBusRouteShareUrlSearched_Ljava_lang_String_IHandler:Com.Amap.Api.Services.Share.ShareSearch/IOnShareSearchListenerInvoker, EvriRen")]
+			[Register ("onBusRouteShareUrlSearched", "(Ljava/lang/String;I)V", "GetOnBusRouteShareUrlSearched_Ljava_lang_String_IHandler:Com.Amap.Api.Services.Share.ShareSearch/IOnShareSearchListenerInvoker, Com.Amap.Api.Services")]
 			void OnBusRouteShareUrlSearched (string p0, int p1);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.share']/class[@name='ShareSearch']/interface[@name='ShareSearch.OnShareSearchListener']/method[@name='onDrivingRouteShareUrlSearched' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
-			[Register ("onDrivingRouteShareUrlSearched", "(Ljava/lang/String;I)V", "GetOnDrivingRouteShareUrlSearched_Ljava_lang_String_IHandler:Com.Amap.Api.Services.Share.ShareSearch/IOnShareSearchListenerInvoker, EvriRen")]
+			[Register ("onDrivingRouteShareUrlSearched", "(Ljava/lang/String;I)V", "GetOnDrivingRouteShareUrlSearched_Ljava_lang_String_IHandler:Com.Amap.Api.Services.Share.ShareSearch/IOnShareSearchListenerInvoker, Com.Amap.Api.Services")]
 			void OnDrivingRouteShareUrlSearched (string p0, int p1);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.share']/class[@name='ShareSearch']/interface[@name='ShareSearch.OnShareSearchListener']/method[@name='onLocationShareUrlSearched' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
-			[Register ("onLocationShareUrlSearched", "(Ljava/lang/String;I)V", "GetOnLocationShareUrlSearched_Ljava_lang_String_IHandler:Com.Amap.Api.Services.Share.ShareSearch/IOnShareSearchListenerInvoker, EvriRen")]
+			[Register ("onLocationShareUrlSearched", "(Ljava/lang/String;I)V", "GetOnLocationShareUrlSearched_Ljava_lang_String_IHandler:Com.Amap.Api.Services.Share.ShareSearch/IOnShareSearchListenerInvoker, Com.Amap.Api.Services")]
 			void OnLocationShareUrlSearched (string p0, int p1);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.share']/class[@name='ShareSearch']/interface[@name='ShareSearch.OnShareSearchListener']/method[@name='onNaviShareUrlSearched' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
-			[Register ("onNaviShareUrlSearched", "(Ljava/lang/String;I)V", "GetOnNaviShareUrlSearched_Ljava_lang_String_IHandler:Com.Amap.Api.Services.Share.ShareSearch/IOnShareSearchListenerInvoker, EvriRen")]
+			[Register ("onNaviShareUrlSearched", "(Ljava/lang/String;I)V", "GetOnNaviShareUrlSearched_Ljava_lang_String_IHandler:Com.Amap.Api.Services.Share.ShareSearch/IOnShareSearchListenerInvoker, Com.Amap.Api.Services")]
 			void OnNaviShareUrlSearched (string p0, int p1);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.share']/class[@name='ShareSearch']/interface[@name='ShareSearch.OnShareSearchListener']/method[@name='onPoiShareUrlSearched' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
-			[Register ("onPoiShareUrlSearched", "(Ljava/lang/String;I)V", "GetOnPoiShareUrlSearched_Ljava_lang_String_IHandler:Com.Amap.Api.Services.Share.ShareSearch/IOnShareSearchListenerInvoker, EvriRen")]
+			[Register ("onPoiShareUrlSearched", "(Ljava/lang/String;I)V", "GetOnPoiShareUrlSearched_Ljava_lang_String_IHandler:Com.Amap.Api.Services.Share.ShareSearch/IOnShareSearchListenerInvoker, Com.Amap.Api.Services")]
 			void OnPoiShareUrlSearched (string p0, int p1);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.share']/class[@name='ShareSearch']/interface[@name='ShareSearch.OnShareSearchListener']/method[@name='onWalkRouteShareUrlSearched' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
-			[Register ("onWalkRouteShareUrlSearched", "(Ljava/lang/String;I)V", "GetOnWalkRouteShareUrlSearched_Ljava_lang_String_IHandler:Com.Amap.Api.Services.Share.ShareSearch/IOnShareSearchListenerInvoker, EvriRen")]
+			[Register ("onWalkRouteShareUrlSearched", "(Ljava/lang/String;I)V", "GetOnWalkRouteShareUrlSearched_Ljava_lang_String_IHandler:Com.Amap.Api.Services.Share.ShareSearch/IOnShareSearchListenerInvoker, Com.Amap.Api.Services")]
 			void OnWalkRouteShareUrlSearched (string p0, int p1);
 
 		}

@@ -242,11 +242,11 @@ namespace Com.Amap.Api.Services.Weather {
 		{
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.weather']/class[@name='WeatherSearch']/interface[@name='WeatherSearch.OnWeatherSearchListener']/method[@name='onWeatherForecastSearched' and count(parameter)=2 and parameter[1][@type='com.amap.api.services.weather.LocalWeatherForecastResult'] and parameter[2][@type='int']]"
-			[Register ("onWeatherForecastSearched", "(Lcom/amap/api/services/weather/LocalWeatherForecastResult;I)V", "GetOnWeatherForecastSearched_Lcom_amap_api_services_weather_LocalWeatherForecastResult_IHandler:Com.Amap.Api.Services.Weather.WeatherSearch/IOnWeatherSearchListenerInvoker, EvriRen")]
+			[Register ("onWeatherForecastSearched", "(Lcom/amap/api/services/weather/LocalWeatherForecastResult;I)V", "GetOnWeatherForecastSearched_Lcom_amap_api_services_weather_LocalWeatherForecastResult_IHandler:Com.Amap.Api.Services.Weather.WeatherSearch/IOnWeatherSearchListenerInvoker, Com.Amap.Api.Services")]
 			void OnWeatherForecastSearched (global::Com.Amap.Api.Services.Weather.LocalWeatherForecastResult? p0, int p1);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.weather']/class[@name='WeatherSearch']/interface[@name='WeatherSearch.OnWeatherSearchListener']/method[@name='onWeatherLiveSearched' and count(parameter)=2 and parameter[1][@type='com.amap.api.services.weather.LocalWeatherLiveResult'] and parameter[2][@type='int']]"
-			[Register ("onWeatherLiveSearched", "(Lcom/amap/api/services/weather/LocalWeatherLiveResult;I)V", "GetOnWeatherLiveSearched_Lcom_amap_api_services_weather_LocalWeatherLiveResult_IHandler:Com.Amap.Api.Services.Weather.WeatherSearch/IOnWeatherSearchListenerInvoker, EvriRen")]
+			[Register ("onWeatherLiveSearched", "(Lcom/amap/api/services/weather/LocalWeatherLiveResult;I)V", "GetOnWeatherLiveSearched_Lcom_amap_api_services_weather_LocalWeatherLiveResult_IHandler:Com.Amap.Api.Services.Weather.WeatherSearch/IOnWeatherSearchListenerInvoker, Com.Amap.Api.Services")]
 			void OnWeatherLiveSearched (global::Com.Amap.Api.Services.Weather.LocalWeatherLiveResult? p0, int p1);
 
 		}
