@@ -4,7 +4,7 @@ using Com.Amap.Api.Services.Busline;
 namespace Com.Amap.Api.Services.Interfaces
 {
 	/// <summary>
-	/// Each handler string is an invoker method plus the assembly name EvriRen; renaming either
+	/// Each handler string is an invoker method plus the assembly name (Com.Amap.Api.Services); renaming either
 	/// breaks the binding.
 	/// </summary>
 	[Register("com/amap/api/services/interfaces/IBusStationSearch", "", "Com.Amap.Api.Services.Interfaces.IBusStationSearchInvoker")]

@@ -51,7 +51,7 @@ namespace TORNERIA.Mobile.Droid.Service
         {
             var mActivity = CurActivityManager.GetInstance().GetCurrentActivity();
             var geocodeSearch = new GeocodeSearch(mActivity);
-            geocodeSearch.SetOnGeocodeSearchListener(new EvriRenListener(new OAAmapModel() { callBack = callBack }));
+            geocodeSearch.SetOnGeocodeSearchListener(new GeocodeSearchListener(new OAAmapModel() { callBack = callBack }));
             geocodeSearch.GetFromLocationAsyn(new Com.Amap.Api.Services.Geocoder.RegeocodeQuery(new LatLonPoint(lat, lng), SearchRadius, "autonavi"));
         }
 

@@ -8,10 +8,10 @@ using System;
 namespace TORNERIA.Mobile.Droid.Service
 {
     // 根据坐标获取地址回调类
-    public class EvriRenListener : Java.Lang.Object, GeocodeSearch.IOnGeocodeSearchListener
+    public class GeocodeSearchListener : Java.Lang.Object, GeocodeSearch.IOnGeocodeSearchListener
     {
         private OAAmapModel _mapModel;
-        public EvriRenListener(OAAmapModel transModel) => _mapModel = transModel;
+        public GeocodeSearchListener(OAAmapModel transModel) => _mapModel = transModel;
 
         public void OnGeocodeSearched(GeocodeResult p0, int p1)
         {
