@@ -116,9 +116,15 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Contact
 			// A new query starts from page 1, so paging is enabled again.
 			if (_currentPage == 1) _paramsModel.ReadOver = false;
 
-			// If Company is null, the awaited task is null and the await throws, so Company must
-			// be set before loading.
-			var result = await _paramsModel.Company?.ContactListAsync(GetSelCustomerPostParams());
+			// A call that throws counts as a failed load, so isReadDataing is still reset.
+			ApiItemPageResult<LookContactListItemModel> result = null;
+			try
+			{
+				result = await _paramsModel.Company?.ContactListAsync(GetSelCustomerPostParams());
+			}
+			catch (Exception)
+			{
+			}
 			var newArray = new List<OAContactModel>();
 
 			// Page 1 replaces the list; later pages are appended after the rows already shown.
