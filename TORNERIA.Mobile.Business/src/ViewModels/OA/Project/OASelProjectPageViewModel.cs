@@ -119,9 +119,17 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Project
 			isReadDataing = true;
 			CompanyModel company = _paramsModel.Company;
 			// With no company no request is sent, but the list is still rebuilt and the refresh
-			// and loading indicators are still cleared below.
-			ApiItemPageResult<LookProjectListItemModel> dataModel = company == null ? null :
-				await OAService.ProjectListAsync(company, GetSelProjectPostParams(shouldAddOne));
+			// and loading indicators are still cleared below. A call that throws counts as a failed
+			// load, so isReadDataing is still reset.
+			ApiItemPageResult<LookProjectListItemModel> dataModel = null;
+			try
+			{
+				dataModel = company == null ? null :
+					await OAService.ProjectListAsync(company, GetSelProjectPostParams(shouldAddOne));
+			}
+			catch (Exception)
+			{
+			}
 
 			// The page counter is committed only after a non-null result, so a failed "load more"
 			// is retried with the same page number next time.
