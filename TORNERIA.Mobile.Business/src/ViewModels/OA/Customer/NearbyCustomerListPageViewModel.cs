@@ -93,9 +93,17 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA.Customer
 			}
 			// 数据
 			CompanyModel company = _paramsModel.Company;
-			ApiItemPageResult<LookBPartnerListItemModel> dataModel = company == null ? null :
-				await OAService.NearbyBPartnerListAsync(company,
-					GetNearbyCustomerPostParams());
+			// A call that throws counts as a failed load, so isReadDataing is still reset.
+			ApiItemPageResult<LookBPartnerListItemModel> dataModel = null;
+			try
+			{
+				dataModel = company == null ? null :
+					await OAService.NearbyBPartnerListAsync(company,
+						GetNearbyCustomerPostParams());
+			}
+			catch (System.Exception)
+			{
+			}
 			// A new list is built rather than the bound one being edited, so SetProperty sees a
 			// new reference and notifies the view.
 			var arrayData = new List<OACustomerModel>();
