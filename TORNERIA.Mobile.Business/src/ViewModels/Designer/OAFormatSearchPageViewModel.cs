@@ -151,7 +151,15 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                 // dictionary. Otherwise the server query carries no filter.
                 dic["SearchText"] = blurStr.SAPToString();
             }
-            ExecuteQueryBackNewModel mod = await OAService.ExecuteQueryAsync(_paramsModel.CompanyModel, _curQueryID, page, _paramsModel.QueryParamModel);
+            // A call that throws counts as a failed load, so isReadDataing is still reset.
+            ExecuteQueryBackNewModel mod = null;
+            try
+            {
+                mod = await OAService.ExecuteQueryAsync(_paramsModel.CompanyModel, _curQueryID, page, _paramsModel.QueryParamModel);
+            }
+            catch (System.Exception)
+            {
+            }
             if (mod != null)
             {
                 if (mod.Result != null)
