@@ -123,7 +123,12 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
             remberBlurStr = blurStr;
             // Alert lists always ask for pages of 20 rows. Search text is stored here but is not
             // sent to the server.
-            var dataResult = await OAService.GetAlertDataOfMobileDesignAsync(_paramsModel.CompanyModel, _paramsModel.DocEntry, _paramsModel.ProjectCode, page, 20);
+            // A call that throws counts as a failed load, so isReadDataing is still reset.
+            ExecuteQueryBackNewModel dataResult = null;
+            try {
+                dataResult = await OAService.GetAlertDataOfMobileDesignAsync(_paramsModel.CompanyModel, _paramsModel.DocEntry, _paramsModel.ProjectCode, page, 20);
+            } catch (System.Exception) {
+            }
             if(dataResult != null) {
                 if(dataResult.Result != null) {
                     if (page == 1) {
@@ -195,7 +200,12 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
             if (string.IsNullOrEmpty(queryID) || queryID == "0") {
                 return;
             }
-            var dataResult = await OAService.ExecuteQueryAsync(_paramsModel.CompanyModel, queryID, page, queryParams);
+            // A call that throws counts as a failed load, so isReadDataing is still reset.
+            ExecuteQueryBackNewModel dataResult = null;
+            try {
+                dataResult = await OAService.ExecuteQueryAsync(_paramsModel.CompanyModel, queryID, page, queryParams);
+            } catch (System.Exception) {
+            }
 
             if(dataResult != null) {
                 if(dataResult.Result != null) {
