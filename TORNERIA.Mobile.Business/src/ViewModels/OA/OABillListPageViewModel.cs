@@ -136,8 +136,8 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
         public override async void StartWebRequest(bool isGetNew = false)
         {
 
-            // Resets only at the end of the method, and only after the await completes; if the
-            // request throws, the flag stays set and no further loads start.
+            // Resets only at the end of the method; a request that throws counts as a failed
+            // load, so the flag is still reset.
             if (isReadDataing)
             {
                 return;
@@ -157,11 +157,18 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
 
 
             // Message-driven lists use a separate endpoint; both read through the company model.
-            var data = _paramsModel.MessageModel == null
-                ? await _paramsModel.Company?.OAListNew(reqModel, _paramsModel.OrderType)
-                : await _paramsModel.Company?.MessageOAListAsync(reqModel);
+            OAListSlipRspModel<OABaseModel> data = null;
+            try
+            {
+                data = _paramsModel.MessageModel == null
+                    ? await _paramsModel.Company?.OAListNew(reqModel, _paramsModel.OrderType)
+                    : await _paramsModel.Company?.MessageOAListAsync(reqModel);
+            }
+            catch (Exception)
+            {
+            }
 
-            if (data.Code == 0)
+            if (data?.Code == 0)
             {
                 //是否是有数据了
                 _paramsModel.ReadOver = data.ReadOver;
