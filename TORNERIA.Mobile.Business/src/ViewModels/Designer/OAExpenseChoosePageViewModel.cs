@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Prism.Navigation;
 using TORNERIA.EntityModel.BaseData;
+using TORNERIA.EntityModel.Result;
 using TORNERIA.Mobile.Core.Models.Base;
 using TORNERIA.Mobile.Core.Models.Common;
 using TORNERIA.Mobile.Core.Models.MobileDesign;
@@ -47,9 +48,16 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
 
             isReadDataing = true;
 
-            var modelArray = await OAService.ExpTypeAsync(_paramsModel.CompanyModel);
-            // On a null result the previous list is kept, and the refresh indicator is still
-            // cleared below.
+            ApiItemResult<List<ExpTypeModel>> modelArray = null;
+            try
+            {
+                modelArray = await OAService.ExpTypeAsync(_paramsModel.CompanyModel);
+            }
+            catch (Exception)
+            {
+            }
+            // On a null result or a call that throws the previous list is kept, and the refresh
+            // indicator and isReadDataing are still cleared below.
             if (modelArray != null)
             {
                 List<CommonTitleContentModel> dataArray = new List<CommonTitleContentModel>();
