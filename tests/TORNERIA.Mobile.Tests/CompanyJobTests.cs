@@ -20,7 +20,7 @@ namespace TORNERIA.Mobile.Tests
         public CompanyJobTests(AppFixture app) => _app = app;
 
         [Fact]
-        public void company_code_fills_the_server_and_binds_the_company()
+        public void Company_code_fills_the_server_and_binds_the_company()
         {
             var screen = OpenSearchCompany(NewUser());
             screen.Tap("Tab TitleByCompanyCode");
@@ -35,7 +35,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void typed_server_and_account_bind_the_company_and_unknown_ones_are_refused()
+        public void Typed_server_and_account_bind_the_company_and_unknown_ones_are_refused()
         {
             var screen = OpenSearchCompany(NewUser());
             screen.Type("PleaseInputServerAddress", _app.Url);
@@ -51,7 +51,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void company_detail_logs_in_logs_off_and_deletes()
+        public void Company_detail_logs_in_logs_off_and_deletes()
         {
             var screen = AddCompany(NewUser());
             screen.Tap(Company);
@@ -72,7 +72,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void my_company_shows_the_remaining_company_after_the_chosen_one_is_deleted()
+        public void My_company_shows_the_remaining_company_after_the_chosen_one_is_deleted()
         {
             var screen = AddCompany(NewUser());
             screen.Tap("Add");
@@ -93,7 +93,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void the_company_QR_code_joins_another_phone_to_the_company()
+        public void The_company_QR_code_joins_another_phone_to_the_company()
         {
             // the company was found by its code: its server address ends in "/"
             var code = Regex.Match(AddCompany(NewUser()).Back(), @"\[qr (.*)\]").Groups[1].Value;
@@ -107,7 +107,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void a_lost_company_session_brings_the_login_dialog_back()
+        public void A_lost_company_session_brings_the_login_dialog_back()
         {
             var screen = AddCompany(NewUser());
             screen.Tap(Company);
@@ -138,7 +138,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void a_company_offline_push_brings_that_company_login_dialog()
+        public void A_company_offline_push_brings_that_company_login_dialog()
         {
             var screen = WithCompany();
             screen.Tap("Message");
@@ -149,7 +149,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void my_company_and_the_message_strip_switch_the_current_company()
+        public void My_company_and_the_message_strip_switch_the_current_company()
         {
             var screen = WithTwoCompanies();
             var other = screen.Tap("Message");
@@ -163,7 +163,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void the_application_title_drop_down_switches_to_the_other_company_modules()
+        public void The_application_title_drop_down_switches_to_the_other_company_modules()
         {
             var screen = WithTwoCompanies();
             var other = screen.Tap("Application");
@@ -178,7 +178,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void company_structure_by_department_role_and_search()
+        public void Company_structure_by_department_role_and_search()
         {
             var screen = WithCompany();
             screen.Tap("AddressList");
@@ -210,7 +210,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void colleague_card_calls_the_colleague()
+        public void Colleague_card_calls_the_colleague()
         {
             var screen = WithCompany();
             screen.Tap("AddressList");

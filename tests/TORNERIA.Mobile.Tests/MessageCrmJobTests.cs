@@ -82,7 +82,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void message_list_shows_a_new_notice_unread_a_tap_marks_it_read_and_delete_removes_the_title()
+        public void Message_list_shows_a_new_notice_unread_a_tap_marks_it_read_and_delete_removes_the_title()
         {
             var screen = Company();
             var text = NoticeFromZhang(Unique("周会通知"));
@@ -105,7 +105,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void a_notice_opens_its_messages_and_one_can_be_deleted()
+        public void A_notice_opens_its_messages_and_one_can_be_deleted()
         {
             var screen = Company();
             var subject = Unique("放假通知");
@@ -125,7 +125,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void an_equipment_alarm_opens_the_alert_list_where_a_tap_marks_it_read_and_opens_its_rows()
+        public void An_equipment_alarm_opens_the_alert_list_where_a_tap_marks_it_read_and_opens_its_rows()
         {
             var screen = Company();
             screen.Tap("Message");
@@ -147,7 +147,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void a_comment_on_my_post_arrives_as_a_comment_message_that_lists_it()
+        public void A_comment_on_my_post_arrives_as_a_comment_message_that_lists_it()
         {
             var screen = Company();
             var post = Unique("周报");
@@ -163,7 +163,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void approval_and_forum_messages_open_tab_pages_that_list_what_their_labels_say()
+        public void Approval_and_forum_messages_open_tab_pages_that_list_what_their_labels_say()
         {
             var screen = Company();
             var forms = new[] { Unique("待批"), Unique("已批"), Unique("已拒") };
@@ -198,7 +198,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void a_customer_added_by_hand_is_stored_and_listed()
+        public void A_customer_added_by_hand_is_stored_and_listed()
         {
             var screen = Company();
             var name = Unique("新客户");
@@ -221,7 +221,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void customer_list_shows_the_customers_a_search_narrows_it_and_the_scope_can_be_chosen()
+        public void Customer_list_shows_the_customers_a_search_narrows_it_and_the_scope_can_be_chosen()
         {
             var screen = Company();
             screen.Tap("Application");
@@ -238,7 +238,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void the_scope_mine_create_and_a_filter_by_type_narrow_the_customer_list()
+        public void The_scope_mine_create_and_a_filter_by_type_narrow_the_customer_list()
         {
             var screen = Company();
             screen.Tap("Application");
@@ -260,7 +260,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void a_create_time_range_picked_in_the_filter_narrows_the_customer_list()
+        public void A_create_time_range_picked_in_the_filter_narrows_the_customer_list()
         {
             var screen = Company();
             screen.Tap("Application");
@@ -279,7 +279,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void a_customers_detail_shows_its_data_and_an_edit_is_stored()
+        public void A_customers_detail_shows_its_data_and_an_edit_is_stored()
         {
             var screen = Company();
             screen.Tap("Application");
@@ -297,7 +297,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void contact_list_opens_a_contacts_master_data()
+        public void Contact_list_opens_a_contacts_master_data()
         {
             var screen = Company();
             screen.Tap("Application");
@@ -309,7 +309,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void a_contact_added_by_hand_is_stored_and_listed_with_its_position_and_its_detail_keeps_the_profession()
+        public void A_contact_added_by_hand_is_stored_and_listed_with_its_position_and_its_detail_keeps_the_profession()
         {
             var screen = Company();
             var name = Unique("联系人");
@@ -336,7 +336,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void a_project_added_by_hand_is_stored_and_listed()
+        public void A_project_added_by_hand_is_stored_and_listed()
         {
             var screen = Company();
             var name = Unique("新项目");
@@ -360,7 +360,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void project_list_shows_its_states_and_opens_a_projects_master_data()
+        public void Project_list_shows_its_states_and_opens_a_projects_master_data()
         {
             var screen = Company();
             screen.Tap("Application");
@@ -377,7 +377,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void following_a_customer_is_stored_and_can_be_taken_back()
+        public void Following_a_customer_is_stored_and_can_be_taken_back()
         {
             var screen = Company();
             screen.Tap("Application");
@@ -394,7 +394,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void a_customer_shared_with_two_colleagues_opens_again_with_both_in_its_share_tab()
+        public void A_customer_shared_with_two_colleagues_opens_again_with_both_in_its_share_tab()
         {
             var screen = Company();
             screen.Tap("Application");
@@ -412,7 +412,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void a_customers_contact_tab_lists_its_contacts()
+        public void A_customers_contact_tab_lists_its_contacts()
         {
             var screen = Company();
             screen.Tap("Application");
@@ -423,7 +423,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void customer_contact_and_colleague_pages_list_their_documents_in_a_tab_per_document_module()
+        public void Customer_contact_and_colleague_pages_list_their_documents_in_a_tab_per_document_module()
         {
             var screen = Company();
             var (visit, other) = (Unique("回访任务"), Unique("任务"));
