@@ -9,6 +9,7 @@ using System.Text.Json.Nodes;
 using AndroidHost;
 using Prism.Common;
 using TORNERIA.EntityModel.Business.OA;
+using TORNERIA.EntityModel.Business.OA.OABase;
 using TORNERIA.EntityModel.Business.OA.Read.Req;
 using TORNERIA.EntityModel.Enums.Approve;
 using TORNERIA.EntityModel.Enums.OA;
@@ -134,7 +135,7 @@ namespace TORNERIA.Mobile.Tests
             s.Tap("BatchApproval");
             s.Tap(text);
             // the approver agrees on his other phone meanwhile
-            As("admin", "/api/OA/V1/ApproveOrder", new { DocEntry = DocEntryOf(text), ApproveStatus = (int)ApproveStatus.ApprovePass });
+            As("admin", "/api/OA/V1/ApproveOrder", new { DocEntry = ApprovalOf(text).DocEntry, ApproveStatus = (int)ApproveStatus.ApprovePass });
             s.Tap("Agree(1)");
             s.Type("PleaseFillInTheDescription", "ok " + text);
             var shown = s.Tap("ConfirmAgree");
@@ -153,7 +154,7 @@ namespace TORNERIA.Mobile.Tests
             s.Tap("Agree");
             s.Type("PleaseFillInTheDescription", "agreed " + text);
             // the approver agrees on his other phone meanwhile
-            As("admin", "/api/OA/V1/ApproveOrder", new { DocEntry = DocEntryOf(text), ApproveStatus = (int)ApproveStatus.ApprovePass });
+            As("admin", "/api/OA/V1/ApproveOrder", new { DocEntry = ApprovalOf(text).DocEntry, ApproveStatus = (int)ApproveStatus.ApprovePass });
             Assert.Contains("(toast) 您不是当前审批人", s.Tap("Publish"));
         }
 
@@ -361,20 +362,14 @@ namespace TORNERIA.Mobile.Tests
             return reply["Result"];
         }
 
-        /// <summary> The DocEntry of the approval showing text, read through the app's own list call </summary>
-        private static long DocEntryOf(string text)
+        /// <summary> The approval showing text as the server stored it, read through the app's own list call </summary>
+        private static OABaseModel ApprovalOf(string text)
         {
             var company = CompanyService.GetCompanyAsync(EnvironmentService.LastSelectCompanyID).Result;
-            return company.OAListNew(new OAListSlipReqModel { SearchField1 = text }, OAOrderType.Approve).Result.Result.Single().DocEntry;
+            return company.OAListNew(new OAListSlipReqModel { SearchField1 = text }, OAOrderType.Approve).Result.Result.Single();
         }
 
-        /// <summary> The approval status the server stored, read through the app's own list call </summary>
-        private static ApproveStatus StatusOf(string text)
-        {
-            var company = CompanyService.GetCompanyAsync(EnvironmentService.LastSelectCompanyID).Result;
-            var list = company.OAListNew(new OAListSlipReqModel { SearchField1 = text }, OAOrderType.Approve).Result;
-            return ((OAApproveModel)list.Result.Single()).ApproveStatus;
-        }
+        private static ApproveStatus StatusOf(string text) => ((OAApproveModel)ApprovalOf(text)).ApproveStatus;
 
         /// <summary> Application -> 审批 -> a list tile (-> a status tab) -> the bill showing text </summary>
         private static string OpenBill(Screen s, string tile, string text, string tab = null)
