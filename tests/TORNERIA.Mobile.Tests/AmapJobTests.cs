@@ -31,11 +31,7 @@ namespace TORNERIA.Mobile.Tests
             screen.Tap("Mine");
             if (screen.Tap("MineCompany").Contains("[Login]"))
             {
-                screen.Tap("Login");
-                screen.Type("PleaseInputAccountCode", "admin");
-                screen.Type("PleaseInputPwd", "123456");
-                screen.Tap("Login");
-                screen.WaitFor("[ExitLogin]");
+                AppFixture.LogInToCompany(screen, "admin");
             }
             screen.Back();
             return screen;

@@ -106,14 +106,20 @@ namespace TORNERIA.Mobile.Tests
             screen.Tap("Mine");
             if (screen.Tap("MineCompany").Contains("[Login]"))
             {
-                screen.Tap("Login");
-                screen.Type("PleaseInputAccountCode", account);
-                screen.Type("PleaseInputPwd", password);
-                screen.Tap("Login");
-                screen.WaitFor("[ExitLogin]");
+                LogInToCompany(screen, account, password);
             }
             screen.Back();
             return screen;
+        }
+
+        /// <summary> Logs in through the company login dialog of My company and waits until the login has finished and the dialog has closed </summary>
+        public static void LogInToCompany(Screen screen, string account, string password = "123456")
+        {
+            screen.Tap("Login");
+            screen.Type("PleaseInputAccountCode", account);
+            screen.Type("PleaseInputPwd", password);
+            screen.Tap("Login");
+            screen.WaitFor("[ExitLogin]");
         }
 
         public void Dispose()

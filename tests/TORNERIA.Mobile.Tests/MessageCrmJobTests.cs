@@ -41,11 +41,7 @@ namespace TORNERIA.Mobile.Tests
             }
             if (screen.Tap("MineCompany").Contains("[Login]"))
             {
-                screen.Tap("Login");
-                screen.Type("PleaseInputAccountCode", "admin");
-                screen.Type("PleaseInputPwd", "123456");
-                screen.Tap("Login");
-                screen.WaitFor("[ExitLogin]");
+                AppFixture.LogInToCompany(screen, "admin");
             }
             screen.Back();
             return screen;

@@ -410,11 +410,7 @@ namespace TORNERIA.Mobile.Tests
             }
             if (company.Contains("[Login]"))
             {
-                s.Tap("Login");
-                s.Type("PleaseInputAccountCode", account);
-                s.Type("PleaseInputPwd", "123456");
-                s.Tap("Login");
-                s.WaitFor("[ExitLogin]");
+                AppFixture.LogInToCompany(s, account);
             }
             s.Back();
             return s;

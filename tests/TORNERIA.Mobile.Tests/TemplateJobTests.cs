@@ -111,11 +111,7 @@ namespace TORNERIA.Mobile.Tests
                 s.Tap("Mine");
                 if (s.Tap("MineCompany").Contains("[Login]"))
                 {
-                    s.Tap("Login");
-                    s.Type("PleaseInputAccountCode", "admin");
-                    s.Type("PleaseInputPwd", "123456");
-                    s.Tap("Login");
-                    s.WaitFor("[ExitLogin]");
+                    AppFixture.LogInToCompany(s, "admin");
                 }
                 s.Back();
             }
