@@ -115,11 +115,7 @@ namespace TORNERIA.Mobile.Tests
 
                 // The new password is the company password now, and no change is asked again.
                 screen.Tap("ExitLogin");
-                screen.Tap("Login");
-                screen.Type("PleaseInputAccountCode", "zhao");
-                screen.Type("PleaseInputPwd", "zhao2024");
-                screen.Tap("Login");
-                Pause(2000);
+                AppFixture.LogInToCompany(screen, "zhao", "zhao2024");
                 var again = screen.Show();
                 Assert.Contains("[ExitLogin]", again);
                 Assert.DoesNotContain("PleaseInputOldPassword", again);

@@ -59,6 +59,7 @@ namespace TORNERIA.Mobile.Tests
             Assert.Contains("(toast) 用户名或密码错误", LoginDialog(screen, "li", "wrong"));
             Assert.Contains("(toast) 用户已锁定", LoginDialog(screen, "wang", "123456"));
             LoginDialog(screen, "li", "123456");
+            screen.WaitFor("[ExitLogin]");
 
             var detail = screen.Tap(Company);
             Assert.Contains("li", detail);
@@ -111,8 +112,7 @@ namespace TORNERIA.Mobile.Tests
         {
             var screen = AddCompany(NewUser());
             screen.Tap(Company);
-            screen.Tap("Login");
-            LoginDialog(screen, "li", "123456");
+            AppFixture.LogInToCompany(screen, "li");
             screen.Back();
             screen.Back();
             screen.Tap("Message");
@@ -140,7 +140,7 @@ namespace TORNERIA.Mobile.Tests
         [Fact]
         public void A_company_offline_push_brings_that_company_login_dialog()
         {
-            var screen = WithCompany();
+            var screen = _app.StartWithCompany();
             screen.Tap("Message");
             Push.Raise("company-offline 10001");
             var dialog = screen.WaitFor("PleaseInputAccountCode");
@@ -180,7 +180,7 @@ namespace TORNERIA.Mobile.Tests
         [Fact]
         public void Company_structure_by_department_role_and_search()
         {
-            var screen = WithCompany();
+            var screen = _app.StartWithCompany();
             screen.Tap("AddressList");
             screen.WaitFor(Company);
             var home = screen.Tap(Company);
@@ -212,7 +212,7 @@ namespace TORNERIA.Mobile.Tests
         [Fact]
         public void Colleague_card_calls_the_colleague()
         {
-            var screen = WithCompany();
+            var screen = _app.StartWithCompany();
             screen.Tap("AddressList");
             screen.WaitFor(Company);
             screen.Tap(Company);
@@ -243,32 +243,16 @@ namespace TORNERIA.Mobile.Tests
             return screen;
         }
 
-        /// <summary> The seeded platform user logged in to the seeded company, on the main page </summary>
-        private Screen WithCompany()
-        {
-            var screen = _app.StartLoggedIn();
-            screen.WaitFor("tabs:");
-            screen.Tap("Mine");
-            if (screen.Tap("MineCompany").Contains("[Login]"))
-            {
-                screen.Tap("Login");
-                LoginDialog(screen, "admin", "123456");
-            }
-            screen.Back();
-            return screen;
-        }
-
         /// <summary> Both seeded companies of the seeded user logged in, the second one last in My company (which makes it current); on the Mine tab </summary>
         private Screen WithTwoCompanies()
         {
-            var screen = WithCompany();
+            var screen = _app.StartWithCompany();
             screen.Tap("MineCompany");
             if (screen.Tap(OtherCompany).Contains("[ExitLogin]"))
             {
                 screen.Tap("ExitLogin");
             }
-            screen.Tap("Login");
-            LoginDialog(screen, "admin", "123456");
+            AppFixture.LogInToCompany(screen, "admin");
             screen.Back();
             return screen;
         }
