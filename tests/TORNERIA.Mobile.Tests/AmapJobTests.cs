@@ -21,14 +21,16 @@ namespace TORNERIA.Mobile.Tests
                 Environment.SetEnvironmentVariable(name, null);
         }
 
-        /// <summary> The seeded admin logged in to the seeded company, keeping a login already there </summary>
+        /// <summary> The seeded admin logged in to the seeded company, keeping the admin's login already there </summary>
         private Screen StartWithCompany()
         {
             var screen = _app.Start();
-            if (!screen.Show().Contains("tabs:"))
+            if (!screen.Show().Contains("tabs:") || !screen.Tap("Mine").Contains("管理员"))
+            {
                 screen = _app.StartLoggedIn();
-            screen.WaitFor("tabs:");
-            screen.Tap("Mine");
+                screen.WaitFor("tabs:");
+                screen.Tap("Mine");
+            }
             if (screen.Tap("MineCompany").Contains("[Login]"))
             {
                 AppFixture.LogInToCompany(screen, "admin");
