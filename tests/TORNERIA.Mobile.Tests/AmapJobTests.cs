@@ -21,23 +21,7 @@ namespace TORNERIA.Mobile.Tests
                 Environment.SetEnvironmentVariable(name, null);
         }
 
-        /// <summary> The seeded admin logged in to the seeded company, keeping the admin's login already there </summary>
-        private Screen StartWithCompany()
-        {
-            var screen = _app.Start();
-            if (!screen.Show().Contains("tabs:") || !screen.Tap("Mine").Contains("管理员"))
-            {
-                screen = _app.StartLoggedIn();
-                screen.WaitFor("tabs:");
-                screen.Tap("Mine");
-            }
-            if (screen.Tap("MineCompany").Contains("[Login]"))
-            {
-                AppFixture.LogInToCompany(screen, "admin");
-            }
-            screen.Back();
-            return screen;
-        }
+        private Screen StartWithCompany() => _app.StartWithCompanyKeepingLogin();
 
         private Screen OpenSign(string location)
         {

@@ -112,6 +112,26 @@ namespace TORNERIA.Mobile.Tests
             return screen;
         }
 
+        /// <summary>
+        /// As StartWithCompany, but a running session of the seeded admin is kept (logging out and at once in again races
+        /// the app's own log-off); another user's is logged out.
+        /// </summary>
+        public Screen StartWithCompanyKeepingLogin()
+        {
+            var screen = Start();
+            if (!screen.Show().Contains("tabs:") || !screen.Tap("Mine").Contains("管理员"))
+            {
+                screen = StartLoggedIn();
+                screen.Tap("Mine");
+            }
+            if (screen.Tap("MineCompany").Contains("[Login]"))
+            {
+                LogInToCompany(screen, "admin");
+            }
+            screen.Back();
+            return screen;
+        }
+
         /// <summary> Logs in through the company login dialog of My company and waits until the login has finished and the dialog has closed </summary>
         public static void LogInToCompany(Screen screen, string account, string password = "123456")
         {

@@ -22,26 +22,7 @@ namespace TORNERIA.Mobile.Tests
 
         public WorkspaceMineJobTests(AppFixture app) => _app = app;
 
-        /// <summary>
-        /// The seeded platform user logged in to the seeded company as admin. A running session is kept (logging out and at
-        /// once in again races the app's own log-off); the first login of a run can outlast the screen's settling, so it is waited for.
-        /// </summary>
-        private Screen StartWithCompany()
-        {
-            var screen = _app.Start();
-            if (!screen.Show().Contains("tabs:") || !screen.Tap("Mine").Contains("管理员"))
-            {
-                screen = _app.StartLoggedIn();
-                screen.WaitFor("tabs:");
-                screen.Tap("Mine");
-            }
-            if (screen.Tap("MineCompany").Contains("[Login]"))
-            {
-                AppFixture.LogInToCompany(screen, "admin");
-            }
-            screen.Back();
-            return screen;
-        }
+        private Screen StartWithCompany() => _app.StartWithCompanyKeepingLogin();
 
         private static void Until(Func<bool> done)
         {
