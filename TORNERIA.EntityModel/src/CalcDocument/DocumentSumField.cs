@@ -156,8 +156,8 @@ namespace TORNERIA.EntityModel.CalcDocument
             }
         }
         /// <summary>
-        /// Line gross column: Gross for local and GrossSc for system. For a foreign document
-        /// currency it returns DrawnSumFC, the same name LineDrawnSumField returns.
+        /// Line gross column: Gross for local, GrossSc for system and GrossFC for a foreign
+        /// document currency.
         /// </summary>
         public string LineDrawnGrossField
         {
@@ -180,7 +180,7 @@ namespace TORNERIA.EntityModel.CalcDocument
                     }
                     else
                     {
-                        result = "DrawnSumFC";
+                        result = "GrossFC";
                     }
                 }
                 return result;
