@@ -600,7 +600,7 @@ namespace TORNERIA.EntityModel.CalcDocument.Payment
                 }
                 foreach (DataRow dr in orderDetail.Rows)
                 {
-                    sumValue = sumValue + (modifySum / docTotal) * dr.GetFieldValue<decimal>("TotalSumSy");
+                    sumValue = sumValue + (modifySum / docTotal) * dr.GetFieldValue<decimal>("TotalFrgn");
                 }
                 return this.DocMaster.Round(sumValue, EnumConfig.FieldType.Sum);
             }
