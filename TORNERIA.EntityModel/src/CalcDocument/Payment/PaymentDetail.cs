@@ -660,15 +660,15 @@ namespace TORNERIA.EntityModel.CalcDocument.Payment
         }
         /// <summary>
         /// 修改折扣率
-        /// 1.折扣金额 = 折扣前不含税 * (1 - 折扣率)
+        /// 1.折扣金额 = 折扣(%) == 0 ? 0 : 折扣前不含税 * (1 - 折扣率)
         /// 2.已收款金额 = 折扣前含税金额 - 折扣金额
         /// 3.税额 = 用已收款金额、税率计算
         /// </summary>
         public void ModifyDcount()
         {
             this._isChanged = true;
-            //折扣金额 = 折扣前不含税金额 * （1 - 折扣 / 100）
-            this.SF_DcntSum = this.DocMaster.Round(this.SF_BfNetDcnt * (1 - this.GetDiscount()), EnumConfig.FieldType.Sum);
+            //折扣金额 = 折扣%等于0：折扣金额等于0 折扣%不等于0： 折扣前不含税金额 * （1 - 折扣 / 100）
+            this.SF_DcntSum = this.Dcount == 0 ? 0 : this.DocMaster.Round(this.SF_BfNetDcnt * (1 - this.GetDiscount()), EnumConfig.FieldType.Sum);
             //已收款金额 = 折扣前金额 - 折扣金额 此字段是为了显示而冗余的字段，与SumApplied字段金额不同
             this.SF_SumApplied = this.SF_BfDcntSum - this.SF_DcntSum;
             //税额
