@@ -103,7 +103,7 @@ namespace TORNERIA.EntityModel.CalcDocument.SelfOrder
                     this.currSource = this.drvMaster["CurSource"].ToString();
                 }
                 // Currency source defaults to "L", which makes every field-name property below
-                // pick the local-currency column.
+                // pick the local-currency column for a document in local currency.
                 if (string.IsNullOrEmpty(this.currSource))
                 {
                     this.currSource = "L";
@@ -179,16 +179,17 @@ namespace TORNERIA.EntityModel.CalcDocument.SelfOrder
             }
         }
         /// <summary>
-        /// With source "L" or with document currency equal to local currency this returns DocTotal;
-        /// otherwise it returns DocTotalFC. The following field-name properties follow the same
-        /// rule.
+        /// With document currency equal to local currency this returns DocTotal; otherwise it
+        /// returns DocTotalFC, also with source "L", as the amounts read here are in document
+        /// currency and are written to the local columns times DocRate. The following field-name
+        /// properties follow the same rule.
         /// </summary>
         public string DocTotalField
         {
             get
             {
                 string fieldName = string.Empty;
-                if (string.Compare(this.CurrSource, "L", true) == 0)
+                if (string.Compare(this.CurrSource, "L", true) == 0 && !this.IsWriteFc)
                     fieldName = "DocTotal";
                 else
                 {
@@ -205,7 +206,7 @@ namespace TORNERIA.EntityModel.CalcDocument.SelfOrder
             get
             {
                 string fieldName = string.Empty;
-                if (string.Compare(this.CurrSource, "L", true) == 0)
+                if (string.Compare(this.CurrSource, "L", true) == 0 && !this.IsWriteFc)
                     fieldName = "DiscSum";
                 else
                 {
@@ -222,7 +223,7 @@ namespace TORNERIA.EntityModel.CalcDocument.SelfOrder
             get
             {
                 string fieldName = string.Empty;
-                if (string.Compare(this.CurrSource, "L", true) == 0)
+                if (string.Compare(this.CurrSource, "L", true) == 0 && !this.IsWriteFc)
                     fieldName = "ExpnsSum";
                 else
                 {
@@ -239,7 +240,7 @@ namespace TORNERIA.EntityModel.CalcDocument.SelfOrder
             get
             {
                 string fieldName = string.Empty;
-                if (string.Compare(this.CurrSource, "L", true) == 0)
+                if (string.Compare(this.CurrSource, "L", true) == 0 && !this.IsWriteFc)
                     fieldName = "VatSum";
                 else
                 {
@@ -256,7 +257,7 @@ namespace TORNERIA.EntityModel.CalcDocument.SelfOrder
             get
             {
                 string fieldName = string.Empty;
-                if (string.Compare(this.CurrSource, "L", true) == 0)
+                if (string.Compare(this.CurrSource, "L", true) == 0 && !this.IsWriteFc)
                     fieldName = "OpenApplied";
                 else
                 {
@@ -273,7 +274,7 @@ namespace TORNERIA.EntityModel.CalcDocument.SelfOrder
             get
             {
                 string fieldName = string.Empty;
-                if (string.Compare(this.CurrSource, "L", true) == 0)
+                if (string.Compare(this.CurrSource, "L", true) == 0 && !this.IsWriteFc)
                     fieldName = "AppliedSum";
                 else
                 {
@@ -290,7 +291,7 @@ namespace TORNERIA.EntityModel.CalcDocument.SelfOrder
             get
             {
                 string fieldName = string.Empty;
-                if (string.Compare(this.CurrSource, "L", true) == 0)
+                if (string.Compare(this.CurrSource, "L", true) == 0 && !this.IsWriteFc)
                     fieldName = "OpenSum";
                 else
                 {
@@ -307,7 +308,7 @@ namespace TORNERIA.EntityModel.CalcDocument.SelfOrder
             get
             {
                 string fieldName = string.Empty;
-                if (string.Compare(this.CurrSource, "L", true) == 0)
+                if (string.Compare(this.CurrSource, "L", true) == 0 && !this.IsWriteFc)
                     fieldName = "ClosedSum";
                 else
                 {
@@ -324,7 +325,7 @@ namespace TORNERIA.EntityModel.CalcDocument.SelfOrder
             get
             {
                 string fieldName = string.Empty;
-                if (string.Compare(this.CurrSource, "L", true) == 0)
+                if (string.Compare(this.CurrSource, "L", true) == 0 && !this.IsWriteFc)
                     fieldName = "UseDownPayment";
                 else
                 {
@@ -341,7 +342,7 @@ namespace TORNERIA.EntityModel.CalcDocument.SelfOrder
             get
             {
                 string fieldName = string.Empty;
-                if (string.Compare(this.CurrSource, "L", true) == 0)
+                if (string.Compare(this.CurrSource, "L", true) == 0 && !this.IsWriteFc)
                     fieldName = "LineTotal";
                 else
                 {
