@@ -23,8 +23,8 @@ namespace TORNERIA.Mobile.Core.Helpers
             {
                 return false;
             }
-            // A url that is not absolute makes the Uri constructor throw.
-            return await Launcher.TryOpenAsync(new Uri(url));
+            // A url that is not absolute returns false without launching.
+            return Uri.TryCreate(url, UriKind.Absolute, out var uri) && await Launcher.TryOpenAsync(uri);
         }
     }
 }
