@@ -82,7 +82,7 @@ namespace TORNERIA.Mobile.Business.Views.Designer
 			{
 				if ((containerBand as DetailTableBand).ExpressFont != null)
 				{
-					contentLb.TextColor = new Color((containerBand as DetailTableBand).Font.Color);
+					contentLb.TextColor = ObjectCategory.SAPColor((containerBand as DetailTableBand).Font.Color);
 					contentLb.HorizontalTextAlignment = (TextAlignment)(containerBand as DetailTableBand).Font.Alignment;
 					if ((containerBand as DetailTableBand).Font.Size > 0)
 						contentLb.FontSize = (containerBand as DetailTableBand).Font.Size;
