@@ -282,8 +282,8 @@ namespace TORNERIA.Mobile.Core.Controls
         
         /// <summary>
         /// Builds the same comment text outside a label at fixed sizes (16 for content, 14 for
-        /// names). Unlike the bound version, insertion here puts the base user first, then "回复",
-        /// then the sender; media markers are appended in blue after the text.
+        /// names). As in the bound version, the sender comes first, then "回复" and the base user;
+        /// media markers are appended in blue after the text.
         /// </summary>
         public static FormattedString OAShortCommentFormattedStr(CommentShortModel oaShortModel)
         {
@@ -293,14 +293,14 @@ namespace TORNERIA.Mobile.Core.Controls
             {
                 if (!string.IsNullOrEmpty(oaShortModel.BaseUserName))
                 {
-                    var fromSpan = CreateShortSpan(oaShortModel.UserName, 14);
-                    AddSpanTapWithUserInfo(fromSpan, oaShortModel.CompanyID, oaShortModel.UserSign, oaShortModel.UserName);
-                    formattedString.Spans.Insert(0, fromSpan);
-                    var resSpan = GetSpan("回复", 14);
-                    formattedString.Spans.Insert(0, resSpan);
                     var baseSpan = CreateShortSpan(oaShortModel.BaseUserName, 14);
                     AddSpanTapWithUserInfo(baseSpan, oaShortModel.CompanyID, oaShortModel.BaseUserSign, oaShortModel.BaseUserName);
                     formattedString.Spans.Insert(0, baseSpan);
+                    var resSpan = GetSpan("回复", 14);
+                    formattedString.Spans.Insert(0, resSpan);
+                    var fromSpan = CreateShortSpan(oaShortModel.UserName, 14);
+                    AddSpanTapWithUserInfo(fromSpan, oaShortModel.CompanyID, oaShortModel.UserSign, oaShortModel.UserName);
+                    formattedString.Spans.Insert(0, fromSpan);
                 }
                 else
                 {
