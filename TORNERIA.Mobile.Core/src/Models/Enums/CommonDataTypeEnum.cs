@@ -4,9 +4,8 @@ namespace TORNERIA.Mobile.Core.Models.Enums
     {
         None,
         /// <summary>
-        /// Explicitly 0, the same value as None, so the two compare equal and ToString may return
-        /// either name.
+        /// 1, as QRCodeType.JoinCompany, the DataType the company QR code carries; None stays 0.
         /// </summary>
-        JoinCompany_QRCODE = 0,//加入公织
+        JoinCompany_QRCODE = 1,//加入公织
     }
 }
