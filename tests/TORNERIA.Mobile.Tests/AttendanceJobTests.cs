@@ -151,6 +151,27 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
+        public void A_second_appeal_of_a_punch_the_server_refuses_keeps_the_appeal_page_open()
+        {
+            var screen = OpenSign(OfficeWifi);
+            Punch(screen);
+            if (!screen.Show().Contains("| Representations"))
+            {
+                return; // only a late / early / field record not yet appealed can be appealed
+            }
+
+            screen.Tap("Representations");
+            screen.Type("Representations", "堵车" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            screen.Tap("Save");
+            // the page still offers the appeal on that record; the server has it already
+            screen.Tap("Representations");
+            screen.Type("Representations", "又堵车");
+            var shown = screen.Tap("Save");
+            Assert.Contains("(toast) UploadFailed", shown);
+            Assert.Contains("[editor Please Input Representations Reason: 又堵车]", shown);
+        }
+
+        [Fact]
         public void Statistics_show_the_day_records_the_month_counts_and_a_user_month()
         {
             var screen = OpenSign(OfficeWifi);

@@ -100,10 +100,15 @@ namespace TORNERIA.Mobile.ViewModels.Application.WifiSign
                 };
 
                 // The loading indicator covers the upload and is hidden before the page goes back
-                // with the appeal text.
+                // with the appeal text; a refused upload keeps the page open with an error.
                 ToastHelper.ShowLoading(AppResource.UpLoading);
-                await WifiSignService.WifiSignAppeal(this._transModel.CompanyModel, tReqStr);
+                var result = await WifiSignService.WifiSignAppeal(this._transModel.CompanyModel, tReqStr);
                 ToastHelper.HideLoading();
+                if (result == null)
+                {
+                    ToastHelper.ShowToastError(AppResource.UploadFailed);
+                    return;
+                }
                 //关闭
                 await this.AsyncGoBack(this.AppealContentValue, false, 0, true);
             }
