@@ -118,10 +118,10 @@ namespace TORNERIA.Mobile.Business.ViewModels.OA
 				// because the web page may have run approve, reject or similar actions that change
 				// the footer state.
 				FooterModel = null;//因为H5中可能会执行同意，反对，什么之类的操作。
-				ToastHelper.HideLoading();
 			}
-			// The pull-to-refresh indicator is reset even when the request fails, while the
-			// loading toast is hidden only on success.
+			// The pull-to-refresh indicator is reset and the loading toast hidden even when the
+			// request fails.
+			ToastHelper.HideLoading();
 			IsRefreshingEx = false;
 		}
 
