@@ -144,12 +144,11 @@ namespace TORNERIA.Mobile.Business.ViewModels.Designer
                     _urlModel.ReportID, _urlModel.WorkFlowID, currentPage);
             }
 
-            // If the request returns null the loading indicator stays visible and the page does
-            // not change.
+            // If the request returns null the loading indicator is hidden and the page does not
+            // change.
+            ToastHelper.HideLoading();
             if (result != null)
             {
-                ToastHelper.HideLoading();
-
                 HtmlWebViewSource htmlWebViewSource = new HtmlWebViewSource();
                 htmlWebViewSource.Html = result.Result;
                 this.LeftBtnIsVisible = _currentPage > 1;
