@@ -129,7 +129,7 @@ namespace TORNERIA.Mobile.Tests
         }
 
         [Fact]
-        public void Appeal_of_a_punch_shows_its_reason_on_the_record_and_an_empty_reason_is_refused()
+        public void Appeal_of_a_punch_shows_its_reason_on_the_record_and_an_empty_reason_or_a_second_appeal_is_refused()
         {
             var screen = OpenSign(OfficeWifi);
             Punch(screen);
@@ -143,32 +143,17 @@ namespace TORNERIA.Mobile.Tests
             Assert.Contains("(toast) Input Correct Representations Content", screen.Tap("Save"));
             screen.Type("Representations", reason);
             screen.Tap("Save");
+            // the page still offers the appeal on that record; the server, which has it already, refuses a second
+            screen.Tap("Representations");
+            screen.Type("Representations", "又堵车");
+            var refused = screen.Tap("Save");
+            Assert.Contains("(toast) UploadFailed", refused);
+            Assert.Contains("[editor Please Input Representations Reason: 又堵车]", refused);
 
             // the server keeps it: the reopened page shows the reason and no second appeal on that record
             var reopened = OpenSign(OfficeWifi).Show();
             var appealed = Records(reopened).Cast<Match>().Single(r => r.Value.Contains(reason));
             Assert.DoesNotContain("Representations", appealed.Value);
-        }
-
-        [Fact]
-        public void A_second_appeal_of_a_punch_the_server_refuses_keeps_the_appeal_page_open()
-        {
-            var screen = OpenSign(OfficeWifi);
-            Punch(screen);
-            if (!screen.Show().Contains("| Representations"))
-            {
-                return; // only a late / early / field record not yet appealed can be appealed
-            }
-
-            screen.Tap("Representations");
-            screen.Type("Representations", "堵车" + Guid.NewGuid().ToString("N").Substring(0, 6));
-            screen.Tap("Save");
-            // the page still offers the appeal on that record; the server has it already
-            screen.Tap("Representations");
-            screen.Type("Representations", "又堵车");
-            var shown = screen.Tap("Save");
-            Assert.Contains("(toast) UploadFailed", shown);
-            Assert.Contains("[editor Please Input Representations Reason: 又堵车]", shown);
         }
 
         [Fact]
